@@ -1,0 +1,46 @@
+using System.Data;
+
+namespace TALTARIA
+{
+    /// <summary>
+    /// 服务器返回结果的公共判断
+    /// </summary>
+    public static class BaseUtility
+    {
+        /// <summary>
+        /// 行数，null 为 0
+        /// </summary>
+        public static int GetRowCount(this DataTable dt)
+        {
+            return dt == null ? 0 : dt.Rows.Count;
+        }
+
+        /// <summary>
+        /// 第一个表的行数，null 或无表为 0
+        /// </summary>
+        public static int GetRowCount(this DataSet ds)
+        {
+            return ds == null || ds.Tables.Count == 0 ? 0 : ds.Tables[0].Rows.Count;
+        }
+
+        /// <summary>
+        /// 服务器调用是否成功：失败时服务器只返回 ERROR 表
+        /// </summary>
+        public static bool IsTranOK(this DataSet ds)
+        {
+            return ds != null && !ds.Tables.Contains(HttpHelper.ErrorTable);
+        }
+
+        public static string GetErrorMsg(this DataSet ds)
+        {
+            if (ds == null)
+                return "服务器没有返回数据";
+            return ds.Tables.Contains(HttpHelper.ErrorTable) ? ds.Tables[HttpHelper.ErrorTable].Rows[0]["MSG"].ToString() : string.Empty;
+        }
+
+        public static string GetError(this DataSet ds)
+        {
+            return GetErrorMsg(ds);
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace TALTARIA
+{
+    /// <summary>
+    /// 主窗体：功能菜单、工具栏（调用当前功能窗体的命令）、多文档容器
+    /// </summary>
+    public class FrmMain : BaseFrm
+    {
+        /// <summary>
+        /// 菜单中的功能窗体：类名, 标题
+        /// </summary>
+        private static readonly string[,] Screens =
+        {
+            { "FrmAccountManage", "账户管理" }
+        };
+
+        private readonly ToolStrip toolStrip = new ToolStrip();
+        private readonly StatusStrip statusStrip = new StatusStrip();
+
+        public FrmMain()
+        {
+            Text = "结算管理";
+            IsMdiContainer = true;
+            Bounds = Screen.PrimaryScreen.WorkingArea;
+            WindowState = FormWindowState.Maximized;
+            MenuStrip menu = new MenuStrip();
+            ToolStripMenuItem screens = new ToolStripMenuItem("功能");
+            for (int i = 0; i < Screens.GetLength(0); i++)
+            {
+                string name = Screens[i, 0];
+                screens.DropDownItems.Add(Screens[i, 1], null, delegate { OpenForm(name); });
+            }
+            menu.Items.Add(screens);
+            menu.Items.Add(new ToolStripMenuItem("窗口") { Name = "windows" });
+            menu.MdiWindowListItem = (ToolStripMenuItem)menu.Items["windows"];
+            AddTool("查询", f => f.Serach());
+            AddTool("新增", f => f.Add());
+            AddTool("修改", f => f.Modify());
+            AddTool("删除", f => f.Delete());
+            AddTool("保存", f => f.Save());
+            AddTool("撤销", f => f.Revocation());
+            AddTool("导入", f => f.Import());
+            AddTool("导出", f => f.Export());
+            AddTool("退出", f => f.Exit());
+            UserInfo user = BaseInfoCommon.CurrentUser;
+            statusStrip.Items.Add(user.OWNER_SITE + "  " + user.EMPLOYEE_NAME + "(" + user.EMPLOYEE_CODE + ")");
+            Controls.Add(toolStrip);
+            Controls.Add(menu);
+            Controls.Add(statusStrip);
+            MainMenuStrip = menu;
+            MdiChildActivate += delegate { FrmName = ActiveMdiChild == null ? null : ActiveMdiChild.Name; };
+        }
+
+        private void AddTool(string text, Action<BaseFrm> command)
+        {
+            toolStrip.Items.Add(text, null, delegate
+            {
+                BaseFrm child = ActiveMdiChild as BaseFrm;
+                if (child == null)
+                {
+                    if (text == "退出")
+                        Close();
+                    return;
+                }
+                Istool = true;
+                command(child);
+            });
+        }
+
+        /// <summary>
+        /// 打开功能窗体（已打开则激活）
+        /// </summary>
+        public BaseFrm OpenForm(string className)
+        {
+            BaseFrm form = MdiChildren.OfType<BaseFrm>().FirstOrDefault(f => f.GetType().Name == className);
+            if (form == null)
+            {
+                Type type = typeof(FrmMain).Assembly.GetType(typeof(FrmMain).Namespace + "." + className);
+                if (type == null || !typeof(BaseFrm).IsAssignableFrom(type))
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("没有功能：" + className, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return null;
+                }
+                form = (BaseFrm)Activator.CreateInstance(type);
+                form.MdiParent = this;
+                form.WindowState = FormWindowState.Maximized;
+                FrmName = form.Name;
+                form.Show();
+            }
+            form.Activate();
+            return form;
+        }
+
+        /// <summary>
+        /// 工具栏按钮都可用；各功能窗体的命令自行判断能否执行
+        /// </summary>
+        public override void SetMenuStatus(string formName, string status)
+        {
+            foreach (ToolStripItem item in toolStrip.Items)
+                item.Enabled = true;
+        }
+    }
+}

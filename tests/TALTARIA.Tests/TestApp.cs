@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using TALTARIA;
+using TALTARIA.DataServer;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TALTARIA.Tests
+{
+    /// <summary>
+    /// The program as a user starts it: the data server on a free port with a new database, the sign-in of
+    /// Program, and FrmMain shown. Message boxes are taken into Messages and answered by Answer.
+    /// </summary>
+    public sealed class TestApp : IDisposable
+    {
+        public readonly Server Server;
+        public readonly string Folder;
+        public readonly FrmMain Main;
+        public readonly List<string> Messages = new List<string>();
+        public Func<string, DialogResult> Answer = text => DialogResult.OK;
+
+        /// <summary>The data server's port: every server URL in the tests' App.config points at it.</summary>
+        private const int Port = 18090;
+
+        public TestApp(string employee = "1001")
+        {
+            Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["ExportPath"]);
+            if (Directory.Exists(Folder))
+                Directory.Delete(Folder, true);
+            Server = new Server(Path.GetTempFileName(), Port);
+            Server.Start();
+            try
+            {
+                XtraMessageBox.TestHandler = (text, caption, buttons) =>
+                {
+                    Messages.Add(text);
+                    return Answer(text);
+                };
+                Program.Login(employee);
+                Main = new FrmMain();
+                Main.Show();
+            }
+            catch
+            {
+                Server.Stop();
+                throw;
+            }
+        }
+
+        /// <summary>Opens a screen as the 功能 menu does.</summary>
+        public T Open<T>() where T : BaseFrm
+        {
+            return (T)Main.OpenForm(typeof(T).Name);
+        }
+
+        /// <summary>Clicks a button of FrmMain's toolbar.</summary>
+        public void Tool(string text)
+        {
+            ToolStrip strip = Main.Controls.OfType<ToolStrip>().First(s => !(s is MenuStrip) && !(s is StatusStrip));
+            strip.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
+        }
+
+        /// <summary>While the next modal dialog of type T is open, runs act on it.</summary>
+        public void OnDialog<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                act(dialog);
+            };
+            timer.Start();
+        }
+
+        public static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Rows on the server.</summary>
+        public DataTable Query(string sql)
+        {
+            DataSet ds = Utility.GetQueryResult(sql);
+            Assert.True(BaseUtility.IsTranOK(ds), BaseUtility.GetErrorMsg(ds));
+            return ds.Tables[0];
+        }
+
+        /// <summary>Saves rows on the server as a save method of the screens does.</summary>
+        public void Insert(string table, params Dictionary<string, string>[] rows)
+        {
+            DataSet ds = HttpHelper.TransData(ServerName.BALANCE, "save" + table, JsonConvertHelper.DicToTableJson(rows.ToList(), table + "_ADD"));
+            Assert.True(BaseUtility.IsTranOK(ds), BaseUtility.GetErrorMsg(ds));
+        }
+
+        public void Dispose()
+        {
+            Main.Close();
+            Main.Dispose();
+            XtraMessageBox.TestHandler = null;
+            Server.Stop();
+        }
+    }
+}
