@@ -1,4 +1,5 @@
 using System.Data;
+using DevExpress.XtraEditors;
 
 namespace TALTARIA
 {
@@ -41,6 +42,19 @@ namespace TALTARIA
         public static string GetError(this DataSet ds)
         {
             return GetErrorMsg(ds);
+        }
+
+        /// <summary>
+        /// 把列的值加入下拉框，设计器中已有的项（如“全部”）保留在前
+        /// </summary>
+        public static void SetCombox(DataTable dt, string column, ComboBoxEdit combo)
+        {
+            foreach (DataRow dr in dt.Rows)
+            {
+                string value = dr[column].ToString();
+                if (!combo.Properties.Items.Contains(value))
+                    combo.Properties.Items.Add(value);
+            }
         }
     }
 }

@@ -333,6 +333,7 @@ namespace TALTARIA
             this.gv_Info.GridControl = this.gc_Info;
             this.gv_Info.Name = "gv_Info";
             this.gv_Info.OptionsBehavior.Editable = false;
+            this.gv_Info.OptionsSelection.MultiSelect = true;
             this.gv_Info.OptionsView.ColumnAutoWidth = false;
             this.gv_Info.OptionsView.ShowFooter = true;
             this.gv_Info.OptionsView.ShowGroupPanel = false;

@@ -349,6 +349,7 @@ namespace TALTARIA
         public override void Revocation()
         {
             curDataSource1.CancelData();
+            cur_SITE_NAME.Enabled = true;
             flag = 0;
             // Undoing also leaves batch mode, which re-enables the single Add and Modify actions.
             BatchCreat = 0;
@@ -465,6 +466,7 @@ namespace TALTARIA
                 curDataSource1.SucceedData();
                 flag = 0;
                 BatchCreat = 0;
+                cur_SITE_NAME.Enabled = true;
             }
             else
             {
@@ -716,9 +718,9 @@ namespace TALTARIA
                 //新增网点不允许有重复开户
                 if (flag == 1)
                 {
-                    // While adding, any match is a duplicate. The new row does not hold this code
-                    // yet, because it is set only after this check.
-                    if (drTemp.Length > 0)
+                    // While adding, any other row with this code is a duplicate. The new row
+                    // itself holds the code once an earlier check has accepted it.
+                    if (drTemp.Any(r => r != dr))
                     {
                         XtraMessageBox.Show("开户网点" + cur_SITE_NAME.Text + "已存在！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         // The handler is detached while the text is reset, so the reset does not
@@ -769,9 +771,10 @@ namespace TALTARIA
             {
                 return;
             }
-            // Only a switch from not set to set fills the expiry time. The expiry is one hour
-            // after the system time: for example, checking at 10:30:00 gives 11:30:00.
-            if (!dr["BL_NOT_NOTICE", DataRowVersion.Original].ToString().Equals("1") && ri_BL_NOT_NOTICE.ValueChecked.ToString().Equals("1"))
+            // Only a switch from not set to set fills the expiry time; a new row has no earlier
+            // value. The expiry is one hour after the system time: for example, checking at
+            // 10:30:00 gives 11:30:00.
+            if (((CheckEdit)sender).Checked && (!dr.HasVersion(DataRowVersion.Original) || !dr["BL_NOT_NOTICE", DataRowVersion.Original].ToString().Equals("1")))
             {
                 dr["ABATE_TIME"] = Utility.GetSystemDate().AddHours(1).ToString("yyyy-MM-dd HH:mm:ss");
             }

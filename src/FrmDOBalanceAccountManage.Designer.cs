@@ -270,6 +270,7 @@ namespace TALTARIA
             this.gv_Info1.GridControl = this.gc_Info1;
             this.gv_Info1.Name = "gv_Info1";
             this.gv_Info1.OptionsBehavior.Editable = false;
+            this.gv_Info1.OptionsSelection.MultiSelect = true;
             this.gv_Info1.OptionsView.ColumnAutoWidth = false;
             this.gv_Info1.OptionsView.ShowFooter = true;
             this.gv_Info1.OptionsView.ShowGroupPanel = false;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using TALTARIA.WinFormDAU.HttpHelper;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -192,7 +191,11 @@ namespace TALTARIA
                                          A.MODIFY_DATE,
                                          A.REMARK,
                                          A.SITE_ALIAS,
-                                         NVL(A.EARNEST_MONEY,0) AS EARNEST_MONEY
+                                         NVL(A.EARNEST_MONEY,0) AS EARNEST_MONEY,
+                                         NVL(A.BL_JUDGE_WATCH,0) AS BL_JUDGE_WATCH,
+                                         NVL(A.BL_TYPE,0) AS BL_TYPE,
+                                         NVL(A.BL_NOT_NOTICE,0) AS BL_NOT_NOTICE,
+                                         A.ABATE_TIME
                                     FROM TAB_BALANCE_ACCOUNT1_NEW A
                                    WHERE CENTER_NAME = '{0}' ", EscapeQuote(BaseInfoCommon.CurrentUser.OWNER_SITE));
             if (ck_YEDYJJJE.Checked)
@@ -328,6 +331,7 @@ namespace TALTARIA
         {
 
             this.curDataSource1.CancelData();
+            cur_SITE_NAME.Enabled = true;
             flag = 0;
             BatchCreat = 0;
         }
@@ -407,7 +411,7 @@ namespace TALTARIA
                     str_Info_New = JsonConvertHelper.MassDataSetConvertJson(ds_save);
             }
             //上传数据
-            DataSet dsResult = Deal.HttpHelper.TransData(Deal.ServerName.OMS, "saveTAB_TABLES", str_Info_New);
+            DataSet dsResult = HttpHelper.TransData(ServerName.OMS, "saveTAB_TABLES", str_Info_New);
             //获得返回结果
             if (BaseUtility.IsTranOK(dsResult))
             {
@@ -417,6 +421,7 @@ namespace TALTARIA
                 this.curDataSource1.SucceedData();
                 flag = 0;
                 BatchCreat = 0;
+                cur_SITE_NAME.Enabled = true;
             }
             else
             {
@@ -476,7 +481,7 @@ namespace TALTARIA
             }
             // During a batch, the entry panel is turned off while a row for the user's own site or
             // superior site is focused, matching the rule in Modify.
-            if (BatchCreat.Equals(1))
+            if (BatchCreat.Equals(1) && row != null)
             {
                 if (row["SITE_NAME"].ToString().Equals(BaseInfoCommon.CurrentUser.OWNER_SITE) || row["SITE_NAME"].ToString().Equals(BaseInfoCommon.CurrentUser.SUPERIOR_SITE))
                 {
@@ -632,13 +637,13 @@ namespace TALTARIA
             {
                 if (this.cur_SITE_NAME.ResultRow != null)
                 {
-                    // Duplicates are found by site code. When adding, any existing row counts as a
+                    // Duplicates are found by site code. When adding, any other row counts as a
                     // duplicate. When modifying, the row being edited already matches itself, so
                     // only a second match counts.
                     DataRow[] rows = dt_Info.Select(" SITE_NAME_CODE = '" + EscapeQuote(cur_SITE_NAME.ResultRow["SITE_CODE"].ToString()) + "' ");
                     if (flag.Equals(1))
                     {
-                        if (rows.Length > 0)
+                        if (rows.Any(r => r != dr))
                         {
                             XtraMessageBox.Show("开户网点" + cur_SITE_NAME.Text + "已存在！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             // The handler is unhooked while the picker text is reset. Otherwise
@@ -690,7 +695,7 @@ namespace TALTARIA
                 return;
             }
             //控制到账时间
-            if (!dr["BL_NOT_NOTICE", DataRowVersion.Original].ToString().Equals("1") && ri_BL_NOT_NOTICE.ValueChecked.ToString().Equals("1"))
+            if (((CheckEdit)sender).Checked && (!dr.HasVersion(DataRowVersion.Original) || !dr["BL_NOT_NOTICE", DataRowVersion.Original].ToString().Equals("1")))
             {
                 dr["ABATE_TIME"] = Utility.GetSystemDate().AddHours(1).ToString("yyyy-MM-dd HH:mm:ss");
             }

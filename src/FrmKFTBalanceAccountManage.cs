@@ -296,6 +296,7 @@ namespace TALTARIA
         {
             // Cancelling undoes pending edits through the data source and leaves every mode.
             curDataSource1.CancelData();
+            cur_SITE_NAME.Enabled = true;
             flag = 0;                           //增改后需将Flag初始化
             BatchCreat = 0;
         }
@@ -410,6 +411,7 @@ namespace TALTARIA
                 curDataSource1.SucceedData();//提交行状态
                 flag = 0;                           //增改后需将Flag初始化
                 BatchCreat = 0;
+                cur_SITE_NAME.Enabled = true;
             }
             else
             {
@@ -635,7 +637,9 @@ namespace TALTARIA
                 DataRow[] drSelect = dt_Info.Select(" SITE_NAME_CODE = '" + cur_SITE_NAME.ResultRow["SITE_CODE"].ToString() + "' ");
                 if (flag == 1)
                 {
-                    if (drSelect.Length > 0)
+                    // Any other row with this code is a duplicate; the new row itself holds the
+                    // code once an earlier check has accepted it.
+                    if (Array.Exists(drSelect, r => r != dr))
                     {
                         XtraMessageBox.Show("开户网点" + cur_SITE_NAME.Text + "已存在！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // The handler is detached while the text is reset, so SetTextValue does
@@ -677,10 +681,10 @@ namespace TALTARIA
             if (dr == null)
                 return;
             // The notice expiry is only filled in when the row did not already have BL_NOT_NOTICE
-            // set to 1 at load time.
-            if (!dr["BL_NOT_NOTICE", DataRowVersion.Original].ToString().Equals("1"))
+            // set to 1 at load time; a new row has no load-time value.
+            if (!dr.HasVersion(DataRowVersion.Original) || !dr["BL_NOT_NOTICE", DataRowVersion.Original].ToString().Equals("1"))
             {
-                if (ri_BL_NOT_NOTICE.ValueChecked.ToString().Equals("1"))
+                if (((CheckEdit)sender).Checked)
                 {
                     // Expiry is one hour after the system time; for example, ticking at 2:00 PM
                     // gives 3:00 PM on the same day, written as yyyy-MM-dd HH:mm:ss.
@@ -985,6 +989,7 @@ namespace TALTARIA
             this.gv_Info.GridControl = this.gc_Info;
             this.gv_Info.Name = "gv_Info";
             this.gv_Info.OptionsBehavior.Editable = false;
+            this.gv_Info.OptionsSelection.MultiSelect = true;
             this.gv_Info.OptionsView.ColumnAutoWidth = false;
             this.gv_Info.OptionsView.ShowFooter = true;
             this.gv_Info.OptionsView.ShowGroupPanel = false;

@@ -14,7 +14,10 @@ namespace TALTARIA
         /// </summary>
         private static readonly string[,] Screens =
         {
-            { "FrmAccountManage", "账户管理" }
+            { "FrmAccountManage", "账户管理" },
+            { "FrmBalanceAccountManage", "账户管理（预付款）" },
+            { "FrmKFTBalanceAccountManage", "快付通账户管理" },
+            { "FrmDOBalanceAccountManage", "直退账户管理" }
         };
 
         private readonly ToolStrip toolStrip = new ToolStrip();
@@ -88,9 +91,17 @@ namespace TALTARIA
                 form.MdiParent = this;
                 form.WindowState = FormWindowState.Maximized;
                 FrmName = form.Name;
-                form.Show();
+                try
+                {
+                    form.Show();
+                }
+                catch (ObjectDisposedException) when (form.IsDisposed)
+                {
+                    // 窗体在显示时自行关闭（如本登录网点无权限），Mono 随后仍访问其句柄
+                }
             }
-            form.Activate();
+            else
+                form.Activate();
             return form;
         }
 

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using TALTARIA;
 using TALTARIA.DataServer;
 using Xunit;
@@ -83,6 +84,31 @@ namespace TALTARIA.Tests
             timer.Start();
         }
 
+        /// <summary>Leaves a control as the user does: its Validating runs.</summary>
+        public static void Leave(Control control)
+        {
+            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new System.ComponentModel.CancelEventArgs() });
+        }
+
+        /// <summary>Types a value into a grid cell as the user does, through the grid's own cell.</summary>
+        public static void EditCell(GridView view, int rowHandle, string column, object value)
+        {
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            grid.Rows[rowHandle].Cells[view.Columns[column].Name].Value = value;
+        }
+
+        /// <summary>Ticks a tree node's check box as the user does: BeforeCheckNode, the new state, AfterCheckNode.</summary>
+        public static void Tick(DevExpress.XtraTreeList.TreeList tree, DevExpress.XtraTreeList.Nodes.TreeListNode node)
+        {
+            typeof(DevExpress.XtraTreeList.TreeList).GetMethod("ToggleCheck", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { node });
+        }
+
+        /// <summary>The rows of a grid, as the user sees them.</summary>
+        public static List<DataRow> Rows(GridView view)
+        {
+            return Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).ToList();
+        }
+
         public static T Get<T>(object form, string field)
         {
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
@@ -105,10 +131,16 @@ namespace TALTARIA.Tests
 
         public void Dispose()
         {
-            Main.Close();
-            Main.Dispose();
-            XtraMessageBox.TestHandler = null;
-            Server.Stop();
+            try
+            {
+                Main.Close();
+                Main.Dispose();
+            }
+            finally
+            {
+                XtraMessageBox.TestHandler = null;
+                Server.Stop();
+            }
         }
     }
 }

@@ -118,6 +118,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         protected override Size DefaultSize => new Size(100, 96);
         protected override bool AllowEnterMoveNext => false;
+        /// <summary>Stored only (a rendering switch of the real control).</summary>
+        public bool UseOptimizedRendering { get; set; }
 
         /// <summary>The text split into lines.</summary>
         public string[] Lines

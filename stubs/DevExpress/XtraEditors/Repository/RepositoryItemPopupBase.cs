@@ -83,3 +83,9 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 }
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of CheckedComboBoxEdit (only stored: the screens keep it in a grid's RepositoryItems without using it).</summary>
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase { }
+}

@@ -23,7 +23,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         List<GridColumn> shown = new List<GridColumn>();
         bool syncing, layoutDirty = true, layoutQueued, rowsQueued, focusQueued;
         int eventDepth;
-        BaseEdit activeEditor;
+        BaseEdit activeEditor; RepositoryItem activeItem; Control editingControl;
 
         public GridView()
         {
@@ -57,6 +57,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DrawFocusRectStyle FocusRectStyle { get; set; }
 
         public event RowCellClickEventHandler RowCellClick;
+        /// <summary>Raised as each cell is formatted for painting; the handler's Appearance colours and DisplayText apply to the cell.</summary>
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event RowClickEventHandler RowClick;
 
         #region display link
@@ -75,6 +77,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.CurrentCellDirtyStateChanged += G_CurrentCellDirtyStateChanged;
             g.CellBeginEdit += G_CellBeginEdit;
             g.CellEndEdit += G_CellEndEdit;
+            g.EditingControlShowing += G_EditingControlShowing;
+            g.CmdKey = CmdKey;
             g.DataError += G_DataError;
             g.CellClick += G_CellClick;
             g.CellMouseClick += G_CellMouseClick;
@@ -107,6 +111,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.CurrentCellDirtyStateChanged -= G_CurrentCellDirtyStateChanged;
             g.CellBeginEdit -= G_CellBeginEdit;
             g.CellEndEdit -= G_CellEndEdit;
+            g.EditingControlShowing -= G_EditingControlShowing;
+            g.CmdKey = null;
+            CloseInplaceEditor();
             g.DataError -= G_DataError;
             g.CellClick -= G_CellClick;
             g.CellMouseClick -= G_CellMouseClick;
@@ -162,7 +169,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (g.IsCurrentCellInEditMode) g.EndEdit();
                 g.RowCount = 0;
                 g.Columns.Clear();
-                shown = VisibleColumns.ToList();
+                shown = GetShownColumns().ToList();
                 ApplyViewOptions();
                 foreach (var col in shown) g.Columns.Add(CreateDisplayColumn(col));
                 g.RowCount = shown.Count > 0 ? RowCount : 0;
@@ -178,6 +185,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var ov = OptionsView; var os = OptionsSelection;
             g.ColumnHeadersVisible = ov.ShowColumnHeaders;
+            g.ColumnHeadersHeight = ColumnHeadersHeight;
             g.RowHeadersVisible = ov.ShowIndicator;
             if (IndicatorWidth > 4) g.RowHeadersWidth = IndicatorWidth;
             g.AutoSizeColumnsMode = ov.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
@@ -222,7 +230,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             dc.FillWeight = Math.Max(1f, (col.Width > 0 ? col.Width : 75) / 10f);
             dc.SortMode = DataGridViewColumnSortMode.Programmatic;
             dc.Tag = col;
-            if (col.Fixed == FixedStyle.Left) dc.Frozen = true;
+            if (IsFixedLeft(col)) dc.Frozen = true;
             if (col.SortOrder != ColumnSortOrder.None)
                 dc.HeaderCell.SortGlyphDirection = col.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
             var cell = col.AppearanceCell; var row = Appearance.Row;
@@ -362,6 +370,22 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Value = GetColumnDisplayText(col, GetRowCellValue(e.RowIndex, col));
                 e.FormattingApplied = true;
             }
+            ApplyFormatConditions(e, col);
+            var draw = CustomDrawCell;
+            if (draw == null) return;
+            object value = GetRowCellValue(e.RowIndex, col);
+            var args = new RowCellCustomDrawEventArgs(e.RowIndex, col, value, e.Value as string ?? "", new AppearanceObject(), g.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false));
+            draw(this, args);
+            var a = args.Appearance;
+            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) { e.CellStyle.BackColor = a.BackColor; e.CellStyle.SelectionBackColor = ControlPaint.Dark(a.BackColor, 0.1f); }
+            if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) e.CellStyle.ForeColor = a.ForeColor;
+            if (a.Options.UseFont && a.Font != null) e.CellStyle.Font = a.Font;
+            if (e.Value is string && args.DisplayText != (string)e.Value) e.Value = args.DisplayText;
+        }
+
+        /// <summary>Colours a cell by the format conditions that hold for its row.</summary>
+        void ApplyFormatConditions(DataGridViewCellFormattingEventArgs e, GridColumn col)
+        {
             if (FormatConditions.Count == 0) return;
             var row = GetDataRow(e.RowIndex);
             bool back = false, fore = false, font = false;
@@ -375,23 +399,38 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>Draws header captions with their alignment (Mono's header cells ignore it).</summary>
+        /// <summary>The columns shown, in order (BandedGridView: by band).</summary>
+        protected virtual IEnumerable<GridColumn> GetShownColumns() => VisibleColumns;
+        /// <summary>Whether a column stays at the left when scrolling (DataGridView frozen column).</summary>
+        protected virtual bool IsFixedLeft(GridColumn col) => col.Fixed == FixedStyle.Left;
+        /// <summary>Height of the column header row (BandedGridView adds the band captions).</summary>
+        protected virtual int ColumnHeadersHeight => 24;
+        /// <summary>The displayed columns in order (the DataGridView's column i shows ShownColumns[i]).</summary>
+        internal IList<GridColumn> ShownColumns => shown;
+        internal DataGridView Display => g;
+
         void G_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex != -1 || e.ColumnIndex < 0 || e.ColumnIndex >= g.ColumnCount) return;
-            var dc = g.Columns[e.ColumnIndex];
+            PaintColumnHeader(e, g.Columns[e.ColumnIndex], e.CellBounds);
+        }
+
+        /// <summary>Draws a header caption in bounds with its alignment (Mono's header cells ignore it); leaves left-aligned
+        /// headers to the DataGridView unless forced.</summary>
+        protected internal virtual void PaintColumnHeader(DataGridViewCellPaintingEventArgs e, DataGridViewColumn dc, Rectangle bounds, bool force = false)
+        {
             var a = dc.HeaderCell.Style.Alignment;
             if (a == DataGridViewContentAlignment.NotSet) a = g.ColumnHeadersDefaultCellStyle.Alignment;
-            if (a == DataGridViewContentAlignment.NotSet || a == DataGridViewContentAlignment.MiddleLeft) return;
-            e.Paint(e.CellBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
+            if (!force && (a == DataGridViewContentAlignment.NotSet || a == DataGridViewContentAlignment.MiddleLeft)) return;
+            if (!force) e.Paint(e.CellBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
             var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis
-                | (a == DataGridViewContentAlignment.MiddleRight ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter);
-            var r = Rectangle.Inflate(e.CellBounds, -3, 0);
+                | (a == DataGridViewContentAlignment.MiddleRight ? TextFormatFlags.Right : a == DataGridViewContentAlignment.MiddleCenter ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
+            var r = Rectangle.Inflate(bounds, -3, 0);
             var glyph = dc.HeaderCell.SortGlyphDirection;
             if (glyph != SortOrder.None)
             {
                 r.Width -= 10;
-                int x = e.CellBounds.Right - 11, y = e.CellBounds.Top + e.CellBounds.Height / 2;
+                int x = bounds.Right - 11, y = bounds.Top + bounds.Height / 2;
                 var pts = glyph == SortOrder.Ascending ? new[] { new Point(x, y + 2), new Point(x + 6, y + 2), new Point(x + 3, y - 2) } : new[] { new Point(x, y - 2), new Point(x + 6, y - 2), new Point(x + 3, y + 2) };
                 e.Graphics.FillPolygon(SystemBrushes.ControlDark, pts);
             }
@@ -418,6 +457,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 value = ce.GetValueByState(value is bool b && b || value is CheckState cs && cs == CheckState.Checked ? CheckState.Checked : CheckState.Unchecked);
             else if (col.ColumnEdit is RepositoryItemSpinEdit se && RepositoryItemSpinEdit.TryParseDecimal(value, out var d))
                 value = se.Fit(d);
+            else if (col.ColumnEdit is RepositoryItemDateEdit && value is string text && DateEdit.TryParseDate(text, out var date))
+                value = row.Table.Columns[dci].DataType == typeof(string) ? date.ToString("yyyy-MM-dd HH:mm:ss") : (object)date;
             object converted;
             try { converted = ConvertToColumnType(value, row.Table.Columns[dci]); }
             catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { return; }
@@ -438,6 +479,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void RaiseRepositoryItemEvents(RepositoryItem item, object oldValue, object newValue)
         {
             if (item == null) return;
+            if (activeEditor != null && activeItem == item) { activeEditor.EditValue = newValue; return; }
             BaseEdit ed;
             try { ed = item.CreateEditor(); } catch (Exception) { return; }
             try
@@ -472,9 +514,69 @@ namespace DevExpress.XtraGrid.Views.Grid
         void G_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (!RaiseShowingEditor()) { e.Cancel = true; return; }
+            OpenInplaceEditor(ColumnAt(e.ColumnIndex), e.RowIndex);
             RaiseShownEditor();
         }
-        void G_CellEndEdit(object sender, DataGridViewCellEventArgs e) => RaiseHiddenEditor();
+        void G_CellEndEdit(object sender, DataGridViewCellEventArgs e) { CloseInplaceEditor(); RaiseHiddenEditor(); }
+
+        /// <summary>While a cell is edited, an editor of the column's ColumnEdit (sharing its settings and events) stands for the
+        /// in-place editor: it is ActiveEditor and the sender of the repository item's events.</summary>
+        void OpenInplaceEditor(GridColumn col, int rowHandle)
+        {
+            CloseInplaceEditor();
+            var item = col?.ColumnEdit;
+            if (item == null) return;
+            try { activeEditor = item.CreateEditor(); } catch (Exception) { return; }
+            activeEditor.EditValue = GetRowCellValue(rowHandle, col);
+            activeEditor.UseRepositoryItem(item);
+            activeItem = item;
+        }
+        void CloseInplaceEditor()
+        {
+            if (editingControl != null)
+            {
+                editingControl.KeyDown -= Editing_KeyDown; editingControl.KeyUp -= Editing_KeyUp; editingControl.KeyPress -= Editing_KeyPress;
+                editingControl = null;
+            }
+            var ed = activeEditor; activeEditor = null; activeItem = null;
+            ed?.Dispose();
+        }
+        void G_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            if (editingControl == e.Control) return;
+            if (editingControl != null) { editingControl.KeyDown -= Editing_KeyDown; editingControl.KeyUp -= Editing_KeyUp; editingControl.KeyPress -= Editing_KeyPress; }
+            editingControl = e.Control;
+            editingControl.KeyDown += Editing_KeyDown; editingControl.KeyUp += Editing_KeyUp; editingControl.KeyPress += Editing_KeyPress;
+        }
+        void Editing_KeyDown(object sender, KeyEventArgs e) { if (e.KeyCode != Keys.Enter) activeItem?.RaiseKeyDown(activeEditor, e); }
+        void Editing_KeyUp(object sender, KeyEventArgs e) => activeItem?.RaiseKeyUp(activeEditor, e);
+        void Editing_KeyPress(object sender, KeyPressEventArgs e) { if (e.KeyChar != '\r') activeItem?.RaiseKeyPress(activeEditor, e); }
+
+        /// <summary>Enter, as in DevExpress: in a cell editor the value is posted, the editor's KeyDown runs (its handler may move
+        /// the focus) and the editor closes. The focus then stays (the DataGridView would move down a row), or with
+        /// OptionsNavigation.EnterMoveNextColumn moves to the next column (the first of the next row after the last).</summary>
+        bool CmdKey(Keys keyData)
+        {
+            if (keyData != Keys.Enter || g == null) return false;
+            bool editing = g.IsCurrentCellInEditMode;
+            if (!editing && !OptionsNavigation.EnterMoveNextColumn) return false;
+            if (editing)
+            {
+                var item = activeItem; var ed = activeEditor; var cell = g.CurrentCell;
+                PostEditor();
+                var e = new KeyEventArgs(keyData);
+                item?.RaiseKeyDown(ed, e);
+                if (g != null && g.IsCurrentCellInEditMode) g.EndEdit();
+                if (e.Handled || g == null || g.CurrentCell != cell) return true;
+            }
+            if (OptionsNavigation.EnterMoveNextColumn && FocusedColumn != null)
+            {
+                int i = shown.IndexOf(FocusedColumn);
+                if (i >= 0 && i < shown.Count - 1) FocusedColumn = shown[i + 1];
+                else if (FocusedRowHandle < RowCount - 1 && shown.Count > 0) { FocusedColumn = shown[0]; MoveNext(); }
+            }
+            return true;
+        }
         void G_DataError(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; e.Cancel = false; }
 
         void G_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -583,7 +685,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public override BaseEdit ActiveEditor => activeEditor;
         public override object EditingValue
         {
-            get => activeEditor != null ? activeEditor.EditValue : IsEditing ? g.CurrentCell.EditedFormattedValue : null;
+            get => IsEditing ? g.CurrentCell.EditedFormattedValue : activeEditor?.EditValue;
             set { if (IsEditing && g.EditingControl != null) g.EditingControl.Text = Convert.ToString(value); }
         }
         #endregion
