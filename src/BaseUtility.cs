@@ -45,6 +45,14 @@ namespace TALTARIA
         }
 
         /// <summary>
+        /// 让 dt 成为服务器表 tableName 的空表（只有列）
+        /// </summary>
+        public static void GetTableColumns(ref DataTable dt, string tableName)
+        {
+            dt = Utility.CreadColumns(tableName);
+        }
+
+        /// <summary>
         /// 把列的值加入下拉框，设计器中已有的项（如“全部”）保留在前
         /// </summary>
         public static void SetCombox(DataTable dt, string column, ComboBoxEdit combo)

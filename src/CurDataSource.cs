@@ -208,7 +208,7 @@ namespace TALTARIA
         }
 
         /// <summary>
-        /// 把选中行的值填入面板中的编辑框；新增行中没有值的列取编辑框现有的值作为默认值（选择框除外）
+        /// 把选中行的值填入面板中的编辑框
         /// </summary>
         private void LoadEditors()
         {
@@ -221,8 +221,6 @@ namespace TALTARIA
                     continue;
                 if (edit is CurComBoxGrid)
                     ((CurComBoxGrid)edit).SetTextValue(Convert.ToString(dr[column]));
-                else if (dr[column] == DBNull.Value && dr.RowState == DataRowState.Added && edit.EditValue != null)
-                    dr[column] = ToValue(dr.Table.Columns[column], edit.EditValue);
                 else
                     edit.EditValue = dr[column] == DBNull.Value ? null : dr[column];
             }

@@ -224,6 +224,8 @@ namespace TALTARIA
         public override void Revocation()
         {
             curDataSource1.CancelData();
+            date_Start.Enabled = true;
+            cur_SITE_NAME.Enabled = true;
             flag = 0;
             BatchCreat = 0;
             Click = 0;
@@ -333,6 +335,8 @@ namespace TALTARIA
                 // The grid and the state counters are reset only after the server reports success.
                 // On failure, the pending changes stay in place so the user can retry.
                 curDataSource1.SucceedData();
+                date_Start.Enabled = true;
+                cur_SITE_NAME.Enabled = true;
                 flag = 0;
                 BatchCreat = 0;
                 Click = 0;
@@ -467,20 +471,15 @@ namespace TALTARIA
                             {
                                 if (string.IsNullOrEmpty(sSite)) continue;
 
-                                if (blInfo)
-                                {
-                                    // Employees who already have a row in the grid are skipped, so
-                                    // repeating a batch never duplicates an account.
-                                    row = dt_Info.Select(string.Format(" SITE_NAME = '{0}' ", EscapeText(sSite)));
-                                    if (row.Length > 0) continue;
-                                }
-
                                 // The match is made on the display form "NAME(CODE)", as built in
                                 // the Load query. The plain name and code are taken from the
                                 // matching row.
                                 row = dt_KHSite.Select(string.Format(" EMPLOYEE_NAME = '{0}' ", EscapeText(sSite)));
                                 if (row.Length > 0)
                                 {
+                                    // Employees who already have a row in the grid are skipped, so
+                                    // repeating a batch never duplicates an account.
+                                    if (blInfo && dt_Info.Select(string.Format(" SITE_NAME_CODE = '{0}' ", EscapeText(row[0]["EMPLOYEE_CODE"].ToString()))).Length > 0) continue;
                                     DataRow drNew = dt_Info.NewRow();
                                     drNew["SITE_NAME"] = row[0]["EMPLOYEE_NAMENEW"].ToString();
                                     drNew["SITE_NAME_CODE"] = row[0]["EMPLOYEE_CODE"].ToString();
@@ -621,10 +620,11 @@ namespace TALTARIA
             DataRow curRow = gv_Info1.GetFocusedDataRow();
             if (curRow == null) return;
 
-            // The time is filled only when the stored value was not 1 and the box is now checked.
-            // For example, a system time of 10:00 gives an ABATE_TIME of 11:00 the same day.
-            if (!curRow["BL_NOT_NOTICE", DataRowVersion.Original].ToString().Equals("1") &&
-                ri_BL_NOT_NOTICE.ValueChecked.ToString().Equals("1"))
+            // The time is filled only when the stored value was not 1 (a new row has none) and the
+            // box is now checked. For example, a system time of 10:00 gives an ABATE_TIME of 11:00
+            // the same day.
+            if ((!curRow.HasVersion(DataRowVersion.Original) || !curRow["BL_NOT_NOTICE", DataRowVersion.Original].ToString().Equals("1")) &&
+                ((CheckEdit)sender).Checked)
             {
                 curRow["ABATE_TIME"] = Utility.GetSystemDate().AddHours(1).ToString("yyyy-MM-dd HH:mm:ss");
             }

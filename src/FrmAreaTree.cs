@@ -266,6 +266,11 @@ namespace TALTARIA
                         dtInfo = dataset.Tables[0];
 
                     }
+                    else
+                    {
+                        dtInfo = new DataTable();
+                        XtraMessageBox.Show(BaseUtility.GetError(dataset), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -312,6 +317,11 @@ namespace TALTARIA
                     {
                         dtInfo = dataset.Tables[0];
 
+                    }
+                    else
+                    {
+                        dtInfo = new DataTable();
+                        XtraMessageBox.Show(BaseUtility.GetError(dataset), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 catch (Exception ex)

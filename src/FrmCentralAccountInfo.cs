@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.Data;
 using System.Text;
@@ -24,7 +25,7 @@ namespace TALTARIA
         private SQLiteBusiness sqlitehelper = new SQLiteBusiness();
 
 
-        private string url = "http://203.0.113.10:8992/PayGateway/Gateway/";
+        private string url = ConfigurationManager.AppSettings["PayGatewayUrl"];
 
 
         private void FrmCentralAccountInfo_Load(object sender, EventArgs e)

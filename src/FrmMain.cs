@@ -17,7 +17,10 @@ namespace TALTARIA
             { "FrmAccountManage", "账户管理" },
             { "FrmBalanceAccountManage", "账户管理（预付款）" },
             { "FrmKFTBalanceAccountManage", "快付通账户管理" },
-            { "FrmDOBalanceAccountManage", "直退账户管理" }
+            { "FrmDOBalanceAccountManage", "直退账户管理" },
+            { "FrmAreaBalanceAccountManage", "承包区账户管理" },
+            { "FrmRechargeLimitation", "财付通充值限额" },
+            { "FrmCentralAccountInfo", "中心账户信息维护" }
         };
 
         private readonly ToolStrip toolStrip = new ToolStrip();

@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.Utility;
 
 namespace TALTARIA
 {

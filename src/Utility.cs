@@ -26,6 +26,20 @@ namespace TALTARIA
         }
 
         /// <summary>
+        /// 服务器表的空表（只有列），可再加一列 extraColumn
+        /// </summary>
+        public static DataTable CreadColumns(string table, string extraColumn = null)
+        {
+            DataSet ds = GetQueryResult("SELECT * FROM " + table + " WHERE 1=0");
+            if (!BaseUtility.IsTranOK(ds))
+                throw new InvalidOperationException(BaseUtility.GetErrorMsg(ds));
+            DataTable dt = ds.Tables[0];
+            if (extraColumn != null)
+                dt.Columns.Add(extraColumn);
+            return dt;
+        }
+
+        /// <summary>
         /// 服务器时间
         /// </summary>
         public static DateTime GetSystemDate()

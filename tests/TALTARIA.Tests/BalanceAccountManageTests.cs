@@ -20,7 +20,7 @@ namespace TALTARIA.Tests
             return new Dictionary<string, string>
             {
                 { "CENTER_NAME", "华东财务中心" }, { "CENTER_NAME_CODE", "100000" }, { "SITE_NAME", site }, { "SITE_NAME_CODE", code },
-                { "CONFIRM_MONEY", confirm }, { "WATCH_MONEY", watch }, { "CLOSE_MONEY", close }, { "BL_OPEN", open }, { "BL_TYPE", "0" }
+                { "CONFIRM_MONEY", confirm }, { "WATCH_MONEY", watch }, { "CLOSE_MONEY", close }, { "BL_OPEN", open }, { "BL_TYPE", "0" }, { "START_DATE", "2026-01-01 00:00:00" }
             };
         }
 
@@ -56,6 +56,7 @@ namespace TALTARIA.Tests
             CurComBoxGrid picker = TestApp.Get<CurComBoxGrid>(frm, "cur_SITE_NAME");
             picker.SetTextValue(site);
             TestApp.Leave(picker);
+            TestApp.Get<DateEdit>(frm, "date_Start").EditValue = DateTime.Today;
             TestApp.Get<SpinEdit>(frm, "se_WATCH_MONEY").EditValue = 200m;
             TestApp.Get<SpinEdit>(frm, "se_CLOSE_MONEY").EditValue = 100m;
         }

@@ -39,6 +39,7 @@ namespace TALTARIA.Tests
             picker.SetTextValue(site);
             TestApp.Leave(picker);
             TestApp.Leave(picker);
+            TestApp.Get<DateEdit>(frm, "date_Start").EditValue = DateTime.Today;
             TestApp.Get<SpinEdit>(frm, "se_WATCH_MONEY").EditValue = 200m;
         }
 

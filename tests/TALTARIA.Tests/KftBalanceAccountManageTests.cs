@@ -125,7 +125,7 @@ namespace TALTARIA.Tests
                     TestApp.Get<SimpleButton>(tree, "sb_Choose").PerformClick();
                 });
                 TestApp.Get<SimpleButton>(frm, "sbt_BatchAdd").PerformClick();
-                Assert.Equal(new[] { "总部", "华东财务中心", "萧山三部" }.OrderBy(s => s),
+                Assert.Equal(new[] { "总部", "华东财务中心", "萧山三部", "杭州分拨中心" }.OrderBy(s => s),
                     TestApp.Rows(view).Where(r => r.RowState == DataRowState.Added).Select(r => r["SITE_NAME"].ToString()).OrderBy(s => s));
                 app.Tool("保存");
                 Assert.Equal("100003", Server(app, "萧山三部")["SITE_NAME_CODE"]);

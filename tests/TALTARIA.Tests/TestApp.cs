@@ -27,6 +27,7 @@ namespace TALTARIA.Tests
         public readonly FrmMain Main;
         public readonly List<string> Messages = new List<string>();
         public Func<string, DialogResult> Answer = text => DialogResult.OK;
+        private readonly List<Timer> timers = new List<Timer>();
 
         /// <summary>The data server's port: every server URL in the tests' App.config points at it.</summary>
         private const int Port = 18090;
@@ -73,6 +74,7 @@ namespace TALTARIA.Tests
         public void OnDialog<T>(Action<T> act) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
+            timers.Add(timer);
             timer.Tick += delegate
             {
                 T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
@@ -138,6 +140,7 @@ namespace TALTARIA.Tests
             }
             finally
             {
+                timers.ForEach(t => t.Dispose());
                 XtraMessageBox.TestHandler = null;
                 Server.Stop();
             }

@@ -43,11 +43,8 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemRadioGroup : RepositoryItem
     {
-        int columns;
         public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
-        /// <summary>Number of columns the items are laid out in (0: one column, or one row when wider than high).</summary>
-        public int Columns { get => columns; set { columns = value; OnPropertiesChanged(); } }
         public event EventHandler SelectedIndexChanged;
         protected internal virtual void RaiseSelectedIndexChanged(object sender) => SelectedIndexChanged?.Invoke(sender, EventArgs.Empty);
         public override BaseEdit CreateEditor() => new RadioGroup();
@@ -150,13 +147,14 @@ namespace DevExpress.XtraEditors
             Invalidate();
         }
 
-        /// <summary>Items in Properties.Columns columns; with 0, side by side when the control is wider than high.</summary>
+        /// <summary>As many rows of items as the height holds (about 20 pixels each), the items filling the columns that need.</summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
             int n = buttons.Count;
             if (n == 0) return;
-            int cols = Properties.Columns > 0 ? Math.Min(Properties.Columns, n) : (Width > Height * 2 ? n : 1);
+            int fit = Math.Max(1, Math.Min(n, (ClientSize.Height - 2) / 20));
+            int cols = (n + fit - 1) / fit;
             int rows = (n + cols - 1) / cols;
             var area = new Rectangle(2, 1, Math.Max(1, ClientSize.Width - 4), Math.Max(1, ClientSize.Height - 2));
             int w = area.Width / cols, h = area.Height / rows;

@@ -50,15 +50,22 @@ namespace DevExpress.XtraEditors
         void MaskBox_TextChanged(object sender, EventArgs e)
         {
             if (updatingBox) return;
+            bool refused = false;
             textFromBox = true;
             try
             {
                 IsModified = true;
                 object v = ParseEditText(maskBox.Text);
-                if (!ReferenceEquals(v, InvalidText)) EditValue = v;
+                if (!ReferenceEquals(v, InvalidText))
+                {
+                    EditValue = v;
+                    // An EditValueChanging handler cancelled or changed the typed value: the box shows the value kept.
+                    refused = !Equals(EditValue, ConvertEditValue(v));
+                }
                 SetBaseText(maskBox.Text);
             }
             finally { textFromBox = false; }
+            if (refused) { RefreshText(); maskBox.SelectionStart = maskBox.Text.Length; }
         }
 
         protected override void RefreshText()

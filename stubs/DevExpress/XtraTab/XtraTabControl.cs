@@ -12,7 +12,7 @@ namespace DevExpress.XtraTab
 
     public class XtraTabControl : TabControl, ISupportInitialize
     {
-        XtraTabPage pendingPage; int pendingIndex = -1;
+        XtraTabPage pendingPage;
 
         /// <summary>The shown page. Designers set it before adding the pages; it takes effect once the page is added.</summary>
         [Browsable(false)]
@@ -21,7 +21,7 @@ namespace DevExpress.XtraTab
             get => SelectedTab as XtraTabPage;
             set
             {
-                if (value != null && !TabPages.Contains(value)) { pendingPage = value; pendingIndex = -1; return; }
+                if (value != null && !TabPages.Contains(value)) { pendingPage = value; return; }
                 pendingPage = null;
                 SelectedTab = value;
             }
@@ -30,19 +30,13 @@ namespace DevExpress.XtraTab
         public int SelectedTabPageIndex
         {
             get => SelectedIndex;
-            set
-            {
-                if (value >= TabPages.Count) { pendingIndex = value; pendingPage = null; return; }
-                pendingIndex = -1;
-                SelectedIndex = value;
-            }
+            set { if (value >= 0 && value < TabPages.Count) SelectedIndex = value; }
         }
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
             if (pendingPage != null && e.Control == pendingPage) { var p = pendingPage; pendingPage = null; SelectedTab = p; }
-            else if (pendingIndex >= 0 && pendingIndex < TabPages.Count) { int i = pendingIndex; pendingIndex = -1; SelectedIndex = i; }
         }
 
         public void BeginInit() { }

@@ -64,7 +64,7 @@ namespace DevExpress.XtraTreeList.Nodes
         internal TreeListNode(TreeList treeList, TreeListNode parent, object[] values, DataRow row)
         {
             TreeList = treeList; ParentNode = parent; this.values = values ?? new object[0]; Row = row;
-            Nodes = new TreeListNodes(treeList, this);
+            Nodes = new TreeListNodes();
         }
 
         public TreeList TreeList { get; }
@@ -124,9 +124,7 @@ namespace DevExpress.XtraTreeList.Nodes
     public class TreeListNodes : IEnumerable<TreeListNode>, IEnumerable
     {
         readonly List<TreeListNode> list = new List<TreeListNode>();
-        internal TreeListNodes(TreeList treeList, TreeListNode parent) { TreeList = treeList; ParentNode = parent; }
-        public TreeList TreeList { get; }
-        public TreeListNode ParentNode { get; }
+        internal TreeListNodes() { }
         public int Count => list.Count;
         public TreeListNode this[int index] => list[index];
         internal void AddNode(TreeListNode node) => list.Add(node);

@@ -24,6 +24,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool syncing, layoutDirty = true, layoutQueued, rowsQueued, focusQueued;
         int eventDepth;
         BaseEdit activeEditor; RepositoryItem activeItem; Control editingControl;
+        Tuple<int, int, object> checkDown;
 
         public GridView()
         {
@@ -82,6 +83,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.DataError += G_DataError;
             g.CellClick += G_CellClick;
             g.CellMouseClick += G_CellMouseClick;
+            g.CellMouseDown += G_CellMouseDown;
             g.ColumnHeaderMouseClick += G_ColumnHeaderMouseClick;
             g.ColumnWidthChanged += G_ColumnWidthChanged;
             g.Scroll += G_Scroll;
@@ -117,6 +119,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.DataError -= G_DataError;
             g.CellClick -= G_CellClick;
             g.CellMouseClick -= G_CellMouseClick;
+            g.CellMouseDown -= G_CellMouseDown;
             g.ColumnHeaderMouseClick -= G_ColumnHeaderMouseClick;
             g.ColumnWidthChanged -= G_ColumnWidthChanged;
             g.Scroll -= G_Scroll;
@@ -234,11 +237,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (col.SortOrder != ColumnSortOrder.None)
                 dc.HeaderCell.SortGlyphDirection = col.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
             var cell = col.AppearanceCell; var row = Appearance.Row;
-            Type t = GetFieldType(col.FieldName);
-            var dflt = dc is DataGridViewCheckBoxColumn ? DataGridViewContentAlignment.MiddleCenter
-                : t != null && t != typeof(string) && t.IsPrimitive || t == typeof(decimal) ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
             var h = cell.Options.UseTextOptions ? cell.TextOptions.HAlignment : row.Options.UseTextOptions ? row.TextOptions.HAlignment : HorzAlignment.Default;
-            dc.DefaultCellStyle.Alignment = ToCellAlignment(h, dflt);
+            // Without an explicit alignment the cells are aligned by the bound field's type when formatted (see DefaultAlignment).
+            if (h != HorzAlignment.Default) dc.DefaultCellStyle.Alignment = ToCellAlignment(h, DataGridViewContentAlignment.MiddleLeft);
+            else if (dc is DataGridViewCheckBoxColumn) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             if (cell.Options.UseBackColor) dc.DefaultCellStyle.BackColor = cell.BackColor;
             if (cell.Options.UseForeColor) dc.DefaultCellStyle.ForeColor = cell.ForeColor;
             if (cell.Options.UseFont && cell.Font != null) dc.DefaultCellStyle.Font = cell.Font;
@@ -365,6 +367,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var col = ColumnAt(e.ColumnIndex);
             if (col == null || e.RowIndex < 0 || e.RowIndex >= RowCount) return;
+            // Mono's cells do not inherit their column's alignment; numbers are right-aligned unless an appearance says otherwise.
+            var align = g.Columns[e.ColumnIndex].DefaultCellStyle.Alignment;
+            e.CellStyle.Alignment = align != DataGridViewContentAlignment.NotSet ? align : DefaultAlignment(col);
             if (!(col.ColumnEdit is RepositoryItemCheckEdit))
             {
                 e.Value = GetColumnDisplayText(col, GetRowCellValue(e.RowIndex, col));
@@ -381,6 +386,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) e.CellStyle.ForeColor = a.ForeColor;
             if (a.Options.UseFont && a.Font != null) e.CellStyle.Font = a.Font;
             if (e.Value is string && args.DisplayText != (string)e.Value) e.Value = args.DisplayText;
+        }
+
+        DataGridViewContentAlignment DefaultAlignment(GridColumn col)
+        {
+            Type t = GetFieldType(col.FieldName);
+            return t != null && t != typeof(string) && t != typeof(bool) && (t.IsPrimitive || t == typeof(decimal)) ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
         }
 
         /// <summary>Colours a cell by the format conditions that hold for its row.</summary>
@@ -445,14 +456,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.ParsingApplied = true;
         }
 
-        void G_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        void G_CellValuePushed(object sender, DataGridViewCellValueEventArgs e) => PushCellValue(e.RowIndex, e.ColumnIndex, e.Value);
+
+        /// <summary>Writes a value the user entered in a cell into its DataRow and raises the editor's and the view's events.</summary>
+        void PushCellValue(int rowIndex, int columnIndex, object value)
         {
-            var col = ColumnAt(e.ColumnIndex);
-            var row = GetDataRow(e.RowIndex);
+            var col = ColumnAt(columnIndex);
+            var row = GetDataRow(rowIndex);
             if (col == null || row == null) return;
             int dci = row.Table.Columns.IndexOf(col.FieldName);
             if (dci < 0) return;
-            object value = e.Value;
             if (col.ColumnEdit is RepositoryItemCheckEdit ce)
                 value = ce.GetValueByState(value is bool b && b || value is CheckState cs && cs == CheckState.Checked ? CheckState.Checked : CheckState.Unchecked);
             else if (col.ColumnEdit is RepositoryItemSpinEdit se && RepositoryItemSpinEdit.TryParseDecimal(value, out var d))
@@ -467,10 +480,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             eventDepth++;
             try
             {
-                RaiseCellValueChanging(new CellValueChangedEventArgs(e.RowIndex, col, value));
+                RaiseCellValueChanging(new CellValueChangedEventArgs(rowIndex, col, value));
                 row[dci] = converted;
                 RaiseRepositoryItemEvents(col.ColumnEdit, old, converted);
-                RaiseCellValueChanged(new CellValueChangedEventArgs(e.RowIndex, col, converted));
+                RaiseCellValueChanged(new CellValueChangedEventArgs(rowIndex, col, converted));
             }
             finally { eventDepth--; }
         }
@@ -593,8 +606,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             return new DXMouseEventArgs(e.Button, e.Clicks, g.Left + r.X + e.X, g.Top + r.Y + e.Y, e.Delta);
         }
 
+        /// <summary>A check cell clicked in a row that was not focused: Mono's DataGridView only moves the focus, DevExpress
+        /// toggles the box at once. The value at mouse down is kept to toggle it after the click when the grid did not.</summary>
+        void G_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            checkDown = null;
+            if (e.Button != MouseButtons.Left || e.RowIndex < 0 || e.RowIndex >= RowCount || e.ColumnIndex < 0 || !(g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)) return;
+            checkDown = Tuple.Create(e.RowIndex, e.ColumnIndex, GetRowCellValue(e.RowIndex, ColumnAt(e.ColumnIndex)));
+        }
+        void ToggleMissedCheck(Tuple<int, int, object> down)
+        {
+            if (g == null || g.IsDisposed || down.Item1 >= RowCount || down.Item2 >= g.ColumnCount || g.Columns[down.Item2].ReadOnly) return;
+            var col = ColumnAt(down.Item2);
+            if (!(col?.ColumnEdit is RepositoryItemCheckEdit ce) || !Equals(GetRowCellValue(down.Item1, col), down.Item3)) return;
+            if (!RaiseShowingEditor()) return;
+            PushCellValue(down.Item1, down.Item2, ce.GetCheckState(down.Item3) != CheckState.Checked);
+            g.InvalidateCell(down.Item2, down.Item1);
+        }
+
         void G_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            var down = checkDown; checkDown = null;
+            if (down != null && down.Item1 == e.RowIndex && down.Item2 == e.ColumnIndex && e.Button == MouseButtons.Left)
+            { if (CanDefer) Defer(() => ToggleMissedCheck(down)); else ToggleMissedCheck(down); }
             if (e.RowIndex < 0 || e.RowIndex >= RowCount) return;
             var args = ViewMouseArgs(e);
             var col = ColumnAt(e.ColumnIndex);
