@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using BalanceArrears.balanceService;
-using BalanceArrears.BalanceFee;
-using BalanceArrears.BalanceWeb;
-using BalanceArrears.Service;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -236,13 +232,15 @@ namespace TALTARIA
 
                 if (dtInfo.Rows.Count > 0)
                 {
+                    // The signs go into a copy, so the grid keeps the amounts as typed for a retry.
+                    DataTable dtSave = dtInfo.Copy();
                     if (BaseUtility.GetRowCount(dtBlType) > 0)
                     {
                         DataRow[] arrBlType;
                         decimal blMoney;
                         // This pass runs over every row in the grid, while ValidateRow only
                         // checked the focused one.
-                        foreach (DataRow dr in dtInfo.Rows)
+                        foreach (DataRow dr in dtSave.Rows)
                         {
                             // Each row's sign comes from its type's BL_INC: 1 keeps the amount,
                             // any other value negates it. A type-0 row of 150.00 is sent as
@@ -271,7 +269,7 @@ namespace TALTARIA
                         // The whole table, with its signs applied, goes to the server as one
                         // batch. On success the grid is emptied and the form returns to the
                         // no-data state.
-                        string pars = JsonConvertHelper.DicToTableJson(dtInfo, "TAB_BALANCE_DETAIL_ADD");
+                        string pars = JsonConvertHelper.DicToTableJson(dtSave, "TAB_BALANCE_DETAIL_ADD");
                         DataSet resultDs = HttpHelper.TransData(ServerName.BALANCEARREARS, "saveTAB_BALANCE_DETAIL", pars);
                         if (BaseUtility.IsTranOK(resultDs))
                         {

@@ -230,10 +230,12 @@ namespace TALTARIA
             {
                 if (dtInfo.Rows.Count > 0)
                 {
+                    // The signs go into a copy, so the grid keeps the amounts as typed for a retry.
+                    DataTable dtSave = dtInfo.Copy();
                     //结算类型的值必须从数据字典获取，否则出错
                     if (BaseUtility.GetRowCount(dtBlType) > 0)
                     {
-                        foreach (DataRow row in dtInfo.Rows)
+                        foreach (DataRow row in dtSave.Rows)
                         {
                             // Each row's type is looked up in the type dictionary. Rows whose type
                             // is not found are sent unsigned. BALANCE_TYPE text is escaped because
@@ -255,15 +257,15 @@ namespace TALTARIA
                                 {
                                     money = -decimal.Parse(row["BALANCE_CUR_MONEY"].ToString());
                                 }
-                                // The signed value is written back into dtInfo itself, so both
-                                // money columns carry the sign in the JSON built below.
+                                // The signed value is written into the copy, so both money columns
+                                // carry the sign in the JSON built below.
                                 row["BALANCE_CUR_MONEY"] = money;
                                 row["BALANCE_CONFIRM_MONEY"] = money;
                             }
                         }
                     }
 
-                    string strInfoJson = JsonConvertHelper.DicToTableJson(dtInfo, "TAB_BALANCE_DETAIL_ADD");
+                    string strInfoJson = JsonConvertHelper.DicToTableJson(dtSave, "TAB_BALANCE_DETAIL_ADD");
                     DataSet ds = HttpHelper.TransData(ServerName.SERVICENAME, "saveTAB_BALANCE_DETAIL", strInfoJson);
                     if (BaseUtility.IsTranOK(ds))
                     {
@@ -469,6 +471,9 @@ namespace TALTARIA
             try
             {
                 // Import only runs on an empty table, so imported rows never mix with typed ones.
+                // An untouched blank line (amount 0, as Add leaves it) is no data to keep.
+                foreach (DataRow blank in dtInfo.Select("BALANCE_CUR_MONEY = '0'"))
+                    dtInfo.Rows.Remove(blank);
                 if (BaseUtility.GetRowCount(dtInfo) > 0)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("请先保存表中的数据", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -491,11 +496,15 @@ namespace TALTARIA
                     string SERVER_DATE = BaseInfoCommon.CurrentUser.DTSERVERDATE.ToString();
                     //保持结算类型
                     string BT_NAME = cur_BALANCE_TYPE.Text;
+                    // The header follows the focused line as lines come in, so its remark and site
+                    // are taken once, like the type.
+                    string REMARK_TEXT = txt_REMARK.Text;
+                    string SITE_TEXT = cur_SITE_NAME.Text;
 
                     if (BaseUtility.GetRowCount(gdt) > 0)
                     {
-                        // Each column set below replaces the spreadsheet value, using the same
-                        // defaults and header values as Add.
+                        // The columns below get the same defaults as Add; the type, remark, site and
+                        // amount take the header values only where the sheet leaves them empty.
                         foreach (DataRow row in gdt.Rows)
                         {
                             row["GUID"] = Guid.NewGuid().ToString().Replace("-", "").ToUpper();
@@ -516,10 +525,12 @@ namespace TALTARIA
                             row["BALANCE_ORDER"] = "1";
                             row["BL_CHARGE_FEE"] = "1";
 
-                            row["BALANCE_TYPE"] = BT_NAME;
-                            row["REMARK"] = txt_REMARK.Text;
-                            row["SITE_NAME"] = cur_SITE_NAME.Text;
-                            row["BALANCE_CUR_MONEY"] = "0";
+                            if (string.IsNullOrEmpty(row["BALANCE_TYPE"].ToString())) row["BALANCE_TYPE"] = BT_NAME;
+                            if (string.IsNullOrEmpty(row["REMARK"].ToString())) row["REMARK"] = REMARK_TEXT;
+                            if (string.IsNullOrEmpty(row["SITE_NAME"].ToString())) row["SITE_NAME"] = SITE_TEXT;
+                            if (string.IsNullOrEmpty(row["BALANCE_CUR_MONEY"].ToString())) row["BALANCE_CUR_MONEY"] = "0";
+                            DataRow[] site = dtSiteSuperior.Select("SITE_NAME = '" + EscapeQuote(row["SITE_NAME"].ToString()) + "'");
+                            if (site.Length > 0) row["SITE_NAME_CODE"] = site[0]["SITE_CODE"].ToString();
                             row["XZ"] = "0";
 
                             // ImportRow copies the row into dtInfo with its row state.

@@ -20,7 +20,11 @@ namespace TALTARIA
             { "FrmDOBalanceAccountManage", "直退账户管理" },
             { "FrmAreaBalanceAccountManage", "承包区账户管理" },
             { "FrmRechargeLimitation", "财付通充值限额" },
-            { "FrmCentralAccountInfo", "中心账户信息维护" }
+            { "FrmCentralAccountInfo", "中心账户信息维护" },
+            { "FrmBalanceDetailRegister", "结算明细录入" },
+            { "FrmBalanceDetailImportRegister", "结算明细录入(导入)" },
+            { "FrmTopUpDetailRegister", "结算充值录入" },
+            { "FrmPunishmentDetailRegister", "结算罚款录入" }
         };
 
         private readonly ToolStrip toolStrip = new ToolStrip();

@@ -272,28 +272,24 @@ namespace TALTARIA
 
             }
 
-            // The sign rule uses the type selected in the combo and applies it to every row in the
-            // table, whatever each row's own BALANCE_TYPE is.
-            DataRow row = this.cur_BALANCE_TYPE.ResultRow;
-            if (row != null)
+            // The sign rule applies to the new rows only, each by its own BALANCE_TYPE.
+            foreach (DataRow dr in dtInfo.Rows)
             {
-                BL_INC = int.Parse(row["BL_INC"].ToString());
-
-                if (BL_INC == 0)
+                DataRow[] row = dr.RowState == DataRowState.Added ? dtBlType.Select("BALANCE_TYPE = '" + dr["BALANCE_TYPE"] + "'") : new DataRow[0];
+                if (row.Length > 0)
                 {
-                    //操作员类型（正负0是负，1是正）
-                    if (dtInfo.Rows.Count > 0)
+                    BL_INC = int.Parse(row[0]["BL_INC"].ToString());
+
+                    if (BL_INC == 0)
                     {
-                        foreach (DataRow dr in dtInfo.Rows)
+                        //操作员类型（正负0是负，1是正）
+                        dRow = dr;
+                        // For BL_INC 0 a positive amount is negated, e.g. 50 becomes -50.
+                        // Negative amounts and zero are left unchanged.
+                        if (decimal.Parse(dRow["BALANCE_CUR_MONEY"].ToString()) > 0)
                         {
-                            dRow = dr;
-                            // For BL_INC 0 a positive amount is negated, e.g. 50 becomes -50.
-                            // Negative amounts and zero are left unchanged.
-                            if (decimal.Parse(dRow["BALANCE_CUR_MONEY"].ToString()) > 0)
-                            {
-                                decimal money = -decimal.Parse(dRow["BALANCE_CUR_MONEY"].ToString());
-                                dRow["BALANCE_CUR_MONEY"] = money;
-                            }
+                            decimal money = -decimal.Parse(dRow["BALANCE_CUR_MONEY"].ToString());
+                            dRow["BALANCE_CUR_MONEY"] = money;
                         }
                     }
                 }
@@ -315,6 +311,8 @@ namespace TALTARIA
                         this.dtInfo.Rows.Clear();
                         dtInfo.AcceptChanges();
                         flag = 0;
+                        this.cur_SITE_NAME.Enabled = true;
+                        this.cur_BALANCE_TYPE.Enabled = true;
                     }
                     else
                     {
@@ -386,6 +384,8 @@ namespace TALTARIA
             if (flag == 1) this.curDataSource1.CancelData(true); 
             else this.curDataSource1.CancelData();
             ClearBtnText();
+            this.cur_SITE_NAME.Enabled = true;
+            this.cur_BALANCE_TYPE.Enabled = true;
             flag = 0;
         }
 
@@ -642,10 +642,6 @@ namespace TALTARIA
                                         errorMsg.Append("行号" + rowIndex + "：结算类型不存在！\n");
                                         continue;
                                     }
-                                    else if (rows.Length > 0)
-                                    {
-                                        dr["SITE_NAME_CODE"] = rows[0]["BALANCE_CODE"].ToString();
-                                    }
                                 }
                                 else
                                 {
@@ -677,7 +673,6 @@ namespace TALTARIA
                             
                             dr["SOURCE_TYPE"] =  "用户";
                             dr["CENTER_NAME"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
-                            dr["SITE_NAME"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
                             dr["BALANCE_BACK_CUR_MONEY"] = 0;
                             dr["BALANCE_BACK_CONFIRM_MONEY"] = 0;
                             // Records the source row number, so skipped rows leave gaps in the
@@ -688,8 +683,7 @@ namespace TALTARIA
                             dr["BALANCE_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
                             dr["BALANCE_MAN_CODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                             dr["BALANCE_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
-                            dr["CENTER_NAME_CODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
-                            dr["SITE_NAME_CODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
+                            dr["CENTER_NAME_CODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                             dr["BALANCE_SITE_CODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                             // ImportRow copies the row, along with its row state, into dtInfo.
                             dtInfo.ImportRow(dr);

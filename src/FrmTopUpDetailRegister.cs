@@ -229,22 +229,19 @@ namespace TALTARIA
                         }
                     }
                 }
-                //检查扣费 退款标识
-                DataRow drBl = cur_BALANCE_TYPE.ResultRow;
-                if (drBl != null)
+                //检查扣费 退款标识：只看新增的行，各行按自己的结算类型
+                foreach (DataRow dr in dtInfo.Rows)
                 {
-                    BL_INC = Int32.Parse(drBl["BL_INC"].ToString());
-                    if (BL_INC == 0)
+                    DataRow[] drBl = dr.RowState == DataRowState.Added ? dtBlType.Select(" BALANCE_TYPE = '" + dr["BALANCE_TYPE"] + "' ") : new DataRow[0];
+                    if (drBl.Length > 0)
                     {
-                        if (dtInfo.Rows.Count > 0)
+                        BL_INC = Int32.Parse(drBl[0]["BL_INC"].ToString());
+                        if (BL_INC == 0)
                         {
-                            foreach (DataRow dr in dtInfo.Rows)
+                            if (Decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString()) > 0)//数据库存储 减钱 为负数
                             {
-                                if (Decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString()) > 0)//数据库存储 减钱 为负数
-                                {
-                                    Decimal dc = Decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString());
-                                    dr["BALANCE_CUR_MONEY"] = -dc;
-                                }
+                                Decimal dc = Decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString());
+                                dr["BALANCE_CUR_MONEY"] = -dc;
                             }
                         }
                     }
@@ -265,6 +262,8 @@ namespace TALTARIA
                             dtInfo.Rows.Clear();
                             dtInfo.AcceptChanges();
                             flag = 0;
+                            cur_SITE_NAME.Enabled = true;
+                            cur_BALANCE_TYPE.Enabled = true;
                         }
                         else
                         {
@@ -332,6 +331,8 @@ namespace TALTARIA
             else
                 curDataSource1.CancelData();
             ClearBtnText();
+            cur_SITE_NAME.Enabled = true;
+            cur_BALANCE_TYPE.Enabled = true;
             flag = 0;
         }
         private void ClearBtnText()
@@ -527,12 +528,6 @@ namespace TALTARIA
                                     {
                                         sbErr.Append("行号" + count + "：结算类型不存在！\n");
                                         continue;
-                                    }
-                                    if (dRow.Length > 0)
-                                    {
-                                        // This writes the type's BALANCE_CODE into SITE_NAME_CODE,
-                                        // overwriting the site code set above.
-                                        dr["SITE_NAME_CODE"] = dRow[0]["BALANCE_CODE"] + "";
                                     }
                                 }
                                 else

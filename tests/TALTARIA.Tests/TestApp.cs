@@ -105,6 +105,56 @@ namespace TALTARIA.Tests
             typeof(DevExpress.XtraTreeList.TreeList).GetMethod("ToggleCheck", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { node });
         }
 
+        /// <summary>Clicks a grid cell as the user does.</summary>
+        public static void ClickCell(GridView view, int rowHandle, string column)
+        {
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(grid.Columns[view.Columns[column].Name].Index, rowHandle, 1, 1, click) });
+        }
+
+        /// <summary>Presses a key in an editor of a screen: the screen's own KeyDown handler runs.</summary>
+        public static void Press(object form, string editor, Keys key)
+        {
+            Control control = Get<Control>(form, editor);
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
+        /// <summary>Writes a workbook of one sheet (a header row, then the rows) and returns its path.</summary>
+        public string Workbook(string[] headers, params object[][] rows)
+        {
+            NPOI.SS.UserModel.IWorkbook book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Sheet1");
+            for (int r = 0; r <= rows.Length; r++)
+            {
+                object[] values = r == 0 ? headers : rows[r - 1];
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < values.Length; c++)
+                {
+                    if (values[c] is double)
+                        row.CreateCell(c).SetCellValue((double)values[c]);
+                    else
+                        row.CreateCell(c).SetCellValue(Convert.ToString(values[c]));
+                }
+            }
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (FileStream stream = File.Create(file))
+                book.Write(stream);
+            return file;
+        }
+
+        /// <summary>While the Excel import dialog is open: picks the file, reads it and confirms.</summary>
+        public void OnImport(string file)
+        {
+            OnDialog<FrmExcelImport>(dialog =>
+            {
+                Get<ButtonEdit>(dialog, "txt_FILE").EditValue = file;
+                Get<SimpleButton>(dialog, "btn_Read").PerformClick();
+                Get<SimpleButton>(dialog, "btn_OK").PerformClick();
+            });
+        }
+
         /// <summary>The rows of a grid, as the user sees them.</summary>
         public static List<DataRow> Rows(GridView view)
         {

@@ -16,7 +16,6 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem(object value, string description) { Value = value; Description = description ?? ""; }
         public object Value { get; set; }
         public string Description { get; set; } = "";
-        public bool Enabled { get; set; } = true;
         public override string ToString() => Description;
     }
 
@@ -124,7 +123,7 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 int index = i;
-                var b = new RadioButton { Text = Properties.Items[i].Description, AutoCheck = false, Enabled = Properties.Items[i].Enabled, UseVisualStyleBackColor = true };
+                var b = new RadioButton { Text = Properties.Items[i].Description, AutoCheck = false, UseVisualStyleBackColor = true };
                 b.Click += (s, e) => { if (!Properties.ReadOnly && !updating) { IsModified = true; SelectedIndex = index; } };
                 AttachInner(b);
                 buttons.Add(b);

@@ -32,8 +32,6 @@ namespace DevExpress.XtraTreeList.Columns
         readonly TreeList owner;
         public TreeListColumnCollection(TreeList owner) { this.owner = owner; }
         public TreeListColumn this[int index] => (TreeListColumn)List[index];
-        /// <summary>The column bound to a field (null when none).</summary>
-        public TreeListColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public TreeListColumn ColumnByFieldName(string fieldName)
         {
             foreach (TreeListColumn c in List) if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return c;

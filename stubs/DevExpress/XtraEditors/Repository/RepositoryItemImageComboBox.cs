@@ -7,7 +7,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class ImageComboBoxItem
     {
-        public ImageComboBoxItem() { }
         public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description ?? ""; Value = value; ImageIndex = imageIndex; }
         public string Description { get; set; } = "";
         public object Value { get; set; }

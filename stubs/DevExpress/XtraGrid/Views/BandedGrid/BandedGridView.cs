@@ -32,7 +32,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int Width { get; set; } = 75;
         /// <summary>Left: the band is shown first and its columns stay in view when scrolling; Right: shown last.</summary>
         public FixedStyle Fixed { get => fixedStyle; set { fixedStyle = value; Changed(); } }
-        public object Tag { get; set; }
         public AppearanceObjectEx AppearanceHeader { get; } = new AppearanceObjectEx();
         public GridBandColumnCollection Columns { get; }
         internal void Changed() => View?.OnColumnsCollectionChanged();
@@ -52,9 +51,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             column.OwnerBand?.Columns.Remove(column);
             return List.Add(column);
         }
-        public void AddRange(BandedGridColumn[] columns) { foreach (var c in columns) Add(c); }
         public void Remove(BandedGridColumn column) => List.Remove(column);
-        public int IndexOf(BandedGridColumn column) => List.IndexOf(column);
         protected override void OnInsertComplete(int index, object value) { ((BandedGridColumn)value).OwnerBand = band; band.Changed(); }
         protected override void OnRemoveComplete(int index, object value) { var c = (BandedGridColumn)value; if (c.OwnerBand == band) c.OwnerBand = null; band.Changed(); }
         protected override void OnClear() { foreach (BandedGridColumn c in List) c.OwnerBand = null; }
@@ -67,11 +64,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         readonly BandedGridView view;
         public GridBandCollection(BandedGridView view) { this.view = view; }
         public GridBand this[int index] => (GridBand)List[index];
-        public GridBand this[string name] { get { foreach (GridBand b in List) if (b.Name == name) return b; return null; } }
         public int Add(GridBand band) => List.Add(band);
         public void AddRange(GridBand[] bands) { foreach (var b in bands) List.Add(b); }
-        public void Remove(GridBand band) => List.Remove(band);
-        public int IndexOf(GridBand band) => List.IndexOf(band);
         protected override void OnInsertComplete(int index, object value) { ((GridBand)value).View = view; view.OnColumnsCollectionChanged(); }
         protected override void OnRemoveComplete(int index, object value) { ((GridBand)value).View = null; view.OnColumnsCollectionChanged(); }
         protected override void OnClear() { foreach (GridBand b in List) b.View = null; }
@@ -82,7 +76,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridView : GridView
     {
         public BandedGridView() { Bands = new GridBandCollection(this); }
-        public BandedGridView(GridControl ownerGrid) : this() { GridControl = ownerGrid; }
         public GridBandCollection Bands { get; }
 
         /// <summary>The visible bands in VisibleIndex order.</summary>
@@ -116,14 +109,14 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
             // The whole band's extent, from the widths of its neighbouring columns (also when some are scrolled out of view).
             int left = top.Left, right = top.Right;
-            for (int k = i - 1; k >= 0 && (shown[k] as BandedGridColumn)?.OwnerBand == band; k--) left -= Display.Columns[k].Width;
-            for (int k = i + 1; k < shown.Count && (shown[k] as BandedGridColumn)?.OwnerBand == band; k++) right += Display.Columns[k].Width;
+            for (int k = i - 1; k >= 0 && (shown[k] as BandedGridColumn)?.OwnerBand == band; k--) left -= DisplayGrid.Columns[k].Width;
+            for (int k = i + 1; k < shown.Count && (shown[k] as BandedGridColumn)?.OwnerBand == band; k++) right += DisplayGrid.Columns[k].Width;
             var span = new Rectangle(left + 3, top.Top, right - left - 6, top.Height);
             var a = band.AppearanceHeader.Options.UseTextOptions ? band.AppearanceHeader.TextOptions.HAlignment
                 : Appearance.BandPanel.Options.UseTextOptions ? Appearance.BandPanel.TextOptions.HAlignment : HorzAlignment.Center;
             var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis
                 | (a == HorzAlignment.Near ? TextFormatFlags.Left : a == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter);
-            var font = band.AppearanceHeader.Options.UseFont && band.AppearanceHeader.Font != null ? band.AppearanceHeader.Font : e.CellStyle.Font ?? Display.Font;
+            var font = band.AppearanceHeader.Options.UseFont && band.AppearanceHeader.Font != null ? band.AppearanceHeader.Font : e.CellStyle.Font ?? DisplayGrid.Font;
             var state = g.Save();
             g.SetClip(top);
             TextRenderer.DrawText(g, band.Caption, font, span, SystemColors.ControlText, flags);

@@ -418,7 +418,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected virtual int ColumnHeadersHeight => 24;
         /// <summary>The displayed columns in order (the DataGridView's column i shows ShownColumns[i]).</summary>
         internal IList<GridColumn> ShownColumns => shown;
-        internal DataGridView Display => g;
+        internal DataGridView DisplayGrid => g;
 
         void G_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
@@ -546,20 +546,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         void CloseInplaceEditor()
         {
-            if (editingControl != null)
-            {
-                editingControl.KeyDown -= Editing_KeyDown; editingControl.KeyUp -= Editing_KeyUp; editingControl.KeyPress -= Editing_KeyPress;
-                editingControl = null;
-            }
+            UnhookEditingControl();
             var ed = activeEditor; activeEditor = null; activeItem = null;
             ed?.Dispose();
         }
+        /// <summary>The DataGridView's editing control passes its keys to the repository item's events.</summary>
         void G_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             if (editingControl == e.Control) return;
-            if (editingControl != null) { editingControl.KeyDown -= Editing_KeyDown; editingControl.KeyUp -= Editing_KeyUp; editingControl.KeyPress -= Editing_KeyPress; }
+            UnhookEditingControl();
             editingControl = e.Control;
             editingControl.KeyDown += Editing_KeyDown; editingControl.KeyUp += Editing_KeyUp; editingControl.KeyPress += Editing_KeyPress;
+        }
+        void UnhookEditingControl()
+        {
+            if (editingControl == null) return;
+            editingControl.KeyDown -= Editing_KeyDown; editingControl.KeyUp -= Editing_KeyUp; editingControl.KeyPress -= Editing_KeyPress;
+            editingControl = null;
         }
         void Editing_KeyDown(object sender, KeyEventArgs e) { if (e.KeyCode != Keys.Enter) activeItem?.RaiseKeyDown(activeEditor, e); }
         void Editing_KeyUp(object sender, KeyEventArgs e) => activeItem?.RaiseKeyUp(activeEditor, e);
