@@ -30,7 +30,7 @@ namespace TALTARIA.Tests
         private readonly List<Timer> timers = new List<Timer>();
 
         /// <summary>The data server's port: every server URL in the tests' App.config points at it.</summary>
-        private const int Port = 18090;
+        private static readonly int Port = new Uri(ConfigurationManager.AppSettings["BALANCE"]).Port;
 
         public TestApp(string employee = "1001")
         {
