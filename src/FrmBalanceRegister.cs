@@ -137,6 +137,8 @@ namespace TALTARIA
                 // This is called only after the server reports success, so rows that failed to
                 // send stay pending.
                 curDataSource1.SucceedData();
+                dtInfo.Rows.Clear();
+                dtInfo.AcceptChanges();
                 flag = 0;
             }
             else
@@ -154,7 +156,7 @@ namespace TALTARIA
                 XtraMessageBox.Show("开户站点不能为空！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
             }
-            else if (string.IsNullOrWhiteSpace(txt_BALANCE_CUR_MONEY.Text) || Convert.ToDecimal(txt_BALANCE_CUR_MONEY.Text) <0 )
+            else if (string.IsNullOrWhiteSpace(txt_BALANCE_CUR_MONEY.Text) || Convert.ToDecimal(txt_BALANCE_CUR_MONEY.Text) == 0)
             {
                 XtraMessageBox.Show("结算金额不能为空或为0！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
@@ -227,9 +229,9 @@ namespace TALTARIA
                             BL_INC = int.Parse(row[0]["BL_INC"].ToString());
                             if (BL_INC == 0)
                             {
-                                // The typed amount gets a minus sign in front. For example, "50"
-                                // becomes "-50".
-                                txt_BALANCE_CUR_MONEY.Text = "-"+cont; //负号
+                                // The typed amount gets one minus sign in front. For example, "50"
+                                // and "-50" both become "-50".
+                                txt_BALANCE_CUR_MONEY.Text = "-" + cont.TrimStart('-'); //负号
                             }
                             else
                             {

@@ -1,4 +1,3 @@
-using CONTROL;
 
 namespace TALTARIA
 {

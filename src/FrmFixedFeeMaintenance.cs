@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using BASE;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using System.Net.Sockets;
@@ -15,8 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
-using BASECOM;
-using CONTROL;
 using System.Text.RegularExpressions;
 using DevExpress.XtraEditors.Repository;
 
@@ -141,6 +138,7 @@ namespace TALTARIA
         public override void Revocation()
         {
             curDataSource1.CancelData();
+            panelControl1.Enabled = true;
         }
 
         private void InitColumn()
@@ -194,6 +192,7 @@ namespace TALTARIA
                     {
                         XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         dtInfo.AcceptChanges();
+                        panelControl1.Enabled = true;
                     }
                     else
                     {

@@ -10,8 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
-using BalanceService.Models;
-using BalanceService;
 using System.Text.RegularExpressions;
 
 
@@ -138,6 +136,7 @@ namespace TALTARIA
         public override void Revocation()
         {
             curDataSource1.CancelData();
+            panelControl1.Enabled = true;
         }
 
         /// <summary>
@@ -186,6 +185,7 @@ namespace TALTARIA
                     {
                         XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         dtInfo.AcceptChanges();
+                        panelControl1.Enabled = true;
 
                     }
                     else
@@ -268,35 +268,6 @@ namespace TALTARIA
                     }
                 }
 
-                //固定费
-                if (string.IsNullOrWhiteSpace(dr["FEE3"].ToString()))
-                {
-                    XtraMessageBox.Show("固定费！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return false;
-                }
-                else
-                {
-                    if (!Regex.IsMatch( dr["FEE3"].ToString(),val))
-                    {
-                        XtraMessageBox.Show("包月费规则错误！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        return false;
-                    }
-                }
-
-                //班车费
-                if (string.IsNullOrWhiteSpace(dr["FEE4"].ToString()))
-                {
-                    XtraMessageBox.Show("班车费！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return false;
-                }
-                else
-                {
-                    if (!Regex.IsMatch( dr["FEE4"].ToString(),val))
-                    {
-                        XtraMessageBox.Show("包月费规则错误！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        return false;
-                    }
-                }
             }
 
             return true;
@@ -366,7 +337,8 @@ namespace TALTARIA
                             }
                             else
                             {
-                                DataRow[] arrRow = dtSiteAll.Select(" SITE_NAME = '" + dr["SITE_NAME"].ToString().Replace("'", "''") + "'");
+                                // 结算业务员是员工
+                                DataRow[] arrRow = sqlite.GetSqliteData("TAB_EMPLOYEE").Select(" EMPLOYEE_NAME = '" + dr["SITE_NAME"].ToString().Replace("'", "''") + "'");
 
                                 if (arrRow.Length <= 0)
                                 {
@@ -376,7 +348,7 @@ namespace TALTARIA
 
                                 if (arrRow.Length > 0)
                                 {
-                                    dr["SITE_NAME_CODE"] = arrRow[0]["SITE_CODE"].ToString();
+                                    dr["SITE_NAME_CODE"] = arrRow[0]["EMPLOYEE_CODE"].ToString();
                                 }                                
                             }  
                             

@@ -9,12 +9,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TALTARIA.ADM.CusInfoRegister;
-using TALTARIA.Base;
-using TALTARIA.BaseLibrary;
-using TALTARIA.FIN.Activity;
-using TALTARIA.SysLibrary;
-using TALTARIA.UploadData;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Web;
@@ -169,7 +163,7 @@ namespace TALTARIA
             if (dr == null)
             {
                 XtraMessageBox.Show("请选择需要修改的数据!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                FrmBase.Istool = false;
+                BaseFrm.Istool = false;
                 return;
             }
             else
@@ -195,7 +189,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            FrmBase.Istool = false;
+            BaseFrm.Istool = false;
         }
 
         public override void Exit()
@@ -223,9 +217,11 @@ namespace TALTARIA
             {
                 if (dtInfo.Rows.Count > 0)
                 {
+                    // The signs go into a copy, so the grid keeps the amounts as typed for a retry.
+                    DataTable dtSave = dtInfo.Copy();
                     if (BaseUtility.GetRowCount(dtBlType) > 0)
                     {
-                        foreach (DataRow dr in dtInfo.Rows)
+                        foreach (DataRow dr in dtSave.Rows)
                         {
                             // BL_INC of 1 keeps the entered amount as is; any other value,
                             // including 0 or a type missing from the lookup, negates it. Example:
@@ -245,10 +241,7 @@ namespace TALTARIA
                                 {
                                     curMoney = decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString());
                                 }
-                                // The signed value overwrites the grid cell, so if the server
-                                // rejects the save the rows stay signed. A second save of the same
-                                // rows parses the already negated value and flips it again, e.g.
-                                // -50.00 becomes 50.00.
+                                // The signed value goes into the copy only.
                                 dr["BALANCE_CUR_MONEY"] = curMoney;
                                 dr["BALANCE_CONFIRM_MONEY"] = curMoney;
                             }
@@ -257,7 +250,7 @@ namespace TALTARIA
 
                     // The whole table is posted, including blank rows left by Add(), whose
                     // BALANCE_CUR_MONEY is "0" and whose SITE_NAME_CODE was never filled in.
-                    string strJson = JsonConvertHelper.DicToTableJson(dtInfo, "T_FINANCE_ACCOUNTDETAIL_ADD");
+                    string strJson = JsonConvertHelper.DicToTableJson(dtSave, "T_FINANCE_ACCOUNTDETAIL_ADD");
                     DataSet ds = HttpHelper.TransData(ServerName.FIMS2, "saveT_FINANCE_ACCOUNTDETAIL", strJson);
 
                     if (BaseUtility.IsTranOK(ds))
@@ -273,13 +266,13 @@ namespace TALTARIA
                     else
                     {
                         XtraMessageBox.Show("保存失败! \n " + BaseUtility.GetErrorMsg(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        FrmBase.Istool = false;
+                        BaseFrm.Istool = false;
                     }
                 }
             }
             else
             {
-                FrmBase.Istool = false;
+                BaseFrm.Istool = false;
             }
         }
         public override void Revocation()

@@ -44,6 +44,7 @@ namespace TALTARIA
             }
 
             dtBalance = sqlitehelper.GetSqliteData("TAB_BALANCE_TYPE");
+            dtBlType = dtBalance;
             CreateColumn();
         }
         /// <summary>
@@ -226,38 +227,24 @@ namespace TALTARIA
                 }
             }
 
-            // The sign rule uses the type in the panel for every row. Imported rows carrying other
-            // types are still flipped by this one type's BL_INC.
-            if (!string.IsNullOrWhiteSpace(cur_BALANCE_TYPE.Text))
+            // The sign rule applies to the new rows only, each by its own type.
+            foreach (DataRow dr in dtInfo.Rows)
             {
-                if (BaseUtility.GetRowCount(dtBalance) > 0)
+                DataRow[] arry = dr.RowState == DataRowState.Added ? dtBalance.Select("BALANCE_TYPE='" + dr["BALANCE_TYPE"] + "'") : new DataRow[0];
+                if (arry.Length > 0)
                 {
-                    DataRow[] arry = dtBalance.Select("BALANCE_TYPE='" + cur_BALANCE_TYPE.Text + "'");
-                    if (arry.Length > 0)
+                    // BL_INC is a field, so this lookup also changes the value Import and the
+                    // Validating handlers read afterwards.
+                    BL_INC = int.Parse(arry[0]["BL_INC"].ToString());
+
+                    // BL_INC 0 marks a type whose amounts are stored as negatives. A positive
+                    // amount is negated before commit, so 100 becomes -100. Zero and values that
+                    // are already negative are left as they are.
+                    if (BL_INC == 0 && decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString()) > 0)
                     {
-                        // BL_INC is a field, so this lookup also changes the value Import and the
-                        // Validating handlers read afterwards.
-                        BL_INC = int.Parse(arry[0]["BL_INC"].ToString());
-
-                        // BL_INC 0 marks a type whose amounts are stored as negatives. Any
-                        // positive amount in the grid is negated before commit, so 100 becomes
-                        // -100. Zero and values that are already negative are left as they are.
-                        if (BL_INC == 0)
-                        {
-                            if (dtInfo.Rows.Count > 0)
-                            {
-                                foreach (DataRow dr in dtInfo.Rows)
-                                {
-                                    if (decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString()) > 0)
-                                    {
-                                        decimal dec = decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString());
-                                        dr["BALANCE_CUR_MONEY"] = -dec;
-                                    }
-                                }
-                            }
-                        }
+                        decimal dec = decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString());
+                        dr["BALANCE_CUR_MONEY"] = -dec;
                     }
-
                 }
             }
 
@@ -280,6 +267,8 @@ namespace TALTARIA
                         dtInfo.Rows.Clear();
                         dtInfo.AcceptChanges();
                         flag = 0;
+                        cur_SITE_NAME.Enabled = true;
+                        cur_BALANCE_TYPE.Enabled = true;
                     }
                     else
                     {
@@ -303,7 +292,7 @@ namespace TALTARIA
             StringBuilder strSql = new StringBuilder();
             // The query has no filter and returns every detail row. XZ is added as 0 to hold the
             // tick used for batch delete.
-            strSql.AppendFormat(@" SELECT 0 as  XZ,  t.* FROM TAB_BALANCE_DETAIL t where 1=1  ");
+            strSql.AppendFormat(@" SELECT 0 as  XZ,  t.* FROM TAB_BALANCE_DETAIL_KFT t where 1=1  ");
             dic.Add("SQL", strSql.ToString());
 
             string jsonString = JsonConvertHelper.DicToTableJson(dic, "DATABASE_QRY");
@@ -341,6 +330,8 @@ namespace TALTARIA
             else
                 curDataSource1.CancelData();
             ClearBtnText();
+            cur_SITE_NAME.Enabled = true;
+            cur_BALANCE_TYPE.Enabled = true;
             flag = 0;
         }
 
@@ -363,9 +354,8 @@ namespace TALTARIA
             DataRow dr = gv_View3.GetFocusedDataRow();
             if (dr == null) return true;
 
-            // The site fails only when both the text and the picked row are empty. Typed text with
-            // no row picked still passes here.
-            if (string.IsNullOrWhiteSpace(cur_SITE_NAME.Text) && cur_SITE_NAME.ResultRow == null)
+            // The site fails when the text is empty or no row is picked.
+            if (string.IsNullOrWhiteSpace(cur_SITE_NAME.Text) || cur_SITE_NAME.ResultRow == null)
             {
                 XtraMessageBox.Show("开户站点不能为空！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 cur_SITE_NAME.Focus();
@@ -525,10 +515,6 @@ namespace TALTARIA
                                     {
                                         sb.Append("行号" + i + "：结算类型不存在！\n");
                                         continue;
-                                    }
-                                    else if(drs.Length > 0)
-                                    {
-                                        dr["SITE_NAME_CODE"] = drs[0]["BALANCE_CODE"].ToString();
                                     }
                                 }
                                 else

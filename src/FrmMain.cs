@@ -24,7 +24,13 @@ namespace TALTARIA
             { "FrmBalanceDetailRegister", "结算明细录入" },
             { "FrmBalanceDetailImportRegister", "结算明细录入(导入)" },
             { "FrmTopUpDetailRegister", "结算充值录入" },
-            { "FrmPunishmentDetailRegister", "结算罚款录入" }
+            { "FrmPunishmentDetailRegister", "结算罚款录入" },
+            { "FrmKftRecharge", "快付通充值录入" },
+            { "FrmBalanceRegister", "快付通结算明细录入" },
+            { "FrmHQBalanceDetailRegister", "总部跨级扣款登记" },
+            { "FrmSkipAdd", "总部跨级扣款登记（单笔）" },
+            { "FrmFixedFeeMaintenance", "结算费用设置" },
+            { "FrmFixedFeeMaintenanceEmp", "结算费用设置（业务员）" }
         };
 
         private readonly ToolStrip toolStrip = new ToolStrip();

@@ -15,7 +15,7 @@ namespace TALTARIA
         private static readonly string[] BaseTables =
         {
             "TAB_SITE", "TAB_BALANCE_TYPE", "TAB_AREA", "TAB_CITY", "TAB_PROVINCE", "TAB_RANGE", "TAB_EMPLOYEE",
-            "TAB_KFT_BALANCE_TYPE", "TAB_KFT_APPLY_TYPE", "T_BASE_SHARE_SET", "TAB_DESTINATION"
+            "TAB_KFT_BALANCE_TYPE", "TAB_KFT_APPLY_TYPE", "T_BASE_SHARE_SET", "TAB_DESTINATION", "TAB_KFT_BALANCE_ACCOUNT"
         };
 
         /// <summary>

@@ -191,6 +191,7 @@ namespace TALTARIA.Tests
             finally
             {
                 timers.ForEach(t => t.Dispose());
+                Application.DoEvents();
                 XtraMessageBox.TestHandler = null;
                 Server.Stop();
             }
