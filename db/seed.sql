@@ -60,3 +60,8 @@ INSERT INTO TAB_KFT_APPLY_TYPE (TYPE_SMALL) VALUES ('超区转件');
 -- (one;day;month for sites, then one;day;month for 财务中心).
 INSERT INTO T_BASE_SHARE_SET (SHARE_NAME, SHARE_VALUE) VALUES ('NoTransferAccounts_Site', NULL);
 INSERT INTO T_BASE_SHARE_SET (SHARE_NAME, SHARE_VALUE) VALUES ('TransferLimit', '10000;50000;200000;50000;200000;1000000');
+
+-- FrmPingOpenAccountRegister opens a Ping An sub-account for an outlet from its account number (the last six characters
+-- are the sub-account sequence) and its finance centre.
+UPDATE TAB_SITE SET ACCOUNT_NO = 'ZH' || SITE_CODE || '01', SUPERIOR_ONE_FINANCE_CENTER = '华东财务中心',
+    SUPERIOR_ONE_FINANCE_CENTER2 = '100000' WHERE SUPERIOR_FINANCE_CENTER_CODE = '100000' AND TYPE = '一级网点';

@@ -24,7 +24,9 @@ namespace TALTARIA
             { "FrmBalanceDetailRegister", "结算明细录入" },
             { "FrmBalanceDetailImportRegister", "结算明细录入(导入)" },
             { "FrmTopUpDetailRegister", "结算充值录入" },
-            { "FrmPunishmentDetailRegister", "结算罚款录入" }
+            { "FrmPunishmentDetailRegister", "结算罚款录入" },
+            { "FrmPaymentAdvance", "预付款充值" },
+            { "FrmPingOpenAccountRegister", "平安银行开户登记" }
         };
 
         private readonly ToolStrip toolStrip = new ToolStrip();

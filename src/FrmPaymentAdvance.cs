@@ -178,10 +178,10 @@ namespace TALTARIA
             //订单
             string REQUEST_ID = string.Empty;
 
-            string url = "http://203.0.113.10:8992/SitePayGateway/";
-            string pay_type = "";//充值方式
-            string tab_name = "";//充值类型
-            string ORDER_SMALL_TYPE ="";
+            string url = System.Configuration.ConfigurationManager.AppSettings["SitePayGatewayUrl"];
+            string pay_type = "预付款";//充值方式
+            string tab_name = "TAB_BALANCE_DETAIL";//充值类型
+            string ORDER_SMALL_TYPE ="预付款";
             Dictionary<string, string> dic_site = new Dictionary<string, string>();
             StringBuilder strSql_site = new StringBuilder();
             strSql_site.AppendFormat(@" SELECT GUID, 
@@ -463,6 +463,7 @@ namespace TALTARIA
                 HttpWebResponse res = (HttpWebResponse)req.GetResponse();
                 StreamReader sr = new StreamReader(res.GetResponseStream());
                 string str = sr.ReadToEnd().ToString();
+                res.Close();
                 return str;
             }
             catch (Exception ex)

@@ -1,9 +1,3 @@
-using TALTARIA.Base;
-using TALTARIA.SysLogin;
-using TALTARIA.WebService;
-using Common;
-using VBTools;
-using SQLite;
 
 namespace TALTARIA
 {

@@ -15,18 +15,11 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid.EditForm;
-using TALTARIA.WebService;
-using TALTARIA.SysLogin;
-using TALTARIA.Base;
 using DevExpress.XtraEditors.ViewInfo;
 using System.Net.NetworkInformation;
 using System.Management;
 using System.Text.RegularExpressions;
 using System.Net.Sockets;
-using VBTools;
-using Common;
-using Common.Log;
-using SQLite;
 namespace TALTARIA
 {
     public partial class FrmPingOpenAccountRegister : BaseFrm
@@ -56,9 +49,9 @@ namespace TALTARIA
             dtSite = sqlite.GetSqliteData("LOGIN_SITE");
             // The site picker is only set up when the local LOGIN_SITE table has rows. Otherwise
             // it stays without data.
-            if (TALTARIA.Base.BaseUtility.GetRowCount(dtSite) > 0)
+            if (BaseUtility.GetRowCount(dtSite) > 0)
             {
-                cur_SiteName.SetControl(dtSite, panelControl1, this, TALTARIA.Base.LocalDataType.SetGridType(TALTARIA.Base.DataType.FULL));
+                cur_SiteName.SetControl(dtSite, panelControl1, this, LocalDataType.SetGridType(DataType.FULL));
             }
 
             // This must run only once per form. DataColumnCollection.Add throws on a duplicate
@@ -130,7 +123,7 @@ namespace TALTARIA
                 Dictionary<string, string> t = new Dictionary<string, string>();
                 dr["MODIFY_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
                 dr["MODIFY_MAN_CODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
-                dr["MODIFY_SITE_NAME"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
+                dr["MODIFY_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
                 dr["MODIFY_SITE_CODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                 dr["MODIFY_DATE"] = BaseInfoCommon.CurrentUser.DTSERVERDATE.ToString();
                 curDataSource1.ModifyData();
@@ -205,7 +198,7 @@ namespace TALTARIA
                 string SubAccountName = accCode; //子账户名(子账户即TAB_PAY_ACCOUNT表中的：ACCOUNT_NO账户编号)
                 string isNeedUpt = "1";
 
-                string url = "http://203.0.113.10:8712/PingAnBankInterface/TALTARIA/operateBankAccount.do?";
+                string url = System.Configuration.ConfigurationManager.AppSettings["PingAnBankUrl"];
                 data = "{" +
                               "\"accountId\": \"" + "YOUR_ACCOUNT_ID" + "\" ," +
                               "\"interestFlag\": \"" + "" + "\" ," +
@@ -253,7 +246,7 @@ namespace TALTARIA
                     Istool = false;
                     return;
                 }
-                if (TALTARIA.Base.BaseUtility.IsTranOK(ds))
+                if (BaseUtility.IsTranOK(ds))
                 {
                     XtraMessageBox.Show("保存成功", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     // Pending changes are accepted and flag is reset only on success. After a
@@ -264,7 +257,7 @@ namespace TALTARIA
                 else
                 {
                     Istool = false;
-                    XtraMessageBox.Show(TALTARIA.Base.BaseUtility.GetError(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(BaseUtility.GetError(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (Exception ex)
@@ -321,11 +314,11 @@ namespace TALTARIA
             Revocation();
             StringBuilder builder = new StringBuilder();
             builder.Append(@"SELECT * FROM TAB_PAY_ACCOUNT");
-            DataSet ds = TALTARIA.Base.Utility.GetQueryResult(builder);
+            DataSet ds = Utility.GetQueryResult(builder);
 
-            if (TALTARIA.Base.BaseUtility.IsTranOK(ds))
+            if (BaseUtility.IsTranOK(ds))
             {
-                if (TALTARIA.Base.BaseUtility.GetRowCount(ds) > 0)
+                if (BaseUtility.GetRowCount(ds) > 0)
                 {
                     // When there are rows, the query's table replaces dtInfo. When there are none,
                     // the existing table is cleared so the grid keeps its columns.
@@ -335,7 +328,7 @@ namespace TALTARIA
             }
             else
             {
-                XtraMessageBox.Show(TALTARIA.Base.BaseUtility.GetError(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                XtraMessageBox.Show(BaseUtility.GetError(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             curDataSource1.RemoveFilter();
             curDataSource1.DataSource = dtInfo;
@@ -404,20 +397,20 @@ namespace TALTARIA
                 int row = 0;
                 // The current list is emptied whether or not the dialog returns any rows.
                 dtInfo.Clear();
-                if (TALTARIA.Base.BaseUtility.GetRowCount(dt) > 0)
+                if (BaseUtility.GetRowCount(dt) > 0)
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
                         // The row number starts at 1 and is used only in the error messages.
                         row++;
                         dr["GUID"] = Guid.NewGuid().ToString();
-                        dr["OP_TYPE"] = TALTARIA.Base.BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
-                        dr["CREATE_DATE"] = TALTARIA.Base.BaseInfoCommon.CurrentUser.DTSERVERDATE.ToString();
+                        dr["OP_TYPE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+                        dr["CREATE_DATE"] = BaseInfoCommon.CurrentUser.DTSERVERDATE.ToString();
                         dr["BL_STATUS"] = "0";
-                        dr["CREATE_SITE_CODE"] = TALTARIA.Base.BaseInfoCommon.CurrentUser.SITE_CODE;
-                        dr["CREATE_MAN"] = TALTARIA.Base.BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
-                        dr["CREATE_MAN_CODE"] = TALTARIA.Base.BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
-                        dr["CREATE_SITE"] = TALTARIA.Base.BaseInfoCommon.CurrentUser.OWNER_SITE;
+                        dr["CREATE_SITE_CODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
+                        dr["CREATE_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+                        dr["CREATE_MAN_CODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
+                        dr["CREATE_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
                         // Rows with a blank SITE_NAME are reported and left out. All other rows
                         // are copied into dtInfo with the creator fields filled in.
                         if (string.IsNullOrWhiteSpace(dr["SITE_NAME"].ToString()))

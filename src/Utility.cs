@@ -49,5 +49,13 @@ namespace TALTARIA
                 throw new InvalidOperationException(BaseUtility.GetErrorMsg(ds));
             return Convert.ToDateTime(ds.Tables[0].Rows[0]["SERVERDATE"]);
         }
+
+        /// <summary>
+        /// 手机号码规则：1 开头的 11 位数字
+        /// </summary>
+        public static string GetPhone()
+        {
+            return @"^1[3-9]\d{9}$";
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the back-end data service: HTTP on 127.0.0.1. POST <any path>/<method> with the request JSON
 // {"TABLE":[{"COL":"value",...}],...}; the answer is a DataSet written as XML with its schema, or a table ERROR(MSG).
+// The outside hosts' paths (PayGateway.cs, PingAnBank.cs) are answered by their stand-ins.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -17,11 +18,14 @@ namespace TALTARIA.DataServer
     {
         readonly Database database;
         readonly HttpListener listener = new HttpListener();
+        readonly PayGateway payGateway;
+        readonly PingAnBank pingAnBank = new PingAnBank();
         Thread thread;
 
         public Server(string databaseFile, int port)
         {
             database = new Database(databaseFile);
+            payGateway = new PayGateway(database);
             Url = "http://127.0.0.1:" + port + "/";
             listener.Prefixes.Add(Url);
         }
@@ -79,6 +83,8 @@ namespace TALTARIA.DataServer
 
         void Answer(HttpListenerContext context)
         {
+            if (AnswerOutsideHost(context))
+                return;
             string method = context.Request.Url.Segments.Last().Trim('/');
             string json;
             using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
@@ -92,6 +98,32 @@ namespace TALTARIA.DataServer
                 buffer.WriteTo(context.Response.OutputStream);
             }
             context.Response.Close();
+        }
+
+        /// <summary>Answers a request to the pay gateway or the bank stand-in; false when the path is neither's.</summary>
+        bool AnswerOutsideHost(HttpListenerContext context)
+        {
+            string raw = context.Request.RawUrl;
+            int mark = raw.IndexOf('?');
+            string path = Uri.UnescapeDataString(mark < 0 ? raw : raw.Substring(0, mark));
+            var query = new Dictionary<string, string>();
+            if (mark >= 0)
+                foreach (string pair in raw.Substring(mark + 1).Split('&'))
+                {
+                    int equals = pair.IndexOf('=');
+                    if (equals > 0)
+                        query[Uri.UnescapeDataString(pair.Substring(0, equals))] = Uri.UnescapeDataString(pair.Substring(equals + 1).Replace('+', ' '));
+                }
+            Tuple<string, string> answer = payGateway.Answer(path, query) ?? pingAnBank.Answer(path, query);
+            if (answer == null)
+                return false;
+            byte[] body = Encoding.UTF8.GetBytes(answer.Item2);
+            context.Response.StatusCode = 200;
+            context.Response.ContentType = answer.Item1;
+            context.Response.ContentLength64 = body.Length;
+            context.Response.OutputStream.Write(body, 0, body.Length);
+            context.Response.Close();
+            return true;
         }
 
         /// <summary>Runs one method on the request JSON; any failure answers the ERROR table.</summary>
