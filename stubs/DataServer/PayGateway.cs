@@ -70,7 +70,7 @@ namespace TALTARIA.DataServer
         static Tuple<string, string> Page(string title, string text)
         {
             return Tuple.Create("text/html; charset=utf-8", "<html><head><meta charset=\"utf-8\"><title>" + title + "</title></head><body><p>"
-                + System.Net.WebUtility.HtmlEncode(text) + "</p></body></html>");
+                + text.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</p></body></html>");
         }
     }
 }

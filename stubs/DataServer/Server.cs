@@ -112,7 +112,7 @@ namespace TALTARIA.DataServer
                 {
                     int equals = pair.IndexOf('=');
                     if (equals > 0)
-                        query[Uri.UnescapeDataString(pair.Substring(0, equals))] = Uri.UnescapeDataString(pair.Substring(equals + 1).Replace('+', ' '));
+                        query[Unescape(pair.Substring(0, equals))] = Unescape(pair.Substring(equals + 1));
                 }
             Tuple<string, string> answer = payGateway.Answer(path, query) ?? pingAnBank.Answer(path, query);
             if (answer == null)
@@ -124,6 +124,20 @@ namespace TALTARIA.DataServer
             context.Response.OutputStream.Write(body, 0, body.Length);
             context.Response.Close();
             return true;
+        }
+
+        /// <summary>A query value: UTF-8, or GB2312 as the centre's sign pages are sent.</summary>
+        static string Unescape(string value)
+        {
+            byte[] bytes = WebUtility.UrlDecodeToBytes(Encoding.UTF8.GetBytes(value), 0, Encoding.UTF8.GetByteCount(value));
+            try
+            {
+                return new UTF8Encoding(false, true).GetString(bytes);
+            }
+            catch (DecoderFallbackException)
+            {
+                return Encoding.GetEncoding("GB2312").GetString(bytes);
+            }
         }
 
         /// <summary>Runs one method on the request JSON; any failure answers the ERROR table.</summary>
