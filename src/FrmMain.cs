@@ -30,7 +30,9 @@ namespace TALTARIA
             { "FrmHQBalanceDetailRegister", "总部跨级扣款登记" },
             { "FrmSkipAdd", "总部跨级扣款登记（单笔）" },
             { "FrmFixedFeeMaintenance", "结算费用设置" },
-            { "FrmFixedFeeMaintenanceEmp", "结算费用设置（业务员）" }
+            { "FrmFixedFeeMaintenanceEmp", "结算费用设置（业务员）" },
+            { "FrmPaymentAdvance", "预付款充值" },
+            { "FrmPingOpenAccountRegister", "平安银行开户登记" }
         };
 
         private readonly ToolStrip toolStrip = new ToolStrip();
