@@ -1,4 +1,7 @@
+using System;
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 namespace TALTARIA
@@ -63,6 +66,51 @@ namespace TALTARIA
                 if (!combo.Properties.Items.Contains(value))
                     combo.Properties.Items.Add(value);
             }
+        }
+
+        /// <summary>
+        /// 多行文本中的单号（去空行、去重）：mode 1 为加引号、转义的 IN 列表，否则为逗号分隔的单号
+        /// </summary>
+        public static string GetCodes(string[] lines, int mode = 0)
+        {
+            var codes = lines.Select(l => l.Trim()).Where(l => l.Length > 0).Distinct();
+            if (mode == 1)
+                codes = codes.Select(c => "'" + c.Replace("'", "''") + "'");
+            return string.Join(",", codes);
+        }
+
+        /// <summary>
+        /// 按 codes 的顺序排列表中各行（column 为单号列），不在 codes 中的行排在最后
+        /// </summary>
+        public static DataTable SortTable(DataTable dt, string[] codes, string column)
+        {
+            DataTable sorted = dt.Clone();
+            foreach (DataRow dr in dt.Rows.Cast<DataRow>().OrderBy(r =>
+            {
+                int i = Array.IndexOf(codes, r[column].ToString());
+                return i < 0 ? int.MaxValue : i;
+            }))
+                sorted.ImportRow(dr);
+            return sorted;
+        }
+
+        /// <summary>
+        /// 检查开始、结束时间：不能为空，结束不早于开始，相差不超过 maxDays 天；不合格时提示并返回 false
+        /// </summary>
+        public static bool ValidateTime(DateEdit start, DateEdit end, int maxDays)
+        {
+            DateTime begin, finish;
+            string message = null;
+            if (!DateTime.TryParse(start.Text, out begin) || !DateTime.TryParse(end.Text, out finish))
+                message = "时间不能为空！";
+            else if (finish < begin)
+                message = "结束时间不能早于开始时间！";
+            else if (finish > begin.AddDays(maxDays))
+                message = "日期范围应在" + maxDays + "天以内！";
+            if (message == null)
+                return true;
+            XtraMessageBox.Show(message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return false;
         }
     }
 }

@@ -314,10 +314,10 @@ SELECT SUM_NAME2,
                     GetDet();
                     break;
                 case (int)TALTARIA.PageUtilityN.PageOperationType.Export:
-                    curDataSource1.ExportData(this.Name);
+                    curDataSource2.ExportData(this.Name);
                     break;
                 case (int)TALTARIA.PageUtilityN.PageOperationType.ExportAll:
-                    Dictionary<string, string> dic = GetAllDet(false, btn);
+                    Dictionary<string, string> dic = GetAllDet(true, btn);
                     if (BaseUtility.GetRowCount(dtDet) > 0 && dic != null)
                     {
                         TALTARIA.FrmExportGrid form = new TALTARIA.FrmExportGrid(this.Name, gv_View3, dtDet, dic, "BILL_QRY", "qryBILL_INTERFACE", "'TAB_BALANCE_DETAIL'", HttpHelper.GetUrl(ServerName.ORCL));
@@ -484,7 +484,8 @@ SELECT SUM_NAME2,
                 {
                     str.AppendFormat("  AND C.SUPERIOR_SITE ='{0}'", SqlText(cur_Center.Text));
                 }
-                str.AppendFormat(" AND BL_OPEN=1");
+                if (!"未启用".Equals(comboBoxEdit1.Text))
+                    str.AppendFormat(" AND BL_OPEN=1");
                 str.AppendFormat(" ORDER BY A.站点");
                 string strQuery = str.ToString();
                 strQuery = strQuery.Replace("|", "$");
@@ -827,7 +828,7 @@ DISTINCT A.SUM_NAME2
             StringBuilder str = new StringBuilder();
             str.AppendFormat(@" SELECT /*+INDEX(T,TAB_BALANCE_DETAIL_I7)*/
 BALANCE_PRE_CONFIRM_MONEY, SITE_NAME
-FROM TAB_BALANCE_DETAIL
+FROM TAB_BALANCE_DETAIL A
 WHERE BL_CONFIRM = 1
  AND (BALANCE_ORDER, SITE_NAME) IN
      (SELECT /*+INDEX(T,TAB_BALANCE_DETAIL_I2)*/
@@ -1197,10 +1198,10 @@ WHERE BL_CONFIRM = 1
                 str2.AppendFormat(@"SELECT count(1) FROM TAB_BALANCE_DETAIL D LEFT JOIN TAB_SITE S ON S.SITE_NAME=D.SITE_NAME WHERE 1=1");
             }
 
-            str1.AppendFormat(@" AND BALANCE_DATE BETWEEN
+            str1.AppendFormat(@" AND {2} BETWEEN
        TO_DATE('{0}', 'YYYY-MM-DD HH24:MI:SS') AND
        TO_DATE('{1}', 'YYYY-MM-DD HH24:MI:SS')",
-                SqlText(date_Start.Text.Trim()), SqlText(date_End.Text.Trim()));
+                SqlText(date_Start.Text.Trim()), SqlText(date_End.Text.Trim()), rg_DateType.Text == "账单日期" ? "FINANCE_DATE" : "BALANCE_DATE");
             if (!string.IsNullOrWhiteSpace(cur_OpenSite.Text))
             {
                 str1.AppendFormat(@"AND (D.CENTER_NAME = '{0}' ) ", SqlText(cur_SITE_NAME.Text));
@@ -1208,7 +1209,7 @@ WHERE BL_CONFIRM = 1
             }
             else
             {
-                str1.AppendFormat(@"AND D.CENTER_NAME = '{0}'  ", SqlText(BaseInfoCommon.CurrentUser.OWNER_SITE));
+                str1.AppendFormat(@"AND D.CENTER_NAME = '{0}'  ", SqlText(cur_SITE_NAME.Text));
             }
 
             if (btn == 1)

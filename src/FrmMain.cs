@@ -24,7 +24,12 @@ namespace TALTARIA
             { "FrmBalanceDetailRegister", "结算明细录入" },
             { "FrmBalanceDetailImportRegister", "结算明细录入(导入)" },
             { "FrmTopUpDetailRegister", "结算充值录入" },
-            { "FrmPunishmentDetailRegister", "结算罚款录入" }
+            { "FrmPunishmentDetailRegister", "结算罚款录入" },
+            { "FrmBillConfirmation", "结算账单（财务）" },
+            { "FrmSurSiteDetailSearch", "分拨中心结算查询" },
+            { "FrmRollQuery", "转入转出查询" },
+            { "AdvanceCodQuery", "网点代收货款查询" },
+            { "FrmSettlementBillStatistic", "账单结算(财务)" }
         };
 
         private readonly ToolStrip toolStrip = new ToolStrip();
@@ -81,20 +86,20 @@ namespace TALTARIA
         }
 
         /// <summary>
-        /// 打开功能窗体（已打开则激活）
+        /// 打开功能窗体（已打开则激活）；不是 BaseFrm 的窗体（如账单结算）不用工具栏
         /// </summary>
-        public BaseFrm OpenForm(string className)
+        public Form OpenForm(string className)
         {
-            BaseFrm form = MdiChildren.OfType<BaseFrm>().FirstOrDefault(f => f.GetType().Name == className);
+            Form form = MdiChildren.FirstOrDefault(f => f.GetType().Name == className);
             if (form == null)
             {
                 Type type = typeof(FrmMain).Assembly.GetType(typeof(FrmMain).Namespace + "." + className);
-                if (type == null || !typeof(BaseFrm).IsAssignableFrom(type))
+                if (type == null || !typeof(Form).IsAssignableFrom(type) || type == typeof(FrmMain))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("没有功能：" + className, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return null;
                 }
-                form = (BaseFrm)Activator.CreateInstance(type);
+                form = (Form)Activator.CreateInstance(type);
                 form.MdiParent = this;
                 form.WindowState = FormWindowState.Maximized;
                 FrmName = form.Name;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using SQLite;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

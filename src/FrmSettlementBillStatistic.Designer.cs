@@ -1,4 +1,3 @@
-using TALTARIA.DataSourceName;
 
 namespace TALTARIA
 {

@@ -1,16 +1,9 @@
-using BaseUtility;
-using Common;
-using CrystalReportQuery;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.DataResourceName;
-using TALTARIA.DataSourceName;
-using TALTARIA.SysLogin;
-using TALTARIA.WindowsServiceName;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -19,7 +12,6 @@ using System.Management;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;
-using XtraReportsLibrary;
 
 namespace TALTARIA
 {
@@ -176,12 +168,12 @@ SELECT SUM_NAME2,
          WHERE A.SUM_NAME <> '其它费'
            AND NVL(SUM_NAME2, '*') <> '*'
          ORDER BY A.SUM_NAME2)");
-            DataSet ds1 = Common.Utility.GetQueryResult(strSql);
+            DataSet ds1 = Utility.GetQueryResult(strSql);
             // dtType is replaced only when the query succeeds and returns rows. Otherwise it keeps
             // its previous table.
-            if (BaseUtility.BaseUtility.IsTranOK(ds1))
+            if (BaseUtility.IsTranOK(ds1))
             {
-                if (BaseUtility.BaseUtility.GetRowCount(ds1) > 0)
+                if (BaseUtility.GetRowCount(ds1) > 0)
                 {
                     dtType = ds1.Tables[0];
                 }
@@ -287,7 +279,7 @@ SELECT SUM_NAME2,
 
 
             // With an empty dtType, only the site and statistics bands are shown.
-            if (BaseUtility.BaseUtility.GetRowCount(dtType) > 0)
+            if (BaseUtility.GetRowCount(dtType) > 0)
             {
                 // This local dic hides the field of the same name. It only removes duplicate
                 // GROUP_TOP values, so each group gets exactly one band.

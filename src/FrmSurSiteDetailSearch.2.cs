@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
-using BalanceManage.PublicControl;
 
 
 namespace TALTARIA

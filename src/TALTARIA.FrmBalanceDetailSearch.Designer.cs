@@ -8,10 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.Commons;
-using TALTARIA.FrmPrint;
-using TALTARIA.ZhZyShallow;
-using TALTARIA.WhsePlanManagement;
 
 namespace TALTARIA
 {
@@ -55,7 +51,7 @@ namespace TALTARIA
             this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.rep_BL_LOCK = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
-            this.cur_SITE_NAME = new TALTARIA.Commons.CurComBoxGrid();
+            this.cur_SITE_NAME = new TALTARIA.CurComBoxGrid();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cb_BL_OPEN = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
@@ -95,8 +91,8 @@ namespace TALTARIA
             this.repositoryItemCheckEdit13 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.repositoryItemCheckEdit14 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
-            this.cur_BALANCE_TYPE = new TALTARIA.Commons.CurComBoxGrid();
-            this.cur_SITE_NAME2 = new TALTARIA.Commons.CurComBoxGrid();
+            this.cur_BALANCE_TYPE = new TALTARIA.CurComBoxGrid();
+            this.cur_SITE_NAME2 = new TALTARIA.CurComBoxGrid();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.labelControl26 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
@@ -112,7 +108,7 @@ namespace TALTARIA
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.panelControl11 = new DevExpress.XtraEditors.PanelControl();
-            this.curPageControl1 = new TALTARIA.Commons.CurPageControl();
+            this.curPageControl1 = new TALTARIA.CurPageControl();
             this.Page3 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabControl2 = new DevExpress.XtraTab.XtraTabControl();
             this.xt_Count = new DevExpress.XtraTab.XtraTabPage();
@@ -178,8 +174,8 @@ namespace TALTARIA
             this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
             this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
-            this.cb_type22 = new TALTARIA.Commons.CurComBoxGrid();
-            this.cur_sitename = new TALTARIA.Commons.CurComBoxGrid();
+            this.cb_type22 = new TALTARIA.CurComBoxGrid();
+            this.cur_sitename = new TALTARIA.CurComBoxGrid();
             this.labelControl33 = new DevExpress.XtraEditors.LabelControl();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.radioGroup1 = new DevExpress.XtraEditors.RadioGroup();
@@ -187,17 +183,17 @@ namespace TALTARIA
             this.date1 = new DevExpress.XtraEditors.DateEdit();
             this.labelControl24 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl25 = new DevExpress.XtraEditors.LabelControl();
-            this.curDataSource1 = new TALTARIA.Commons.CurDataSource();
-            this.curDataSource2 = new TALTARIA.Commons.CurDataSource();
-            this.curDataSource3 = new TALTARIA.Commons.CurDataSource();
-            this.curDataSource4 = new TALTARIA.Commons.CurDataSource();
+            this.curDataSource1 = new TALTARIA.CurDataSource();
+            this.curDataSource2 = new TALTARIA.CurDataSource();
+            this.curDataSource3 = new TALTARIA.CurDataSource();
+            this.curDataSource4 = new TALTARIA.CurDataSource();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.repositoryItemCheckEdit4 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.repositoryItemCheckEdit5 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.repositoryItemCheckEdit6 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
-            this.curDataSource5 = new TALTARIA.Commons.CurDataSource();
-            this.curDataSource6 = new TALTARIA.Commons.CurDataSource();
+            this.curDataSource5 = new TALTARIA.CurDataSource();
+            this.curDataSource6 = new TALTARIA.CurDataSource();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
             this.xtraTabControl1.SuspendLayout();
             this.Page1.SuspendLayout();

@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace TALTARIA
 {
@@ -48,6 +52,39 @@ namespace TALTARIA
             if (!BaseUtility.IsTranOK(ds))
                 throw new InvalidOperationException(BaseUtility.GetErrorMsg(ds));
             return Convert.ToDateTime(ds.Tables[0].Rows[0]["SERVERDATE"]);
+        }
+
+        /// <summary>
+        /// SQL 条件“AND 列 IN（siteCode 及其下属网点的编码）”，用于拼接查询（不含花括号）
+        /// </summary>
+        public static string GetUnderlingSiteCode(string column, string siteCode)
+        {
+            string code = siteCode.Replace("'", "''");
+            return " AND " + column + " IN (SELECT SITE_CODE FROM TAB_SITE START WITH SITE_CODE = '" + code +
+                "' CONNECT BY PRIOR SITE_CODE = (CASE SITE_CODE WHEN '" + code + "' THEN '0' ELSE SUPERIOR_SITE_CODE END))";
+        }
+
+        /// <summary>
+        /// 运单信息窗口：显示服务器上该运单的记录
+        /// </summary>
+        public static void ShowFrom(string billCode, Form parent)
+        {
+            Dictionary<string, string> dic = new Dictionary<string, string>();
+            dic.Add("BILL_CODE", billCode);
+            DataSet ds = HttpHelper.TransData(ServerName.ME, "qryTAB_BILL", JsonConvertHelper.DicToTableJson(dic, "TAB_BILL_QRY"));
+            if (!BaseUtility.IsTranOK(ds))
+            {
+                XtraMessageBox.Show(BaseUtility.GetErrorMsg(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            GridControl grid = new GridControl { Dock = DockStyle.Fill, Name = "gc_Bill" };
+            GridView view = new GridView(grid);
+            view.OptionsBehavior.Editable = false;
+            grid.MainView = view;
+            grid.DataSource = ds.Tables[0];
+            Form form = new Form { Name = "FrmBill", Text = "运单信息 " + billCode, Size = new System.Drawing.Size(800, 300), StartPosition = FormStartPosition.CenterParent };
+            form.Controls.Add(grid);
+            form.Show(parent);
         }
     }
 }

@@ -58,7 +58,7 @@ namespace TALTARIA.Tests
         }
 
         /// <summary>Opens a screen as the 功能 menu does.</summary>
-        public T Open<T>() where T : BaseFrm
+        public T Open<T>() where T : Form
         {
             return (T)Main.OpenForm(typeof(T).Name);
         }
@@ -105,11 +105,11 @@ namespace TALTARIA.Tests
             typeof(DevExpress.XtraTreeList.TreeList).GetMethod("ToggleCheck", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { node });
         }
 
-        /// <summary>Clicks a grid cell as the user does.</summary>
-        public static void ClickCell(GridView view, int rowHandle, string column)
+        /// <summary>Clicks a grid cell as the user does (clicks 2: a double click).</summary>
+        public static void ClickCell(GridView view, int rowHandle, string column, int clicks = 1)
         {
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
-            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, clicks, 1, 1, 0);
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(grid.Columns[view.Columns[column].Name].Index, rowHandle, 1, 1, click) });
         }
