@@ -152,14 +152,15 @@ namespace TALTARIA
             {
                 string timebegin = date1.Text;
                 string timeend = date2.Text;
-                DateTime dtb = Convert.ToDateTime(date1.Text).AddDays(90);
-                DateTime dte = Convert.ToDateTime(date2.Text);
                 if (string.IsNullOrWhiteSpace(timebegin) || string.IsNullOrWhiteSpace(timeend))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("时间不能为空！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     date1.Focus();
+                    return;
                 }
-                else if (Convert.ToDateTime(timeend) < Convert.ToDateTime(timebegin))
+                DateTime dtb = Convert.ToDateTime(date1.Text).AddDays(90);
+                DateTime dte = Convert.ToDateTime(date2.Text);
+                if (Convert.ToDateTime(timeend) < Convert.ToDateTime(timebegin))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("结束时间不能早于开始时间！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     date2.Focus();
@@ -203,7 +204,7 @@ namespace TALTARIA
                         sb1.AppendFormat(" AND {0} = '{1}'", "T.SITE_NAME_CODE", cur_sitename.ResultRow["SITE_CODE"].ToString());
                     }
 
-                    sb1.AppendFormat(" AND (T.CENTER_NAME_CODE = '{0}' OR ( T.CENTER_NAME_CODE ='{0}' AND T.SITE_NAME_CODE = '{1}')) ",
+                    sb1.AppendFormat(" AND (T.CENTER_NAME_CODE = '{0}' OR T.SITE_NAME_CODE = '{1}') ",
                         BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER_CODE,BaseInfoCommon.CurrentUser.SITE_CODE);
 
                     if (!string.IsNullOrWhiteSpace(cb_type22.Text))

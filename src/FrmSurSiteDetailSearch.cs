@@ -275,7 +275,7 @@ namespace TALTARIA
         }
         /// <summary>
         /// OperationType on curPageControl1 picks the action: 0 runs the search, 1 exports
-        /// curDataSource1 under the form's Name, 2 runs the server-side export of the detail grid.
+        /// curDataSource2 (the detail grid on Page2) under the form's Name, 2 runs the server-side export of the detail grid.
         /// Any other value does nothing.
         /// </summary>
         private void OnBtn_Click(object sender, EventArgs e)
@@ -286,7 +286,7 @@ namespace TALTARIA
                     this.BindGrid();
                     break;
                 case 1:
-                    this.curDataSource1.ExportData(this.Name);
+                    this.curDataSource2.ExportData(this.Name);
                     break;
                 case 2:
                     // BindJson(true) supplies the parameters for the server export. A null result
