@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -56,17 +58,26 @@ namespace TALTARIA
         }
 
         /// <summary>
-        /// 把列的值加入下拉框，设计器中已有的项（如“全部”）保留在前
+        /// 把列的值加入下拉框，设计器中已有的项（如“全部”）保留在前；再次调用时先去掉上次加入的项
         /// </summary>
         public static void SetCombox(DataTable dt, string column, ComboBoxEdit combo)
         {
+            List<string> added = comboxAdded.GetOrCreateValue(combo);
+            foreach (string value in added)
+                combo.Properties.Items.Remove(value);
+            added.Clear();
             foreach (DataRow dr in dt.Rows)
             {
                 string value = dr[column].ToString();
                 if (!combo.Properties.Items.Contains(value))
+                {
                     combo.Properties.Items.Add(value);
+                    added.Add(value);
+                }
             }
         }
+
+        private static readonly ConditionalWeakTable<ComboBoxEdit, List<string>> comboxAdded = new ConditionalWeakTable<ComboBoxEdit, List<string>>();
 
         /// <summary>
         /// 多行文本中的单号（去空行、去重）：mode 1 为加引号、转义的 IN 列表，否则为逗号分隔的单号

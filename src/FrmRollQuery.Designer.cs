@@ -1268,7 +1268,7 @@ namespace TALTARIA
             this.BL_CONFIRE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.BL_CONFIRE.Caption = "确认";
             this.BL_CONFIRE.ColumnEdit = this.repositoryItemCheckEdit1;
-            this.BL_CONFIRE.FieldName = "BL_CONFIRE";
+            this.BL_CONFIRE.FieldName = "BL_CONFIRM";
             this.BL_CONFIRE.Name = "BL_CONFIRE";
             this.BL_CONFIRE.Visible = true;
             this.BL_CONFIRE.Width = 110;
@@ -1287,7 +1287,7 @@ namespace TALTARIA
             this.CONFIRE_SITE.AppearanceHeader.Options.UseTextOptions = true;
             this.CONFIRE_SITE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.CONFIRE_SITE.Caption = "网点";
-            this.CONFIRE_SITE.FieldName = "CONFIRE_SITE";
+            this.CONFIRE_SITE.FieldName = "CONFIRM_SITE";
             this.CONFIRE_SITE.Name = "CONFIRE_SITE";
             this.CONFIRE_SITE.Visible = true;
             this.CONFIRE_SITE.Width = 110;
@@ -1297,7 +1297,7 @@ namespace TALTARIA
             this.CONFIRE_MAN.AppearanceHeader.Options.UseTextOptions = true;
             this.CONFIRE_MAN.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.CONFIRE_MAN.Caption = "姓名";
-            this.CONFIRE_MAN.FieldName = "CONFIRE_MAN";
+            this.CONFIRE_MAN.FieldName = "CONFIRM_MAN";
             this.CONFIRE_MAN.Name = "CONFIRE_MAN";
             this.CONFIRE_MAN.Visible = true;
             this.CONFIRE_MAN.Width = 110;
@@ -1307,7 +1307,7 @@ namespace TALTARIA
             this.CONFIRE_MAN_CODE.AppearanceHeader.Options.UseTextOptions = true;
             this.CONFIRE_MAN_CODE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.CONFIRE_MAN_CODE.Caption = "编号";
-            this.CONFIRE_MAN_CODE.FieldName = "CONFIRE_MAN_CODE";
+            this.CONFIRE_MAN_CODE.FieldName = "CONFIRM_MAN_CODE";
             this.CONFIRE_MAN_CODE.Name = "CONFIRE_MAN_CODE";
             this.CONFIRE_MAN_CODE.Visible = true;
             this.CONFIRE_MAN_CODE.Width = 110;
@@ -1317,7 +1317,7 @@ namespace TALTARIA
             this.CONFIRE_COMPUTER_ID.AppearanceHeader.Options.UseTextOptions = true;
             this.CONFIRE_COMPUTER_ID.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.CONFIRE_COMPUTER_ID.Caption = "计算机标识";
-            this.CONFIRE_COMPUTER_ID.FieldName = "CONFIRE_COMPUTER_ID";
+            this.CONFIRE_COMPUTER_ID.FieldName = "CONFIRM_COMPUTER_ID";
             this.CONFIRE_COMPUTER_ID.Name = "CONFIRE_COMPUTER_ID";
             this.CONFIRE_COMPUTER_ID.Visible = true;
             this.CONFIRE_COMPUTER_ID.Width = 110;

@@ -72,6 +72,7 @@ namespace TALTARIA
             if (BaseUtility.GetRowCount(dt_site) > 0)
             {
                 this.cbe_BALANCE_SITE.SetControl(dt_site, LocalDataType.SetGridType(DataType.OWNER_COMPANY));
+                this.cur_site.SetControl(dt_site, LocalDataType.SetGridType(DataType.OWNER_COMPANY));
             }
 
             //结算类型
@@ -294,7 +295,7 @@ namespace TALTARIA
 
                     if (!string.IsNullOrWhiteSpace(cur_site.Text))
                     {
-                        builder.AppendFormat(@"AND B.SUPERIOR_SITE='{0}'", EscapeSql(cbg_SUPERIOR_SITE.Text));
+                        builder.AppendFormat(@"AND t.RELATIVE_SITE='{0}'", EscapeSql(cur_site.Text));
                     }
                 }
 
@@ -407,6 +408,7 @@ namespace TALTARIA
             if (XtraMessageBox.Show("确定要取消审核吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
             {
                 this.dt_checkupt.Rows.Clear();
+                this.list.Clear();
             }            
         }
 
@@ -450,6 +452,7 @@ namespace TALTARIA
                     XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.curDataSource1.SucceedData();
                     dt_checkupt.Rows.Clear();
+                    this.list.Clear();
                 }
                 else
                 {

@@ -86,6 +86,23 @@ namespace TALTARIA.Tests
             timer.Start();
         }
 
+        /// <summary>Answers the next plain WinForms MessageBox with OK; its text goes to Messages.</summary>
+        public void OnMessageBox()
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timers.Add(timer);
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (box == null)
+                    return;
+                timer.Stop();
+                Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                box.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+        }
+
         /// <summary>Leaves a control as the user does: its Validating runs.</summary>
         public static void Leave(Control control)
         {
