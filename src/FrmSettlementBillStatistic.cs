@@ -38,11 +38,16 @@ namespace TALTARIA
         }
 
         /// <summary>
-        /// Builds the SQL fragments from dt2, then loads the fee categories, then rebuilds the
-        /// grid. The grid step reads dtType, so getType must run before CreateGridViewBandsNew.
+        /// Fills dt2 from TAB_BALANCE_TYPE (SUM_NAME3 carries the grid's field name "K"+SUM_NAME2 with '|' as '$'),
+        /// builds the SQL fragments from it, loads the fee categories, rebuilds the grid and binds the statistics
+        /// of the user's centre for the bill day (yesterday 18:00 to today 17:59:59). The grid step reads dtType,
+        /// so getType must run before CreateGridViewBandsNew.
         /// </summary>
         private void FrmSettlementBillStatistic_Load(object sender, EventArgs e)
         {
+            DataSet dsType = Utility.GetQueryResult("SELECT BALANCE_TYPE, 'K' || REPLACE(SUM_NAME2, '|', '$') AS SUM_NAME3 FROM TAB_BALANCE_TYPE WHERE SUM_NAME <> '其它费' AND NVL(SUM_NAME2, '*') <> '*'");
+            if (BaseUtility.IsTranOK(dsType))
+                dt2 = dsType.Tables[0];
             #region 
             foreach (System.Data.DataRow dr in dt2.Rows)
             {
@@ -99,7 +104,7 @@ namespace TALTARIA
                {2},
                nvl(b.其它费, 0) as {0},
                nvl(b.小计, 0) as 小计,
-               {3} + nvl(b.其它费, 0)) as 本期应收
+               {3} + nvl(b.其它费, 0) as 本期应收
           from tab_balance_account a
          inner join (select t.*
                       from (select /*+index(t,TAB_BALANCE_DETAIL_I2)*/
@@ -114,14 +119,14 @@ namespace TALTARIA
                                  end) as 其它费
                               from tab_balance_detail t
                              where t.balance_date between
-                                   to_date('2020-06-02 18:00:00',
+                                   to_date('{6}',
                                            'yyyy-mm-dd hh24:mi:ss') and
-                                   to_date('2020-06-03 17:59:59',
+                                   to_date('{7}',
                                            'yyyy-mm-dd hh24:mi:ss')
-                               and (t.center_name = '华东管理中心' or
-                                   t.site_name = '华东管理中心')
+                               and (t.center_name = '{8}' or
+                                   t.site_name = '{8}')
                                and t.bl_confirm = 1
-                               and t.center_name = '华东管理中心'
+                               and t.center_name = '{8}'
                                and t.site_name not in
                                    (select s.site_name
                                       from TAB_SITE s
@@ -129,16 +134,23 @@ namespace TALTARIA
                                and instr(nvl(t.remark, '*'), '.,.') = 0
                              group by t.SITE_NAME) t) b
             on a.site_name = b.site_name
-         where (a.center_name = '华东管理中心' or a.site_name = '华东管理中心')) a
+         where (a.center_name = '{8}' or a.site_name = '{8}')) a
   left join tab_site c
     on c.site_name = a.站点
  order by a.站点"                                        
-          , "\"其它|其它费\"", sba.ToString().Trim(','), sbb.ToString().Trim(','), "(" + sbsum.ToString().Trim('+') + ")", sbtype.ToString().Trim(','), sbnotin.ToString().Trim(','));
+          , "\"其它|其它费\"", sba.ToString().Trim(','), sbb.ToString().Trim(','), "(" + sbsum.ToString().Trim('+') + ")", sbtype.ToString().Trim(','), sbnotin.ToString().Trim(','),
+            BaseInfoCommon.CurrentUser.DTSERVERDATE.Date.AddHours(-6).ToString("yyyy-MM-dd HH:mm:ss"), BaseInfoCommon.CurrentUser.DTSERVERDATE.Date.AddHours(18).AddSeconds(-1).ToString("yyyy-MM-dd HH:mm:ss"),
+            (BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER ?? "").Replace("'", "''"));
             getType();
             #endregion
 
 
             CreateGridViewBandsNew();
+            DataSet ds = Utility.GetQueryResult(sb1);
+            if (BaseUtility.IsTranOK(ds))
+                curDataSource1.DataSource = ds.Tables[0];
+            else
+                XtraMessageBox.Show(BaseUtility.GetErrorMsg(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace TALTARIA.DataServer
         static readonly Regex Sysdate = new Regex(@"\bSYSDATE\b", Options);
         static readonly Regex RownumLimit = new Regex(@"\bROWNUM\s*(<=|<)\s*(\d+)", Options);
         static readonly Regex Rownum = new Regex(@"\bROWNUM\b", Options);
+        static readonly Regex BalanceTypeState = new Regex(@"\bF_BALANCE_TYPE_STATE\s*\(", Options);
 
         // (SELECT cols FROM table [alias] [WHERE w] START WITH cond CONNECT BY PRIOR a = ...
         // The parts may not hold another SELECT, so the innermost subquery is the one matched.
@@ -42,6 +43,7 @@ namespace TALTARIA.DataServer
             text = RownumToLimit(text);
             text = Rownum.Replace(text, "ROW_NUMBER() OVER ()");
             text = ConnectByToRecursive(text);
+            text = BalanceTypeStateToCase(text);
             return Placeholder.Replace(text, m => literals[int.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture)]);
         }
 
@@ -82,6 +84,23 @@ namespace TALTARIA.DataServer
                     " UNION SELECT " + alias + ".* FROM CB_ROWS " + alias + " JOIN CB_TREE ON " + alias + ".CB_PARENT = CB_TREE." + m.Groups["prior"].Value + ") " +
                     "SELECT " + m.Groups["cols"].Value + " FROM CB_TREE " + alias + where;
                 text = text.Substring(0, m.Index) + tree + text.Substring(close);
+            }
+            return text;
+        }
+
+        /// <summary>
+        /// The back end's function F_BALANCE_TYPE_STATE(type): 1 for a type listed in TAB_BALANCE_TYPE, else 0.
+        /// </summary>
+        static string BalanceTypeStateToCase(string text)
+        {
+            Match m;
+            while ((m = BalanceTypeState.Match(text)).Success)
+            {
+                int after = m.Index + m.Length;
+                int close = BlockEnd(text, after);
+                string type = text.Substring(after, close - after);
+                text = text.Substring(0, m.Index) + "(CASE WHEN EXISTS (SELECT 1 FROM TAB_BALANCE_TYPE F_BT WHERE F_BT.BALANCE_TYPE = " + type +
+                    ") THEN 1 ELSE 0 END)" + text.Substring(Math.Min(close + 1, text.Length));
             }
             return text;
         }
