@@ -21,12 +21,25 @@ namespace TALTARIA
         private bool loading;
         private bool editable;
         private bool editableKnown;
+        private bool lockRow;
 
         public bool CurAddCellValueChanged { get; set; }
         public bool CurAddLeave { get; set; }
         public GridControl CurGridControl { get; set; }
         public GridView CurGridView { get; set; }
-        public bool CurLockRow { get; set; }
+        /// <summary>
+        /// 锁定行：表格只读（只能查看、双击），新增、修改时才可编辑（设计器在 CurGridView 之后设置）
+        /// </summary>
+        public bool CurLockRow
+        {
+            get { return lockRow; }
+            set
+            {
+                lockRow = value;
+                if (value && CurGridView != null)
+                    CurGridView.OptionsBehavior.Editable = false;
+            }
+        }
         public PanelControl CurPanelControl { get; set; }
         public string FrmFullName { get; set; }
 

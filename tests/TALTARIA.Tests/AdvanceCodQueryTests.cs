@@ -53,7 +53,7 @@ namespace TALTARIA.Tests
 
                 int handle = TestApp.Rows(summary).IndexOf(rows[0]);
                 summary.FocusedRowHandle = handle;
-                TestApp.ClickCell(summary, handle, "SB_SUM", 2);
+                TestApp.DoubleClickCell(summary, handle, "SB_SUM");
                 DataRow detail = TestApp.Rows(TestApp.Get<GridView>(frm, "gv_recharge")).Single();
                 Assert.Equal("50", detail["BALANCE_MONEY"].ToString());
                 Assert.Equal(1, TestApp.Get<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex);

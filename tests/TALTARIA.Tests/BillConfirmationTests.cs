@@ -79,7 +79,7 @@ namespace TALTARIA.Tests
             int handle = Summary(frm).FindIndex(r => r["站点"].Equals(site));
             view.FocusedRowHandle = handle;
             view.FocusedColumn = view.Columns[column];
-            TestApp.ClickCell(view, handle, column, 2);
+            TestApp.DoubleClickCell(view, handle, column);
         }
 
         private static ISheet Sheet(string file)
@@ -156,7 +156,12 @@ namespace TALTARIA.Tests
                 Assert.Equal(1, page.LastRowNum);
                 Assert.Contains("X3", Enumerable.Range(0, page.GetRow(1).LastCellNum).Select(c => page.GetRow(1).GetCell(c)?.ToString()));
 
-                app.OnDialog<FrmExportGrid>(dialog => TestApp.Get<SimpleButton>(dialog, "btn_OK").PerformClick());
+                app.OnDialog<FrmExportGrid>(dialog =>
+                {
+                    TestApp.Get<SimpleButton>(dialog, "btn_OK").PerformClick();
+                    if (dialog.Visible)
+                        dialog.Close();
+                });
                 Pager(frm, "btn_ExportAll");
                 Assert.Equal(2, Directory.GetFiles(app.Folder, "FrmBillConfirmation_*.xlsx").Length);
                 Assert.All(app.Messages, m => Assert.StartsWith("导出成功！", m));

@@ -65,7 +65,7 @@ namespace TALTARIA.Tests
         {
             Application.DoEvents();
             view.FocusedRowHandle = handle;
-            TestApp.ClickCell(view, handle, column, 2);
+            TestApp.DoubleClickCell(view, handle, column);
         }
 
         [Fact]
@@ -104,7 +104,12 @@ namespace TALTARIA.Tests
                 using (FileStream stream = File.OpenRead(file))
                     Assert.Equal(2, new NPOI.XSSF.UserModel.XSSFWorkbook(stream).GetSheetAt(0).LastRowNum);
 
-                app.OnDialog<FrmExportGrid>(dialog => TestApp.Get<SimpleButton>(dialog, "btn_OK").PerformClick());
+                app.OnDialog<FrmExportGrid>(dialog =>
+                {
+                    TestApp.Get<SimpleButton>(dialog, "btn_OK").PerformClick();
+                    if (dialog.Visible)
+                        dialog.Close();
+                });
                 Pager(frm, "btn_ExportAll");
                 string all = Directory.GetFiles(app.Folder, "FrmSurSiteDetailSearch_*.xlsx").Single(f => f != file);
                 using (FileStream stream = File.OpenRead(all))

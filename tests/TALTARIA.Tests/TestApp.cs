@@ -122,12 +122,22 @@ namespace TALTARIA.Tests
             typeof(DevExpress.XtraTreeList.TreeList).GetMethod("ToggleCheck", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { node });
         }
 
-        /// <summary>Clicks a grid cell as the user does (clicks 2: a double click).</summary>
-        public static void ClickCell(GridView view, int rowHandle, string column, int clicks = 1)
+        /// <summary>Clicks a grid cell as the user does.</summary>
+        public static void ClickCell(GridView view, int rowHandle, string column)
         {
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
-            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, clicks, 1, 1, 0);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(grid.Columns[view.Columns[column].Name].Index, rowHandle, 1, 1, click) });
+        }
+
+        /// <summary>Double-clicks a grid cell as the user does: a click, then the grid's double click.</summary>
+        public static void DoubleClickCell(GridView view, int rowHandle, string column)
+        {
+            ClickCell(view, rowHandle, column);
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0);
+            typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(grid.Columns[view.Columns[column].Name].Index, rowHandle, 1, 1, click) });
         }
 

@@ -83,6 +83,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.DataError += G_DataError;
             g.CellClick += G_CellClick;
             g.CellMouseClick += G_CellMouseClick;
+            g.CellMouseDoubleClick += G_CellMouseDoubleClick;
             g.CellMouseDown += G_CellMouseDown;
             g.ColumnHeaderMouseClick += G_ColumnHeaderMouseClick;
             g.ColumnWidthChanged += G_ColumnWidthChanged;
@@ -119,6 +120,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.DataError -= G_DataError;
             g.CellClick -= G_CellClick;
             g.CellMouseClick -= G_CellMouseClick;
+            g.CellMouseDoubleClick -= G_CellMouseDoubleClick;
             g.CellMouseDown -= G_CellMouseDown;
             g.ColumnHeaderMouseClick -= G_ColumnHeaderMouseClick;
             g.ColumnWidthChanged -= G_ColumnWidthChanged;
@@ -634,6 +636,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             { if (CanDefer) Defer(() => ToggleMissedCheck(down)); else ToggleMissedCheck(down); }
             if (e.RowIndex < 0 || e.RowIndex >= RowCount) return;
             var args = ViewMouseArgs(e);
+            var col = ColumnAt(e.ColumnIndex);
+            if (col != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(args, e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
+            RowClick?.Invoke(this, new RowClickEventArgs(args, e.RowIndex) { HitInfo = CalcHitInfo(new Point(args.X, args.Y)) });
+        }
+
+        /// <summary>The second click of a double click: DevExpress raises RowCellClick and RowClick again with Clicks 2.</summary>
+        void G_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= RowCount) return;
+            var a = ViewMouseArgs(e);
+            var args = new DXMouseEventArgs(a.Button, 2, a.X, a.Y, a.Delta);
             var col = ColumnAt(e.ColumnIndex);
             if (col != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(args, e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
             RowClick?.Invoke(this, new RowClickEventArgs(args, e.RowIndex) { HitInfo = CalcHitInfo(new Point(args.X, args.Y)) });
