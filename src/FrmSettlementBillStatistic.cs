@@ -86,7 +86,8 @@ namespace TALTARIA
             #region 
             // Placeholder 0 is the other-fee column name. It is double-quoted because it contains
             // '|'. Placeholders 1 to 5 are the fragments built above. The trailing ',' or '+' is
-            // trimmed from each so that the SQL lists stay valid.
+            // trimmed from each so that the SQL lists stay valid. Placeholders 6 to 8 are the bill day's
+            // start and end and the centre.
             sb1.AppendFormat(@"select c.SUPERIOR_SITE                   as 所属中心,
        a.站点,
        {1},
