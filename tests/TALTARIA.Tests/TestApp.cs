@@ -58,7 +58,7 @@ namespace TALTARIA.Tests
         }
 
         /// <summary>Opens a screen as the 功能 menu does.</summary>
-        public T Open<T>() where T : BaseFrm
+        public T Open<T>() where T : Form
         {
             return (T)Main.OpenForm(typeof(T).Name);
         }
@@ -82,6 +82,23 @@ namespace TALTARIA.Tests
                     return;
                 timer.Stop();
                 act(dialog);
+            };
+            timer.Start();
+        }
+
+        /// <summary>Answers the next plain WinForms MessageBox with OK; its text goes to Messages.</summary>
+        public void OnMessageBox()
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timers.Add(timer);
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (box == null)
+                    return;
+                timer.Stop();
+                Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                box.DialogResult = DialogResult.OK;
             };
             timer.Start();
         }
@@ -111,6 +128,16 @@ namespace TALTARIA.Tests
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
             MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(grid.Columns[view.Columns[column].Name].Index, rowHandle, 1, 1, click) });
+        }
+
+        /// <summary>Double-clicks a grid cell as the user does: a click, then the grid's double click.</summary>
+        public static void DoubleClickCell(GridView view, int rowHandle, string column)
+        {
+            ClickCell(view, rowHandle, column);
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0);
+            typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(grid.Columns[view.Columns[column].Name].Index, rowHandle, 1, 1, click) });
         }
 
