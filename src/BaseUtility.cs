@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Data;
 using DevExpress.XtraEditors;
 
@@ -63,6 +65,28 @@ namespace TALTARIA
                 if (!combo.Properties.Items.Contains(value))
                     combo.Properties.Items.Add(value);
             }
+        }
+
+        /// <summary>
+        /// 把多行单号（MemoEdit.Lines）连成逗号分隔的列表，去空行；mode 1 时每个单号加单引号，可放进 IN ( … )
+        /// </summary>
+        public static string GetCodes(string[] lines, int mode = 0)
+        {
+            var codes = lines.Select(l => l.Trim()).Where(l => l.Length > 0).Distinct();
+            if (mode == 1)
+                codes = codes.Select(c => "'" + c.Replace("'", "''") + "'");
+            return string.Join(",", codes);
+        }
+
+        /// <summary>
+        /// 按 codes 的顺序排列 dt 中 column 列的行，codes 中没有的行排在后面
+        /// </summary>
+        public static DataTable SortTable(DataTable dt, string[] codes, string column)
+        {
+            DataTable sorted = dt.Clone();
+            foreach (DataRow dr in dt.Rows.Cast<DataRow>().OrderBy(r => { int i = Array.IndexOf(codes, r[column].ToString()); return i < 0 ? int.MaxValue : i; }))
+                sorted.ImportRow(dr);
+            return sorted;
         }
     }
 }

@@ -24,7 +24,13 @@ namespace TALTARIA
             { "FrmBalanceDetailRegister", "结算明细录入" },
             { "FrmBalanceDetailImportRegister", "结算明细录入(导入)" },
             { "FrmTopUpDetailRegister", "结算充值录入" },
-            { "FrmPunishmentDetailRegister", "结算罚款录入" }
+            { "FrmPunishmentDetailRegister", "结算罚款录入" },
+            { "FrmQuickPayTransferRegister", "快付通转账录入" },
+            { "FrmTransferAccount", "开户站点转账单" },
+            { "FrmAuditofTransfers", "快付通转账总部审核" },
+            { "FrmTransfersTranslation", "快付通转账财务确认" },
+            { "FrmTransferSerach", "快付通转账查询" },
+            { "FrmWithdrawCashApply", "网点预付款余额提现登记" }
         };
 
         private readonly ToolStrip toolStrip = new ToolStrip();

@@ -30,7 +30,7 @@ namespace TALTARIA
         /// </summary>
         private void FrmTransferAccount_Load(object sender, EventArgs e)
         {
-            DataSet ds = Utility.GetQueryResult("SELECT S.SITE_CODE,\r\nS.SITE_NAME,\r\nS.SUPERIOR_SITE_CODE,\r\nS.SUPERIOR_SITE,\r\nS.SUPERIOR_FINANCE_CENTER_CODE,\r\nS.SUPERIOR_FINANCE_CENTER,\r\nS.TYPE FROM TAB_SITE S WHERE NVL(BL_NOT_INPUT, 0) <> 1 AND (SUPERIOR_SITE = '虎门分拨中心' OR (S.SUPERIOR_FINANCE_CENTER = '华南管理中心' and\r\n        S.SUPERIOR_SITE = '虎门分拨中心') OR\r\n        S.SUPERIOR_FINANCE_CENTER <> '华南管理中心' or S.SITE_NAME = '虎门分拨中心'　or\r\n        S.SITE_NAME='华南管理中心')");
+            DataSet ds = Utility.GetQueryResult("SELECT S.SITE_CODE,\r\nS.SITE_NAME,\r\nS.SUPERIOR_SITE_CODE,\r\nS.SUPERIOR_SITE,\r\nS.SUPERIOR_FINANCE_CENTER_CODE,\r\nS.SUPERIOR_FINANCE_CENTER,\r\nS.TYPE FROM TAB_SITE S WHERE NVL(BL_NOT_INPUT, 0) <> 1 AND (SUPERIOR_SITE = '虎门分拨中心' OR (S.SUPERIOR_FINANCE_CENTER = '华南管理中心' and\r\n        S.SUPERIOR_SITE = '虎门分拨中心') OR\r\n        S.SUPERIOR_FINANCE_CENTER <> '华南管理中心' or S.SITE_NAME = '虎门分拨中心' or\r\n        S.SITE_NAME='华南管理中心')");
             if (BaseUtility.IsTranOK(ds) && BaseUtility.GetRowCount(ds) > 0)
             {
                 dt_site = ds.Tables[0].Clone();
@@ -183,7 +183,7 @@ namespace TALTARIA
             int one = 0, day = 0, month = 0;
             int onelog = 0, daylog = 0, monthlog = 0;
             DataTable dtsite = new DataTable();
-            DataSet dslog = Utility.GetQueryResult(string.Format(@" SELECT T.SOURCE_SITE, T.SOURCE_SITE_CODE,SUM(C.BALANCE_MONEY) AS VERYDAY,SUM(M.BALANCE_MONEY) AS VERYMONTH
+            DataSet dslog = Utility.GetQueryResult(string.Format(@" SELECT T.SOURCE_SITE, T.SOURCE_SITE_CODE,NVL(SUM(C.BALANCE_MONEY),0) AS VERYDAY,NVL(SUM(M.BALANCE_MONEY),0) AS VERYMONTH
                                                                  FROM(SELECT A.SOURCE_SITE,A.SOURCE_SITE_CODE FROM TAB_TRANSFER_ACCOUNT A 
                                                                  WHERE A.SOURCE_SITE='{0}' AND A.SOURCE_SITE_CODE='{1}' GROUP BY A.SOURCE_SITE, A.SOURCE_SITE_CODE) T 
                                                                  LEFT JOIN (SELECT D.SOURCE_SITE, D.SOURCE_SITE_CODE,SUM(D.BALANCE_MONEY) AS BALANCE_MONEY FROM TAB_TRANSFER_ACCOUNT D WHERE

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Menu;
-using TALTARIA.WebService.Core;
 using Newtonsoft.Json;
 using System.Web;
 

@@ -59,6 +59,64 @@ namespace TALTARIA
             }
         }
 
+        /// <summary>
+        /// 本地表是否存在：返回同名表的个数，0 表示不存在
+        /// </summary>
+        public int ValidateIsInt(string table)
+        {
+            using (SqliteConnection conn = new SqliteConnection(ConnectionString))
+            using (SqliteCommand cmd = new SqliteCommand("SELECT COUNT(*) FROM sqlite_master WHERE type='table' AND name=@name", conn))
+            {
+                conn.Open();
+                cmd.Parameters.AddWithValue("@name", table);
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        /// <summary>
+        /// 向已有的本地表追加 dt 的全部行
+        /// </summary>
+        public void TableInsert(DataTable dt, string table)
+        {
+            using (SqliteConnection conn = new SqliteConnection(ConnectionString))
+            {
+                conn.Open();
+                using (SqliteTransaction tran = conn.BeginTransaction())
+                {
+                    Insert(dt, table, conn, tran);
+                    tran.Commit();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 替换本地表 dt.TableName（无名时为 TAB_KFT_TRANSFER_LOCAL）中该单号/GUID 的行：删去旧行，写入 dt 中该 GUID 的行
+        /// </summary>
+        public void DelAndInsertData(DataTable dt, string billCode, string guid)
+        {
+            string table = string.IsNullOrEmpty(dt.TableName) ? "TAB_KFT_TRANSFER_LOCAL" : dt.TableName;
+            if (ValidateIsInt(table) == 0)
+                return;
+            DataTable rows = dt.Clone();
+            foreach (DataRow dr in dt.Select("GUID='" + guid.Replace("'", "''") + "'"))
+                rows.ImportRow(dr);
+            using (SqliteConnection conn = new SqliteConnection(ConnectionString))
+            {
+                conn.Open();
+                using (SqliteTransaction tran = conn.BeginTransaction())
+                {
+                    using (SqliteCommand cmd = new SqliteCommand("DELETE FROM " + table + " WHERE BILL_CODE=@bill OR GUID=@guid", conn, tran))
+                    {
+                        cmd.Parameters.AddWithValue("@bill", billCode);
+                        cmd.Parameters.AddWithValue("@guid", guid);
+                        cmd.ExecuteNonQuery();
+                    }
+                    Insert(rows, table, conn, tran);
+                    tran.Commit();
+                }
+            }
+        }
+
         private static void Insert(DataTable dt, string table, SqliteConnection conn, SqliteTransaction tran)
         {
             string names = string.Join(", ", dt.Columns.Cast<DataColumn>().Select(dc => dc.ColumnName));

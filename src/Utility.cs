@@ -49,5 +49,30 @@ namespace TALTARIA
                 throw new InvalidOperationException(BaseUtility.GetErrorMsg(ds));
             return Convert.ToDateTime(ds.Tables[0].Rows[0]["SERVERDATE"]);
         }
+
+        /// <summary>
+        /// 下属网点条件：" AND 列 IN (siteCode 及其下属网点的编号)"，供 AppendFormat 使用，不含花括号
+        /// </summary>
+        public static string GetUnderlingSiteCode(string column, string siteCode)
+        {
+            return " AND " + column + " IN (SELECT SITE_CODE FROM TAB_SITE START WITH SITE_CODE = '" + (siteCode ?? "").Replace("'", "''")
+                + "' CONNECT BY PRIOR SITE_CODE = SUPERIOR_SITE_CODE)";
+        }
+
+        /// <summary>
+        /// 单号规则（正则）：MainBill1 为 12 位数字主单号，MainBill2 为字母开头加 12 位数字的主单号
+        /// </summary>
+        public static string GetRules(string name)
+        {
+            switch (name)
+            {
+                case "MainBill1":
+                    return @"^\d{12}$";
+                case "MainBill2":
+                    return @"^[A-Za-z]\d{12}$";
+                default:
+                    return @"^\S+$";
+            }
+        }
     }
 }

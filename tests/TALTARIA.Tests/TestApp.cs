@@ -86,6 +86,35 @@ namespace TALTARIA.Tests
             timer.Start();
         }
 
+        /// <summary>Answers the next password dialog (FrmPassWord): types the password and clicks 确定; if it stays open, 取消.</summary>
+        public void OnPassword(string password)
+        {
+            OnDialog<FrmPassWord>(dialog =>
+            {
+                Get<TextEdit>(dialog, "txt_PassWord").Text = password;
+                Get<SimpleButton>(dialog, "btn_OK").PerformClick();
+                if (dialog.Visible)
+                    Get<SimpleButton>(dialog, "btn_Cancel").PerformClick();
+            });
+        }
+
+        /// <summary>Closes every plain MessageBox (System.Windows.Forms) that opens, adding its text to Messages.</summary>
+        public void OnMessageBox()
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timers.Add(timer);
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (box == null)
+                    return;
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                Messages.Add(text == null ? box.Text : (string)text.GetValue(box));
+                box.Close();
+            };
+            timer.Start();
+        }
+
         /// <summary>Leaves a control as the user does: its Validating runs.</summary>
         public static void Leave(Control control)
         {
