@@ -402,6 +402,7 @@ namespace TALTARIA
             this.btn_Clear.Size = new System.Drawing.Size(63, 23);
             this.btn_Clear.TabIndex = 0;
             this.btn_Clear.Text = "清空";
+            this.btn_Clear.Click += new System.EventHandler(this.btn_Clear_Click);
             // 
             // ck_BillCode
             // 

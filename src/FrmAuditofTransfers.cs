@@ -249,6 +249,7 @@ namespace TALTARIA
                 if(BaseUtility.GetRowCount(query) > 0)
                 {
                     dtInfo = query.Tables[0];
+                    dtInfo.AcceptChanges();  // 服务器的行为未改变：点击按原始值判断，保存只发修改的行
                 }
                 else
                 {
@@ -313,7 +314,6 @@ namespace TALTARIA
                 {
                     XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     curDataSource1.SucceedData();
-                    gridView2.OptionsBehavior.Editable = true;
                 }
                 else
                 {
@@ -375,7 +375,7 @@ namespace TALTARIA
                     XtraMessageBox.Show("不允许勾选问题件", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
-            if(Convert.ToDouble(currentRow["BL_AUDIT", DataRowVersion.Original]).ToString().Equals("0"))  // 判断原始的审核状态
+            if(e.Column == BL_AUDIT && Convert.ToString(currentRow["BL_AUDIT", DataRowVersion.Original]) != "1")  // 判断原始的审核状态（问题件可为空）
             {
                 if(currentRow["BL_AUDIT"].ToString().Equals("1"))
                 {
@@ -393,6 +393,14 @@ namespace TALTARIA
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// 清空单号
+        /// </summary>
+        private void btn_Clear_Click(object sender, EventArgs e)
+        {
+            mme_CODE.Text = "";
         }
 
         /// <summary>

@@ -822,7 +822,7 @@ namespace TALTARIA
             // 数据来源网点
             // 
             this.数据来源网点.Caption = "网点";
-            this.数据来源网点.FieldName = "数据来源|网点";
+            this.数据来源网点.FieldName = "数据来源网点";
             this.数据来源网点.Name = "数据来源网点";
             this.数据来源网点.Visible = true;
             this.数据来源网点.Width = 91;
@@ -830,7 +830,7 @@ namespace TALTARIA
             // 数据来源姓名
             // 
             this.数据来源姓名.Caption = "姓名";
-            this.数据来源姓名.FieldName = "数据来源|姓名";
+            this.数据来源姓名.FieldName = "数据来源姓名";
             this.数据来源姓名.Name = "数据来源姓名";
             this.数据来源姓名.Visible = true;
             this.数据来源姓名.Width = 101;
@@ -838,7 +838,7 @@ namespace TALTARIA
             // 数据来源编号
             // 
             this.数据来源编号.Caption = "编号";
-            this.数据来源编号.FieldName = "数据来源|编号";
+            this.数据来源编号.FieldName = "数据来源编号";
             this.数据来源编号.Name = "数据来源编号";
             this.数据来源编号.Visible = true;
             this.数据来源编号.Width = 58;
@@ -1264,6 +1264,7 @@ namespace TALTARIA
             this.btn_Clear.Size = new System.Drawing.Size(79, 23);
             this.btn_Clear.TabIndex = 0;
             this.btn_Clear.Text = "清空";
+            this.btn_Clear.Click += new System.EventHandler(this.btn_Clear_Click);
             // 
             // ck_BillCode
             // 

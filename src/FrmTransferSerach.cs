@@ -190,7 +190,7 @@ WHERE EXISTS
             if (xtraTabControl1.SelectedTabPageIndex == 1)  //明细数据
             {
                 strSql.Clear();
-                strSql.Append(@"SELECT BALANCE_ORDER, SITE_NAME AS 网点名称,T.BILL_CODE AS 运单编号, BALANCE_DATE 结算日期
+                strSql.Append(@"SELECT T.GUID, BALANCE_ORDER, SITE_NAME AS 网点名称,T.BILL_CODE AS 运单编号, BALANCE_DATE 结算日期
 , BALANCE_PRE_CONFIRM_MONEY  AS 前余额
 , (CASE WHEN  T.BALANCE_TYPE IN ('快付通转出') THEN  BALANCE_CUR_MONEY ELSE 0 END) AS 转出快付通转出
 ,  (CASE WHEN  T.BALANCE_TYPE IN ('快付通转出取消') THEN  BALANCE_CUR_MONEY ELSE 0 END) AS 转出快付通转出取消 
@@ -223,7 +223,8 @@ WHERE 1=1");
                         }
 
                         strSql.Append(" AND T.BILL_CODE IN (" + BaseUtility.GetCodes(mme_CODE.Lines, 1)+")");
-                        strSql.AppendFormat(Utility.GetUnderlingSiteCode("SITE_CODE", BaseInfoCommon.CurrentUser.SITE_CODE));
+                        if (!BaseInfoCommon.CurrentUser.OWNER_SITE.Equals("总部"))
+                            strSql.AppendFormat(Utility.GetUnderlingSiteCode("T.SITE_NAME_CODE", BaseInfoCommon.CurrentUser.SITE_CODE));
                     }
                     else
                     {
@@ -353,6 +354,48 @@ WHERE 1=1");
         #endregion
 
     
+
+        /// <summary>
+        /// 保存审核：中心审核、站点审核改变的明细行按 GUID 更新 TAB_BALANCE_DETAIL_KFT
+        /// </summary>
+        public override void Save()
+        {
+            DataTable dtChange = BaseUtility.GetRowCount(dtMingxi) > 0 ? dtMingxi.GetChanges(DataRowState.Modified) : null;
+            if (BaseUtility.GetRowCount(dtChange) <= 0)
+            {
+                XtraMessageBox.Show("没有改变任何数据,因此不需要保存！", "系统提示", MessageBoxButtons.OK);
+                BaseFrm.Istool = false;
+                return;
+            }
+            List<Dictionary<string, string>> list = new List<Dictionary<string, string>>();
+            foreach (DataRow dr in dtChange.Rows)
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                dic.Add("GUID", dr["GUID"].ToString());
+                dic.Add("BL_CENTER", Convert.ToString(dr["中心审核"]));
+                dic.Add("BL_SITE", Convert.ToString(dr["站点审核"]));
+                list.Add(dic);
+            }
+            DataSet ds = HttpHelper.TransData(ServerName.WEBSERVICE, "saveTAB_TABLES", JsonConvertHelper.DicToTableJson(list, "TAB_BALANCE_DETAIL_KFT_UPT"));
+            if (BaseUtility.IsTranOK(ds))
+            {
+                XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                dtMingxi.AcceptChanges();
+            }
+            else
+            {
+                XtraMessageBox.Show(BaseUtility.GetError(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                BaseFrm.Istool = false;
+            }
+        }
+
+        /// <summary>
+        /// 清空单号
+        /// </summary>
+        private void btn_Clear_Click(object sender, EventArgs e)
+        {
+            mme_CODE.Text = "";
+        }
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {

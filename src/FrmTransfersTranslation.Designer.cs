@@ -334,6 +334,7 @@ namespace TALTARIA
             this.btn_Clear.Size = new System.Drawing.Size(65, 23);
             this.btn_Clear.TabIndex = 0;
             this.btn_Clear.Text = "清除单号";
+            this.btn_Clear.Click += new System.EventHandler(this.btn_Clear_Click);
             // 
             // ck_BillCode
             // 

@@ -164,6 +164,7 @@ namespace TALTARIA
                 if (BaseUtility.GetRowCount(data) > 0)
                 {
                     dtInfo = data.Tables[0];
+                    dtInfo.AcceptChanges();  // 服务器的行为未改变：点击按原始值判断，保存只发修改的行
                 }
                 else
                 {
@@ -230,7 +231,6 @@ namespace TALTARIA
                 {
                     XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     curDataSource1.SucceedData();
-                    this.gridView1.OptionsBehavior.Editable = true;
 
                 }
                 else
@@ -295,6 +295,14 @@ namespace TALTARIA
                     XtraMessageBox.Show("不允许勾选问题件", "系统提示", MessageBoxButtons.OK,MessageBoxIcon.Warning);
                 }
             }
+        }
+
+        /// <summary>
+        /// 清除单号
+        /// </summary>
+        private void btn_Clear_Click(object sender, EventArgs e)
+        {
+            mme_CODE.Text = "";
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)

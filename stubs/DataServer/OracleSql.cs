@@ -16,6 +16,7 @@ namespace TALTARIA.DataServer
         static readonly Regex Hint = new Regex(@"/\*\+.*?\*/", Options);
         static readonly Regex SysdateShift = new Regex(@"\bSYSDATE\s*([+-])\s*(\d+(?:\.\d+)?)", Options);
         static readonly Regex Sysdate = new Regex(@"\bSYSDATE\b", Options);
+        static readonly Regex NumberThenKeyword = new Regex(@"(?<![\w.])(\d+)(?=(?:AND|OR)\b)", Options);
         static readonly Regex RownumLimit = new Regex(@"\bROWNUM\s*(<=|<)\s*(\d+)", Options);
         static readonly Regex Rownum = new Regex(@"\bROWNUM\b", Options);
 
@@ -36,6 +37,7 @@ namespace TALTARIA.DataServer
                 return "\u0001" + (literals.Count - 1) + "\u0001";
             });
             text = Hint.Replace(text, " ");
+            text = NumberThenKeyword.Replace(text, "$1 "); // Oracle reads "1=1AND" as "1=1 AND"
             text = text.Replace('\u3000', ' '); // the ideographic space Oracle takes as white space
             text = SysdateShift.Replace(text, m => "datetime('now','localtime','" + m.Groups[1].Value + m.Groups[2].Value + " days')");
             text = Sysdate.Replace(text, "datetime('now','localtime')");
