@@ -75,7 +75,7 @@ namespace TALTARIA
 
         private DataRow FindRow(string text)
         {
-            if (dtSource == null || string.IsNullOrEmpty(text))
+            if (dtSource == null || string.IsNullOrEmpty(text) || !dtSource.Columns.Contains(setting.DisplayMember))
                 return null;
             return dtSource.Rows.Cast<DataRow>().FirstOrDefault(dr => dr.RowState != DataRowState.Deleted && Convert.ToString(dr[setting.DisplayMember]) == text);
         }

@@ -14,7 +14,7 @@ namespace TALTARIA
         DataTable dtSite = new DataTable();
         DataTable dt_kfttype = new DataTable();
         DataTable dtInfo = new DataTable();
-        string TableName = string.Empty;
+        string TableName = "TAB_KFT_TRANSFER_LOCAL";
         DataTable dtBill = new DataTable();
         DataTable dtPro = new DataTable();
         DataTable dtCity = new DataTable();
@@ -145,6 +145,7 @@ namespace TALTARIA
 
         public void GetMoney()
         {
+            this.lblMoney.Text = string.Empty;
             StringBuilder sb = new StringBuilder();
             // Only the open account of the user's own site is read. The first row's CUR_MONEY
             // becomes the displayed balance.
@@ -302,13 +303,12 @@ namespace TALTARIA
             }
             else
             {
-                // dtInfo is replaced here with this user's local history, newest first, so that
-                // RowFilter can reject a bill code that was already stored. Later steps in Save
-                // read this same dtInfo.
-                dtInfo = this.sqlite.GetSqliteData(TableName, string.Format(" and SCAN_MAN_CODE ='{0}' order by SCAN_DATE DESC", EscapeSql(BaseInfoCommon.CurrentUser.EMPLOYEE_CODE)));
-                if (BaseUtility.GetRowCount(dtInfo) > 0)
+                // This user's local history, newest first, so that RowFilter can reject a bill
+                // code that was already stored. The grid's dtInfo is left as it is.
+                DataTable dtLocal = sqlite.ValidateIsInt(TableName) == 0 ? null : this.sqlite.GetSqliteData(TableName, string.Format(" and CREATE_MAN_CODE ='{0}' order by CREATE_DATE DESC", EscapeSql(BaseInfoCommon.CurrentUser.EMPLOYEE_CODE)));
+                if (BaseUtility.GetRowCount(dtLocal) > 0)
                 {
-                    if (!RowFilter(dtInfo, billcode))
+                    if (!RowFilter(dtLocal, billcode))
                     {
                         VoiceNewHelper.PlayError();
                         DevExpress.XtraEditors.XtraMessageBox.Show("该单号已存在本地！", "系统提示", MessageBoxButtons.OK);
@@ -323,7 +323,7 @@ namespace TALTARIA
         private bool RowFilter(DataTable table, string code)
         {
             // Save runs in a fixed order: local field checks, then the balance check against the
-            // figure shown in lblMoney, then the local duplicate store, then the server-side
+            // figure shown in lblMoney, the watch amount and the destination's account, then the local duplicate store, then the server-side
             // per-transfer, daily and monthly limits, then the password dialog, and only then the
             // commit. Each gate returns early, so nothing reaches TAB_KFT_TRANSFER until every
             // earlier step has passed.
@@ -360,6 +360,10 @@ namespace TALTARIA
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("转账后余额低于警戒金额！", "系统提示", MessageBoxButtons.OK);
                     this.txt_MONEY.Focus();
+                    return;
+                }
+                if (!OpenAccount() || !DesOpenAccount())
+                {
                     return;
                 }
             }
@@ -674,7 +678,7 @@ namespace TALTARIA
                      "\r\n T.BL_OPEN, T.CONFIRM_MONEY, T.WATCH_MONEY"+
                      "\r\n  FROM TAB_KFT_BALANCE_ACCOUNT T"+
                      "\r\n WHERE T.CENTER_NAME = '总部'"+
-                     "\r\n   AND T.SITE_NAME = '" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "';");
+                     "\r\n   AND T.SITE_NAME = '" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "'");
             DataSet ds = Utility.GetQueryResult(sb);
             if (BaseUtility.IsTranOK(ds))
             {
@@ -683,9 +687,8 @@ namespace TALTARIA
                     dtkftAccount = ds.Tables[0];
                     if (!string.IsNullOrWhiteSpace(dtkftAccount.Rows[0]["BL_OPEN"].ToString()))
                     {
-                        // BL_OPEN is compared as an object to the string "1". A numeric column
-                        // value would not be equal to it.
-                        if (dtkftAccount.Rows[0]["BL_OPEN"] .Equals("1"))
+                        // BL_OPEN is compared as text, so a numeric column value of 1 passes.
+                        if (dtkftAccount.Rows[0]["BL_OPEN"].ToString().Equals("1"))
                         {
                             if (!string.IsNullOrWhiteSpace(dtkftAccount.Rows[0]["CONFIRM_MONEY"].ToString()) && !string.IsNullOrWhiteSpace(dtkftAccount.Rows[0]["WATCH_MONEY"].ToString()))
                             {

@@ -80,6 +80,8 @@ namespace TALTARIA
                     return new GridSetting(new[] { "CITY_NAME", "PROVINCE" }, new[] { "城市", "省份" });
                 case DataType._4:
                     return new GridSetting(new[] { "PROVINCE" }, new[] { "省份" });
+                case DataType._6:
+                    return new GridSetting(new[] { "AREA_NAME" }, new[] { "区县" });
                 case DataType._30:
                     return new GridSetting(new[] { "TYPE_SMALL" }, new[] { "类型" });
                 default:
