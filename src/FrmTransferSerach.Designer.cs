@@ -1055,6 +1055,7 @@ namespace TALTARIA
             this.cbe_Det.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cbe_Det.Properties.Items.AddRange(new object[] {
+            "全部",
             "快付通转出",
             "其他"});
             this.cbe_Det.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;

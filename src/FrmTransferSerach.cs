@@ -259,7 +259,7 @@ WHERE 1=1");
 
 
                     //转账时间
-                    strSql.AppendFormat(@"AND  T.BALANCE_DATE  BETWEEN TO_DATE('{0}','YYYY-MM-DD HH24:MI:SS') 
+                    strSql.AppendFormat(@"AND  T." + ("账单日期".Equals(rg_DateType.EditValue) ? "FINANCE_DATE" : "BALANCE_DATE") + @"  BETWEEN TO_DATE('{0}','YYYY-MM-DD HH24:MI:SS') 
   AND TO_DATE('{1}','YYYY-MM-DD HH24:MI:SS')",
                          SqlText(date_Start.Text), SqlText(date_End.Text));
 

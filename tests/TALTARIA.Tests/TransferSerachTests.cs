@@ -66,6 +66,22 @@ namespace TALTARIA.Tests
             }
         }
 
+        [Fact]
+        public void DetailByBillDateAndTheTransferTypeFilterCanBeReset()
+        {
+            using (TestApp app = WithDetail("9001", out FrmTransferSerach frm))
+            {
+                TestApp.Get<RadioGroup>(frm, "rg_DateType").EditValue = "账单日期";
+                Assert.Equal(0, Detail(app, frm).RowCount);
+                TestApp.Get<RadioGroup>(frm, "rg_DateType").EditValue = "结算/上传日期";
+                ComboBoxEdit type = TestApp.Get<ComboBoxEdit>(frm, "cbe_Det");
+                type.SelectedIndex = 2;
+                Assert.Equal(0, Detail(app, frm).RowCount);
+                type.SelectedIndex = 0;
+                Assert.Equal(1, Detail(app, frm).RowCount);
+            }
+        }
+
         [Theory]
         [InlineData("9001")]
         [InlineData("1001")]
