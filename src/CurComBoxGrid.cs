@@ -116,7 +116,7 @@ namespace TALTARIA
                 host.Controls.Add(GridList);
             DataView view = new DataView(dtSource);
             string text = Text.Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]");
-            view.RowFilter = string.Join(" OR ", setting.FieldNames.Select(f => "CONVERT(" + f + ", 'System.String') LIKE '%" + text + "%'"));
+            view.RowFilter = string.Join(" OR ", setting.FieldNames.Where(dtSource.Columns.Contains).Select(f => "CONVERT(" + f + ", 'System.String') LIKE '%" + text + "%'"));
             GridList.DataSource = view;
             GridList.Bounds = new Rectangle(host.PointToClient(Parent.PointToScreen(new Point(Left, Bottom))), new Size(ControlWidth, ControlHeight));
             GridList.Visible = true;
@@ -132,7 +132,7 @@ namespace TALTARIA
         private void PickRow(int index)
         {
             DataRow dr = ((DataRowView)GridList.Rows[index].DataBoundItem).Row;
-            SetTextValue(Convert.ToString(dr[setting.DisplayMember]));
+            SetTextValue(dr.Table.Columns.Contains(setting.DisplayMember) ? Convert.ToString(dr[setting.DisplayMember]) : string.Empty);
             HideList();
             Focus();
         }

@@ -110,6 +110,20 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void TheAreaListStillOpensAfterAProvinceIsChosen()
+        {
+            using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))
+            {
+                CurComBoxGrid province = TestApp.Get<CurComBoxGrid>(frm, "cur_Pro");
+                province.SetTextValue("浙江省");
+                TestApp.Leave(province);
+                CurComBoxGrid area = TestApp.Get<CurComBoxGrid>(frm, "cur_Area");
+                area.PerformClick(area.Properties.Buttons[0]);
+                Assert.True(area.GridList.Visible);
+            }
+        }
+
+        [Fact]
         public void WhenTheBalanceCannotBeReadTheLabelIsEmpty()
         {
             using (TestApp app = WithBill())
