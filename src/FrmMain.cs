@@ -37,7 +37,13 @@ namespace TALTARIA
             { "FrmSurSiteDetailSearch", "分拨中心结算查询" },
             { "FrmRollQuery", "转入转出查询" },
             { "AdvanceCodQuery", "网点代收货款查询" },
-            { "FrmSettlementBillStatistic", "账单结算(财务)" }
+            { "FrmSettlementBillStatistic", "账单结算(财务)" },
+            { "FrmQuickPayTransferRegister", "快付通转账录入" },
+            { "FrmTransferAccount", "开户站点转账单" },
+            { "FrmAuditofTransfers", "快付通转账总部审核" },
+            { "FrmTransfersTranslation", "快付通转账财务确认" },
+            { "FrmTransferSerach", "快付通转账查询" },
+            { "FrmWithdrawCashApply", "网点预付款余额提现登记" }
         };
 
         private readonly ToolStrip toolStrip = new ToolStrip();

@@ -94,5 +94,21 @@ namespace TALTARIA
             form.Controls.Add(grid);
             form.Show(parent);
         }
+
+        /// <summary>
+        /// 单号规则（正则）：MainBill1 为 12 位数字主单号，MainBill2 为字母开头加 12 位数字的主单号
+        /// </summary>
+        public static string GetRules(string name)
+        {
+            switch (name)
+            {
+                case "MainBill1":
+                    return @"^\d{12}$";
+                case "MainBill2":
+                    return @"^[A-Za-z]\d{12}$";
+                default:
+                    return @"^\S+$";
+            }
+        }
     }
 }

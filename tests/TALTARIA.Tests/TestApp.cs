@@ -86,18 +86,32 @@ namespace TALTARIA.Tests
             timer.Start();
         }
 
-        /// <summary>Answers the next plain WinForms MessageBox with OK; its text goes to Messages.</summary>
+        /// <summary>Answers the next password dialog (FrmPassWord): types the password and clicks 确定; if it stays open, 取消.</summary>
+        public void OnPassword(string password)
+        {
+            OnDialog<FrmPassWord>(dialog =>
+            {
+                Get<TextEdit>(dialog, "txt_PassWord").Text = password;
+                Get<SimpleButton>(dialog, "btn_OK").PerformClick();
+                if (dialog.Visible)
+                    Get<SimpleButton>(dialog, "btn_Cancel").PerformClick();
+            });
+        }
+
+        /// <summary>Answers every plain WinForms MessageBox (System.Windows.Forms) that opens with OK; its text goes to Messages.</summary>
         public void OnMessageBox()
         {
             Timer timer = new Timer { Interval = 50 };
             timers.Add(timer);
+            List<Form> answered = new List<Form>();
             timer.Tick += delegate
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm" && !answered.Contains(f));
                 if (box == null)
                     return;
-                timer.Stop();
-                Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                answered.Add(box);
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                Messages.Add(text == null ? box.Text : (string)text.GetValue(box));
                 box.DialogResult = DialogResult.OK;
             };
             timer.Start();
