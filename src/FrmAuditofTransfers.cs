@@ -249,7 +249,6 @@ namespace TALTARIA
                 if(BaseUtility.GetRowCount(query) > 0)
                 {
                     dtInfo = query.Tables[0];
-                    dtInfo.AcceptChanges();  // 服务器的行为未改变：点击按原始值判断，保存只发修改的行
                 }
                 else
                 {

@@ -164,7 +164,6 @@ namespace TALTARIA
                 if (BaseUtility.GetRowCount(data) > 0)
                 {
                     dtInfo = data.Tables[0];
-                    dtInfo.AcceptChanges();  // 服务器的行为未改变：点击按原始值判断，保存只发修改的行
                 }
                 else
                 {

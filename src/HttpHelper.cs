@@ -83,6 +83,7 @@ namespace TALTARIA
                 using (WebResponse response = request.GetResponse())
                 using (Stream stream = response.GetResponseStream())
                     ds.ReadXml(stream, XmlReadMode.ReadSchema);
+                ds.AcceptChanges();
             }
             catch (Exception ex)
             {
