@@ -103,7 +103,10 @@ namespace TALTARIA.Tests
                 Assert.Equal(2, view.RowCount);
 
                 TestApp.Get<SimpleButton>(frm, "simpleButton1").PerformClick();
+                // each click on a tick box of the editable grid ticks or unticks that box alone
+                TestApp.ClickCell(view, 1, "XZ");
                 TestApp.ClickCell(view, 0, "XZ");
+                TestApp.ClickCell(view, 1, "XZ");
                 TestApp.Get<SimpleButton>(frm, "simpleButton1").PerformClick();
                 Assert.Equal(new[] { "滨江二部" }, TestApp.Rows(view).Select(r => r["SITE_NAME"]));
 

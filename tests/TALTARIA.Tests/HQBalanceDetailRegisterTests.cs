@@ -72,7 +72,10 @@ namespace TALTARIA.Tests
                 TestApp.Press(frm, "txt_REMARK", Keys.Enter);
                 app.Tool("删除");
                 Assert.Equal(2, view.RowCount);
+                // each click on a tick box of the editable grid ticks or unticks that box alone
+                TestApp.ClickCell(view, 1, "XZ");
                 TestApp.ClickCell(view, 0, "XZ");
+                TestApp.ClickCell(view, 1, "XZ");
                 TestApp.Get<SimpleButton>(frm, "simpleButton1").PerformClick();
                 Assert.Equal(new[] { "滨江二部" }, TestApp.Rows(view).Select(r => r["SITE_NAME"]));
                 view.FocusedRowHandle = 0;

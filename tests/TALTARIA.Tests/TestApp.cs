@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
@@ -136,13 +136,18 @@ namespace TALTARIA.Tests
             typeof(DevExpress.XtraTreeList.TreeList).GetMethod("ToggleCheck", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { node });
         }
 
-        /// <summary>Clicks a grid cell as the user does.</summary>
+        /// <summary>Clicks a grid cell as the user does: the mouse goes down and up in the middle of the cell.</summary>
         public static void ClickCell(GridView view, int rowHandle, string column)
         {
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
-            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
-            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(grid.Columns[view.Columns[column].Name].Index, rowHandle, 1, 1, click) });
+            int index = grid.Columns[view.Columns[column].Name].Index;
+            grid.FirstDisplayedScrollingRowIndex = rowHandle;
+            grid.FirstDisplayedScrollingColumnIndex = index;
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(index, rowHandle, false);
+            IntPtr point = (IntPtr)((cell.Y + cell.Height / 2) << 16 | (cell.X + cell.Width / 2));
+            foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Message.Create(grid.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), point) });
+            Application.DoEvents();
         }
 
         /// <summary>Double-clicks a grid cell as the user does: a click, then the grid's double click.</summary>

@@ -634,9 +634,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             var down = checkDown; checkDown = null;
             if (down != null && down.Item1 == e.RowIndex && down.Item2 == e.ColumnIndex && e.Button == MouseButtons.Left)
             { if (CanDefer) Defer(() => ToggleMissedCheck(down)); else ToggleMissedCheck(down); }
-            if (e.RowIndex < 0 || e.RowIndex >= RowCount) return;
-            var args = ViewMouseArgs(e);
             var col = ColumnAt(e.ColumnIndex);
+            // A click that goes to the cell's in-place editor raises no click events, as in DevExpress.
+            if (e.RowIndex < 0 || e.RowIndex >= RowCount || (col != null && CanEditColumn(col))) return;
+            var args = ViewMouseArgs(e);
             if (col != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(args, e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
             RowClick?.Invoke(this, new RowClickEventArgs(args, e.RowIndex) { HitInfo = CalcHitInfo(new Point(args.X, args.Y)) });
         }
