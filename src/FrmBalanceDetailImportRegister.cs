@@ -242,6 +242,8 @@ namespace TALTARIA
                         // checked the focused one.
                         foreach (DataRow dr in dtSave.Rows)
                         {
+                            DataRow[] site = dtSiteSuperior.Select(string.Format("SITE_NAME = '{0}'", dr["SITE_NAME"].ToString()));
+                            if (site.Length > 0) dr["SITE_NAME_CODE"] = site[0]["SITE_CODE"].ToString();
                             // Each row's sign comes from its type's BL_INC: 1 keeps the amount,
                             // any other value negates it. A type-0 row of 150.00 is sent as
                             // -150.00 in both the current and confirmed money columns. Rows whose

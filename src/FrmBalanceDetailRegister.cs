@@ -237,6 +237,8 @@ namespace TALTARIA
                     {
                         foreach (DataRow row in dtSave.Rows)
                         {
+                            DataRow[] site = dtSiteSuperior.Select("SITE_NAME = '" + EscapeQuote(row["SITE_NAME"].ToString()) + "'");
+                            if (site.Length > 0) row["SITE_NAME_CODE"] = site[0]["SITE_CODE"].ToString();
                             // Each row's type is looked up in the type dictionary. Rows whose type
                             // is not found are sent unsigned. BALANCE_TYPE text is escaped because
                             // a quote inside a Select literal must be doubled.
@@ -318,7 +320,7 @@ namespace TALTARIA
                 return true;
             }
             // Only the header controls are checked, not the values already stored in other rows.
-            // The resolved site code goes into the focused row alone.
+            // The resolved site code goes into the focused row; Save gives every row its own.
             if (string.IsNullOrWhiteSpace(cur_SITE_NAME.Text) || cur_SITE_NAME.ResultRow == null)
             {
                 XtraMessageBox.Show("结算网点不能为空！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);

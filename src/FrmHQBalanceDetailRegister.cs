@@ -213,6 +213,9 @@ namespace TALTARIA
             // Moving focus off the editor first lets the panel-bound data source commit any
             // pending edit to the focused row before it is validated.
             cur_SITE_NAME.Focus();
+            // 回车新开的空行（金额仍为0）不保存，除非表中只有这一行
+            foreach (DataRow blank in dtInfo.Select("BALANCE_CUR_MONEY = '0'"))
+                if (dtInfo.Rows.Count > 1) blank.Delete();
             if (ValidateRow())
             {
                 if (dtInfo.Rows.Count > 0)
@@ -248,8 +251,7 @@ namespace TALTARIA
                         }
                     }
 
-                    // The whole table is posted, including blank rows left by Add(), whose
-                    // BALANCE_CUR_MONEY is "0" and whose SITE_NAME_CODE was never filled in.
+                    // The whole table is posted; the blank line that Enter opened was dropped above.
                     string strJson = JsonConvertHelper.DicToTableJson(dtSave, "T_FINANCE_ACCOUNTDETAIL_ADD");
                     DataSet ds = HttpHelper.TransData(ServerName.FIMS2, "saveT_FINANCE_ACCOUNTDETAIL", strJson);
 

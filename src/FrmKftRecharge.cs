@@ -108,11 +108,12 @@ namespace TALTARIA
             dic.Add("BL_CONFIRM", "1");
             dic.Add("SOURCE_TYPE", "用户");
             dic.Add("BL_CHARGE_FEE", "1");
-            // Type, remark and site are copied from the panel as they stand now. Later panel edits
-            // reach the row through the data source bindings, and ValidateRow copies the amount.
+            // Type, remark, site and its code are copied from the panel as they stand now. Later panel
+            // edits reach the row through the data source bindings, and ValidateRow copies the amount.
             dic.Add("BALANCE_TYPE", cur_BALANCE_TYPE.Text);
             dic.Add("REMARK", txt_REMARK.Text);
             dic.Add("SITE_NAME", cur_SITE_NAME.Text);
+            dic.Add("SITE_NAME_CODE", cur_SITE_NAME.ResultRow == null ? string.Empty : cur_SITE_NAME.ResultRow["SITE_CODE"].ToString());
             curDataSource1.AddData(dic);
         }
         public override void Modify()
@@ -233,8 +234,8 @@ namespace TALTARIA
                 DataRow[] arry = dr.RowState == DataRowState.Added ? dtBalance.Select("BALANCE_TYPE='" + dr["BALANCE_TYPE"] + "'") : new DataRow[0];
                 if (arry.Length > 0)
                 {
-                    // BL_INC is a field, so this lookup also changes the value Import and the
-                    // Validating handlers read afterwards.
+                    // BL_INC is a field, so this lookup also changes the value the Validating
+                    // handlers read afterwards.
                     BL_INC = int.Parse(arry[0]["BL_INC"].ToString());
 
                     // BL_INC 0 marks a type whose amounts are stored as negatives. A positive
@@ -385,20 +386,14 @@ namespace TALTARIA
             return true;
         }
         /// <summary>
-        /// Enter in the remark box writes the remark into the focused row. If the row then passes
-        /// validation, the changes are accepted locally.
+        /// Enter in the remark box writes the remark into the focused row, then checks the row.
         /// </summary>
         private void txt_REMARK_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
                 gv_View3.SetFocusedRowCellValue(REMARK, txt_REMARK.Text);
-                if (ValidateRow())
-                {
-                    // AcceptChanges marks the rows as unchanged in dtInfo. Whatever the data
-                    // source commits later is decided by its own tracking.
-                    dtInfo.AcceptChanges();
-                }
+                ValidateRow();
             }
         }
 
@@ -528,17 +523,6 @@ namespace TALTARIA
                                 dr["BALANCE_DATE"] = dateserver;
                                 dr["BALANCE_PRE_CUR_MONEY"] = 0;
                                 dr["BALANCE_PRE_CONFIRM_MONEY"] = 0;
-
-                                // BL_INC here is the value left by the last type lookup. It is -1
-                                // until one has run, and then no sign change is made.
-                                if (BL_INC == 0)
-                                {
-                                    if (decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString()) < 0)
-                                    {
-                                        decimal deci = -decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString());
-                                        dr["BALANCE_CUR_MONEY"] = deci;
-                                    }
-                                }
                                 dr["BALANCE_CONFIRM_MONEY"] = 0;
                                 dr["FINANCE_DATE"] = dateserver;
                                 dr["SOURCE_TYPE"] = "用户";

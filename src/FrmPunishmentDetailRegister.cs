@@ -19,8 +19,8 @@ namespace TALTARIA
 
         private DataTable dtInfo = new DataTable();
         /// <summary>
-        /// Stays -1 until Save reads BL_INC from the selected settlement type, so Import only sees
-        /// 0 or 1 after a Save has run in this form.
+        /// Stays -1 until Save reads BL_INC from a new row's settlement type. Import does not read
+        /// it: an imported line keeps the sheet's amount.
         /// </summary>
         private int BL_INC = -1;
         SQLiteBusiness sqlitehelper = new SQLiteBusiness();
@@ -272,9 +272,12 @@ namespace TALTARIA
 
             }
 
-            // The sign rule applies to the new rows only, each by its own BALANCE_TYPE.
+            // The sign rule applies to the new rows only, each by its own BALANCE_TYPE; each new row
+            // also takes the code of its own SITE_NAME.
             foreach (DataRow dr in dtInfo.Rows)
             {
+                DataRow[] siteRow = dr.RowState == DataRowState.Added ? dtSite.Select("SITE_NAME = '" + dr["SITE_NAME"] + "'") : new DataRow[0];
+                if (siteRow.Length > 0) dr["SITE_NAME_CODE"] = siteRow[0]["SITE_CODE"];
                 DataRow[] row = dr.RowState == DataRowState.Added ? dtBlType.Select("BALANCE_TYPE = '" + dr["BALANCE_TYPE"] + "'") : new DataRow[0];
                 if (row.Length > 0)
                 {
@@ -461,10 +464,7 @@ namespace TALTARIA
             if (e.KeyCode == Keys.Return)
             {
                 gv_View.SetFocusedRowCellValue(REMARK, txt_REMARK.Text);
-                if (ValidateRow())
-                {
-                    this.dtInfo.AcceptChanges();
-                }
+                ValidateRow();
             }
         } 
         #endregion
@@ -660,14 +660,6 @@ namespace TALTARIA
                             dr["BALANCE_DATE"] = date;
                             dr["BALANCE_PRE_CUR_MONEY"] = 0;                    //上月未收清金额
                             dr["BALANCE_PRE_CONFIRM_MONEY"] = 0;                //上月未收清确认金额
-                            if (BL_INC == 0)
-                            {
-                                if (decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString()) < 0)
-                                {
-                                    decimal money = -decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString());
-                                    dr["BALANCE_CUR_MONEY"] = money;
-                                }
-                            }
                             dr["BALANCE_CONFIRM_MONEY"] = 0;
                             dr["FINANCE_DATE"] = date;
                             

@@ -30,8 +30,8 @@ namespace TALTARIA
         /// <summary>
         /// BL_INC holds the selected settlement type's BL_INC flag: 0 means deduction (amounts
         /// stored negative), 1 means top-up (amounts must be positive). -1 means no type has been
-        /// read yet. It is read by Save, Import and the Validating handlers, so its value depends
-        /// on which of these ran last.
+        /// read yet. It is set by Save and the Validating handlers, so its value depends on which
+        /// of these ran last; Import keeps each line's amount as the sheet gives it.
         /// </summary>
         int BL_INC = -1;//此处类型必须为int类型
         SQLiteBusiness sqlitehelper = new SQLiteBusiness();
@@ -229,9 +229,11 @@ namespace TALTARIA
                         }
                     }
                 }
-                //检查扣费 退款标识：只看新增的行，各行按自己的结算类型
+                //检查扣费 退款标识：只看新增的行，各行按自己的结算类型；开户站点CODE也按各行自己的站点
                 foreach (DataRow dr in dtInfo.Rows)
                 {
+                    DataRow[] drSite = dr.RowState == DataRowState.Added ? dtSite.Select(" SITE_NAME = '" + dr["SITE_NAME"] + "' ") : new DataRow[0];
+                    if (drSite.Length > 0) dr["SITE_NAME_CODE"] = drSite[0]["SITE_CODE"];
                     DataRow[] drBl = dr.RowState == DataRowState.Added ? dtBlType.Select(" BALANCE_TYPE = '" + dr["BALANCE_TYPE"] + "' ") : new DataRow[0];
                     if (drBl.Length > 0)
                     {
@@ -397,10 +399,7 @@ namespace TALTARIA
             if (e.KeyCode == Keys.Return)
             {
                 this.gv_View.SetFocusedRowCellValue(REMARK, txt_REMARK.Text);
-                if (ValidateRow())
-                {
-                    this.dtInfo.AcceptChanges();
-                }
+                ValidateRow();
             }
         }
         private void gv_View_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
@@ -544,15 +543,6 @@ namespace TALTARIA
                             dr["BALANCE_DATE"] = dtime;
                             dr["BALANCE_PRE_CUR_MONEY"] = 0;
                             dr["BALANCE_PRE_CONFIRM_MONEY"] = 0;
-                            //检查扣费 退款标识
-                            if (BL_INC == 0)
-                            {
-                                if (Decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString()) < 0)
-                                {
-                                    Decimal dc = -Decimal.Parse(dr["BALANCE_CUR_MONEY"].ToString());
-                                    dr["BALANCE_CUR_MONEY"] = dc;
-                                }
-                            }
                             dr["BALANCE_CONFIRM_MONEY"] = 0;
                             dr["FINANCE_DATE"] = dtime;
                             dr["SOURCE_TYPE"] = "用户";

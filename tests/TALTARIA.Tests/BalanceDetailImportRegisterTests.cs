@@ -40,12 +40,14 @@ namespace TALTARIA.Tests
                 TestApp.Press(frm, "txt_REMARK", Keys.Enter);
                 Assert.Equal(2, View(frm).RowCount);
                 app.Tool("删除");
+                app.Tool("新增");
+                BalanceDetailRegisterTests.Fill(frm, "滨江二部", "扣款", 30m);
+                View(frm).FocusedRowHandle = 0;
                 app.Tool("保存");
 
                 Assert.Equal("保存成功！", app.Messages.Last());
-                DataRow row = BalanceDetailRegisterTests.Details(app).Rows.Cast<DataRow>().Single();
-                Assert.Equal(-40m, row["BALANCE_CUR_MONEY"]);
-                Assert.Equal("100001", row["SITE_NAME_CODE"]);
+                Assert.Equal(new[] { "滨江二部 100002 -30", "西湖一部 100001 -40" },
+                    BalanceDetailRegisterTests.Details(app).Rows.Cast<DataRow>().Select(r => r["SITE_NAME"] + " " + r["SITE_NAME_CODE"] + " " + r["BALANCE_CUR_MONEY"]).OrderBy(s => s));
             }
         }
 

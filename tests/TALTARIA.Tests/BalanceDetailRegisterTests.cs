@@ -66,6 +66,7 @@ namespace TALTARIA.Tests
                 DataRow plus = rows.Rows.Cast<DataRow>().Single(r => r["SITE_NAME"].Equals("西湖一部"));
                 DataRow minus = rows.Rows.Cast<DataRow>().Single(r => r["SITE_NAME"].Equals("滨江二部"));
                 Assert.Equal(80m, plus["BALANCE_CUR_MONEY"]);
+                Assert.Equal("100001", plus["SITE_NAME_CODE"]);
                 Assert.Equal(-50m, minus["BALANCE_CUR_MONEY"]);
                 Assert.Equal(-50m, minus["BALANCE_CONFIRM_MONEY"]);
                 Assert.Equal("100002", minus["SITE_NAME_CODE"]);

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -79,6 +80,44 @@ namespace TALTARIA.Tests
                 DataRow added = rows.Rows.Cast<DataRow>().Single(r => r["SITE_NAME"].Equals("西湖一部"));
                 Assert.Equal(-30m, added["BALANCE_CUR_MONEY"]);
                 Assert.Equal("100001", added["SITE_NAME_CODE"]);
+            }
+        }
+
+        [Fact]
+        public void EveryLineEnteredIsSavedWithItsSiteCode()
+        {
+            using (TestApp app = new TestApp())
+            {
+                T frm = app.Open<T>();
+                AddLine(app, frm, -30m);
+                TestApp.Press(frm, "txt_REMARK", Keys.Enter);
+                app.Tool("新增");
+                BalanceDetailRegisterTests.Fill(frm, "萧山三部", MinusType, -20m);
+                app.Tool("新增");
+                BalanceDetailRegisterTests.Fill(frm, "滨江二部", MinusType, -10m);
+                app.Tool("保存");
+
+                Assert.Equal(new[] { "保存成功！" }, app.Messages);
+                Assert.Equal(new[] { "滨江二部 100002 -10", "萧山三部 100003 -20", "西湖一部 100001 -30" },
+                    BalanceDetailRegisterTests.Details(app).Rows.Cast<DataRow>().Select(r => r["SITE_NAME"] + " " + r["SITE_NAME_CODE"] + " " + r["BALANCE_CUR_MONEY"]).OrderBy(s => s));
+            }
+        }
+
+        [Fact]
+        public void ImportAfterASaveKeepsTheSheetsSigns()
+        {
+            using (TestApp app = new TestApp())
+            {
+                T frm = app.Open<T>();
+                AddLine(app, frm, -30m);
+                app.Tool("保存");
+                app.OnImport(app.Workbook(new[] { "开户站点", "运单编号", "结算类型", "金额", "备注" },
+                    new object[] { "萧山三部", "B001", MinusType, -40.0, "" }, new object[] { "滨江二部", "B002", MinusType, -60.0, "" }));
+                app.Tool("导入");
+                app.Tool("保存");
+
+                Assert.Equal(new[] { "保存成功！", "保存成功！" }, app.Messages);
+                Assert.Equal(new[] { -60m, -40m, -30m }, BalanceDetailRegisterTests.Details(app).Rows.Cast<DataRow>().Select(r => (decimal)r["BALANCE_CUR_MONEY"]).OrderBy(m => m));
             }
         }
 

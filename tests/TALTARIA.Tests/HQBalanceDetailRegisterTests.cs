@@ -37,10 +37,13 @@ namespace TALTARIA.Tests
                 BalanceDetailRegisterTests.Fill(frm, "西湖一部", "扣款", 40m);
                 TestApp.Press(frm, "txt_REMARK", Keys.Enter);
                 BalanceDetailRegisterTests.Fill(frm, "滨江二部", "充值", 70m);
+                TestApp.Press(frm, "txt_REMARK", Keys.Enter);
                 app.Tool("保存");
 
+                // the blank line that the last Enter opened is neither refused nor saved
                 Assert.Equal("保存成功！", app.Messages.Last());
                 DataTable rows = app.Query("SELECT * FROM T_FINANCE_ACCOUNTDETAIL");
+                Assert.Equal(2, rows.Rows.Count);
                 Assert.Equal(-40m, rows.Rows.Cast<DataRow>().Single(r => r["SITE_NAME"].Equals("西湖一部"))["BALANCE_CUR_MONEY"]);
                 Assert.Equal(70m, rows.Rows.Cast<DataRow>().Single(r => r["SITE_NAME"].Equals("滨江二部"))["BALANCE_CUR_MONEY"]);
                 Assert.Equal(0, View(frm).RowCount);

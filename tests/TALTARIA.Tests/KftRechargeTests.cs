@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -91,6 +92,43 @@ namespace TALTARIA.Tests
                 DataRow added = rows.Rows.Cast<DataRow>().Single(r => r["SITE_NAME"].Equals("西湖一部"));
                 Assert.Equal(-30m, added["BALANCE_CUR_MONEY"]);
                 Assert.Equal("100001", added["SITE_NAME_CODE"]);
+            }
+        }
+
+        [Fact]
+        public void EveryLineEnteredIsSavedWithItsSiteCode()
+        {
+            using (TestApp app = WithAccounts(out FrmKftRecharge frm))
+            {
+                AddLine(app, frm, "快付通充值", 30m);
+                TestApp.Leave(TestApp.Get<CurComBoxGrid>(frm, "cur_SITE_NAME"));
+                TestApp.Press(frm, "txt_REMARK", Keys.Enter);
+                app.Tool("新增");
+                TestApp.Get<SpinEdit>(frm, "txt_BALANCE_CUR_MONEY").EditValue = 20m;
+                AddLine(app, frm, "快付通充值", 10m);
+                TestApp.Get<CurComBoxGrid>(frm, "cur_SITE_NAME").SetTextValue("萧山三部");
+                TestApp.Leave(TestApp.Get<CurComBoxGrid>(frm, "cur_SITE_NAME"));
+                app.Tool("保存");
+
+                Assert.Equal(new[] { "保存成功！" }, app.Messages);
+                Assert.Equal(new[] { "萧山三部 100003 10", "西湖一部 100001 20", "西湖一部 100001 30" },
+                    Details(app).Rows.Cast<DataRow>().Where(r => !r["GUID"].Equals("K1")).Select(r => r["SITE_NAME"] + " " + r["SITE_NAME_CODE"] + " " + r["BALANCE_CUR_MONEY"]).OrderBy(s => s));
+            }
+        }
+
+        [Fact]
+        public void ImportAfterASaveKeepsTheSheetsSigns()
+        {
+            using (TestApp app = WithAccounts(out FrmKftRecharge frm))
+            {
+                AddLine(app, frm, "充值取消", -30m);
+                app.Tool("保存");
+                app.OnImport(app.Workbook(new[] { "开户站点", "运单编号", "结算类型", "金额", "备注" }, new object[] { "萧山三部", "B1", "充值取消", -40.0, "" }));
+                app.Tool("导入");
+                app.Tool("保存");
+
+                Assert.Equal(new[] { "保存成功！", "保存成功！" }, app.Messages);
+                Assert.Equal(-40m, Details(app).Rows.Cast<DataRow>().Single(r => "B1".Equals(r["BILL_CODE"]))["BALANCE_CUR_MONEY"]);
             }
         }
 
