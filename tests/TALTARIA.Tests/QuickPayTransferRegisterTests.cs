@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -49,9 +50,17 @@ namespace TALTARIA.Tests
             CurComBoxGrid dest = TestApp.Get<CurComBoxGrid>(frm, "cur_Site");
             dest.SetTextValue(site);
             TestApp.Leave(dest);
-            TestApp.Get<CurComBoxGrid>(frm, "cur_Pro").SetTextValue("浙江省");
-            TestApp.Get<CurComBoxGrid>(frm, "cur_city").SetTextValue("杭州市");
-            TestApp.Get<CurComBoxGrid>(frm, "cur_Area").SetTextValue("华东大区");
+            Pick(frm, "cur_Pro", "浙江省");
+            Pick(frm, "cur_city", "杭州市");
+            Pick(frm, "cur_Area", "西湖区");
+        }
+
+        /// <summary>Types a value into a picker and leaves it.</summary>
+        private static void Pick(FrmQuickPayTransferRegister frm, string picker, string value)
+        {
+            CurComBoxGrid box = TestApp.Get<CurComBoxGrid>(frm, picker);
+            box.SetTextValue(value);
+            TestApp.Leave(box);
         }
 
         private static string Submit(TestApp app, FrmQuickPayTransferRegister frm, string site, string money, string password = null)
@@ -81,7 +90,7 @@ namespace TALTARIA.Tests
                 app.Tool("保存");
                 Assert.Equal(new[] { "保存成功！" }, app.Messages);
                 DataRow row = Transfers(app).Rows.Cast<DataRow>().Single();
-                Assert.Equal("100000000001 30 滨江二部 100002 2", string.Join(" ", new[] { "BILL_CODE", "BALANCE_MONEY", "DEST_SITE", "DEST_SITE_CODE", "PIECE_NUMBER" }.Select(c => row[c])));
+                Assert.Equal("100000000001 30 滨江二部 100002 2 杭州市 西湖区", string.Join(" ", new[] { "BILL_CODE", "BALANCE_MONEY", "DEST_SITE", "DEST_SITE_CODE", "PIECE_NUMBER", "REC_MAN_CITY", "REC_MAN_COUNTY" }.Select(c => row[c])));
                 Assert.Equal("西湖一部", row["SOURCE_SITE"].ToString());
             }
         }
@@ -110,16 +119,20 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void TheAreaListStillOpensAfterAProvinceIsChosen()
+        public void TheAreaListFollowsTheProvinceAndTheCity()
         {
             using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))
             {
-                CurComBoxGrid province = TestApp.Get<CurComBoxGrid>(frm, "cur_Pro");
-                province.SetTextValue("浙江省");
-                TestApp.Leave(province);
                 CurComBoxGrid area = TestApp.Get<CurComBoxGrid>(frm, "cur_Area");
-                area.PerformClick(area.Properties.Buttons[0]);
-                Assert.True(area.GridList.Visible);
+                Func<string> list = () =>
+                {
+                    area.PerformClick(area.Properties.Buttons[0]);
+                    return string.Join(" ", area.GridList.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                };
+                Pick(frm, "cur_Pro", "浙江省");
+                Assert.Equal("西湖区 滨江区 鄞州区", list());
+                Pick(frm, "cur_city", "杭州市");
+                Assert.Equal("西湖区 滨江区", list());
             }
         }
 
