@@ -323,17 +323,19 @@ namespace TALTARIA
         private bool RowFilter(DataTable table, string code)
         {
             // Save runs in a fixed order: local field checks, then the balance check against the
-            // figure shown in lblMoney, the watch amount and the destination's account, then the local duplicate store, then the server-side
+            // figure shown in lblMoney, the watch amount and the destination's account, then the server-side
             // per-transfer, daily and monthly limits, then the password dialog, and only then the
             // commit. Each gate returns early, so nothing reaches TAB_KFT_TRANSFER until every
-            // earlier step has passed.
+            // earlier step has passed; the local duplicate store takes the bill once the commit succeeded.
             bool result = true;
             if (table != null && table.Rows.Count > 0)
             {
                 // Quotes in the code are doubled, so a bill code that contains an apostrophe still
                 // forms a valid filter expression.
                 DataRow[] row = table.Select(" BILL_CODE='" + EscapeSql(code) + "'");
-                if (row.Length > 0)
+                // The row being saved (a modify of a saved transfer) is not a duplicate of itself.
+                DataRow dr = gv_3.GetFocusedDataRow();
+                if (row.Any(r => dr == null || r["GUID"].ToString() != dr["GUID"].ToString()))
                 {
                     return false;
                 }
@@ -375,26 +377,6 @@ namespace TALTARIA
             }
             gv_3.UpdateCurrentRow();
             DataRow dr = gv_3.GetFocusedDataRow();
-            if (BaseUtility.GetRowCount(dtInfo) > 0)
-            {
-                if (flag == 2)
-                {
-                    // In modify mode, the old local row is removed and written again under its
-                    // bill code and GUID before the table insert below.
-                    sqlite.DelAndInsertData(dtInfo, dr["BILL_CODE"].ToString(), dr["GUID"].ToString());
-                }
-                // The local table is created from the first dtInfo that is saved. After that, rows
-                // are appended to it.
-                int T = sqlite.ValidateIsInt(TableName);
-                if(T == 0)
-                {
-                    sqlite.AddNewTable(dtInfo, TableName);
-                }
-                else
-                {
-                    sqlite.TableInsert(dtInfo, TableName);
-                }
-            }
             // GetLimit must run before GetDay and GetMouth, because it is the only method that
             // fills dtFlag. The daily and monthly checks read their limits from dtFlag. If the
             // site has no limit row, dtFlag stays empty and both later checks pass without
@@ -432,6 +414,26 @@ namespace TALTARIA
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Warning);
+                    if (BaseUtility.GetRowCount(dtInfo) > 0)
+                    {
+                        if (flag == 2)
+                        {
+                            // In modify mode, the old local row is removed and written again under its
+                            // bill code and GUID before the table insert below.
+                            sqlite.DelAndInsertData(dtInfo, dr["BILL_CODE"].ToString(), dr["GUID"].ToString());
+                        }
+                        // The local table is created from the first dtInfo that is saved. After that, rows
+                        // are appended to it.
+                        int T = sqlite.ValidateIsInt(TableName);
+                        if(T == 0)
+                        {
+                            sqlite.AddNewTable(dtInfo, TableName);
+                        }
+                        else
+                        {
+                            sqlite.TableInsert(dtInfo, TableName);
+                        }
+                    }
                     // The bound data is marked as committed only after the server confirms
                     // success. flag is then reset and the balance label is refreshed for the next
                     // transfer.

@@ -109,12 +109,26 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void TheSingleTransferLimitStopsATransfer()
+        public void TheSingleTransferLimitStopsATransferAndTheCorrectedRowSaves()
         {
             using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))
             {
                 app.Insert("TAB_TRANSFER_LIMIT_SITE", new Dictionary<string, string> { { "SITE_NAME", "西湖一部" }, { "ONE_LIMIT_MONEY", "20" } });
                 Assert.Equal("转账单笔金额不能大于20元，请重新输入", Submit(app, frm, "滨江二部", "30"));
+                Assert.Equal("保存成功！", Submit(app, frm, "滨江二部", "20", "123456"));
+                Assert.Equal("20", Transfers(app).Rows[0]["BALANCE_MONEY"].ToString());
+            }
+        }
+
+        [Fact]
+        public void AModifyOfASavedTransferSaves()
+        {
+            using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))
+            {
+                Assert.Equal("保存成功！", Submit(app, frm, "滨江二部", "30", "123456"));
+                app.Tool("修改");
+                Assert.Equal("保存成功！", Submit(app, frm, "滨江二部", "40", "123456"));
+                Assert.Equal("40", Transfers(app).Rows.Cast<DataRow>().Single()["BALANCE_MONEY"].ToString());
             }
         }
 
