@@ -340,7 +340,7 @@ namespace TALTARIA
         private void cur_SiteName_Validating(object sender, CancelEventArgs e)
         {
             DataRow dr = this.gv_Gun2.GetFocusedDataRow();
-            if (!string.IsNullOrWhiteSpace(this.cur_SiteName.Text))
+            if (dr != null && !string.IsNullOrWhiteSpace(this.cur_SiteName.Text))
             {
                 if (this.cur_SiteName.ResultRow != null)
                 {

@@ -742,7 +742,7 @@ namespace TALTARIA
         private void cur_Site_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             DataRow dr = gv_3.GetFocusedDataRow();
-            if (!string.IsNullOrWhiteSpace(this.cur_Site.Text))
+            if (dr != null && !string.IsNullOrWhiteSpace(this.cur_Site.Text))
             {
                 // Picking a destination copies its code and finance-centre fields into the current
                 // row from the cached site list. A name that is not in that list leaves them

@@ -131,6 +131,11 @@ namespace TALTARIA.Tests
             {
                 app.Insert("TAB_PAY_ACCOUNT", new Dictionary<string, string> { { "GUID", "P1" }, { "SITE_NAME", "西湖一部" } });
                 FrmPingOpenAccountRegister frm = app.Open<FrmPingOpenAccountRegister>();
+                app.Tool("新增");
+                PickSite(frm, "西湖一部");
+                app.Tool("撤销");
+                Assert.Equal(0, View(frm).RowCount);
+                TestApp.Leave(TestApp.Get<CurComBoxGrid>(frm, "cur_SiteName"));
                 app.Tool("查询");
                 app.Tool("新增");
                 Assert.Equal(2, View(frm).RowCount);

@@ -162,7 +162,7 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void UndoDropsTheNewRowAndExportWritesTheGrid()
+        public void UndoDropsTheNewRowEvenWithASitePickedAndExportWritesTheGrid()
         {
             using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))
             {
@@ -170,8 +170,12 @@ namespace TALTARIA.Tests
                 Assert.Equal(1, view.RowCount);
                 app.Tool("导出");
                 Assert.Single(Directory.GetFiles(app.Folder, "FrmQuickPayTransferRegister_*.xlsx"));
+                CurComBoxGrid dest = TestApp.Get<CurComBoxGrid>(frm, "cur_Site");
+                dest.SetTextValue("滨江二部");
+                TestApp.Leave(dest);
                 app.Tool("撤销");
                 Assert.Equal(0, view.RowCount);
+                TestApp.Leave(dest);
                 app.Tool("新增");
                 Assert.Equal(1, view.RowCount);
             }
