@@ -51,7 +51,6 @@ namespace TALTARIA
 
             //财务中心
             strsql = string.Empty;
-            query.Clear();
             strsql = @"SELECT SITE_NAME, SITE_CODE, SUPERIOR_SITE
   FROM TAB_SITE T
  WHERE EXISTS (SELECT 1

@@ -56,7 +56,6 @@ namespace TALTARIA
                 }
             }
             site = string.Empty;
-            site_PHP.Clear();
             site = "SELECT SITE_NAME, SITE_CODE, SUPERIOR_SITE\r\n" +
                         "  FROM TAB_SITE T\r\n" +
                         " WHERE EXISTS (SELECT 1\r\n" +

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -26,6 +27,20 @@ namespace TALTARIA.Tests
                 row["PROBLEM_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
             return row;
+        }
+
+        /// <summary>G1 to 滨江二部 and G2 to 萧山三部, both sites with a 总部 KFT account; opens the screen and picks 对方站点 萧山三部.</summary>
+        internal static T WithTheSecondDestinationPicked<T>(TestApp app) where T : Form
+        {
+            app.Insert("TAB_KFT_BALANCE_ACCOUNT", QuickPayTransferRegisterTests.Account("滨江二部", "100002", "0"), QuickPayTransferRegisterTests.Account("萧山三部", "100003", "0"));
+            Dictionary<string, string> second = Transfer("G2", "100000000002");
+            second["DEST_SITE"] = "萧山三部";
+            app.Insert("TAB_KFT_TRANSFER", Transfer("G1", "100000000001"), second);
+            T frm = app.Open<T>();
+            CurComBoxGrid dest = TestApp.Get<CurComBoxGrid>(frm, "curDesSite");
+            dest.SetTextValue("萧山三部");
+            TestApp.Leave(dest);
+            return frm;
         }
 
         private static TestApp Searched(out FrmAuditofTransfers frm, out GridView view)
@@ -67,6 +82,17 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "100000000002" }, TestApp.Rows(view).Select(r => r["BILL_CODE"].ToString()));
                 TestApp.Get<SimpleButton>(frm, "btn_Clear").PerformClick();
                 Assert.Equal("", TestApp.Get<MemoEdit>(frm, "mme_CODE").Text);
+            }
+        }
+
+        [Fact]
+        public void TheDestinationPickerFiltersTheSearch()
+        {
+            using (TestApp app = new TestApp("9001"))
+            {
+                FrmAuditofTransfers frm = WithTheSecondDestinationPicked<FrmAuditofTransfers>(app);
+                app.Tool("查询");
+                Assert.Equal(new[] { "G2" }, TestApp.Rows(TestApp.Get<GridView>(frm, "gridView2")).Select(r => r["GUID"].ToString()));
             }
         }
 

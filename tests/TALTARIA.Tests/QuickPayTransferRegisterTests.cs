@@ -13,7 +13,7 @@ namespace TALTARIA.Tests
     /// <summary>快付通转账录入 (FrmQuickPayTransferRegister): 西湖一部 (employee 3001) transfers over its 总部 KFT account to 滨江二部.</summary>
     public class QuickPayTransferRegisterTests
     {
-        private static Dictionary<string, string> Account(string site, string code, string money)
+        internal static Dictionary<string, string> Account(string site, string code, string money)
         {
             return new Dictionary<string, string>
             {

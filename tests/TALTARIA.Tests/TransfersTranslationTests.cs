@@ -47,6 +47,17 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void TheDestinationPickerFiltersTheSearch()
+        {
+            using (TestApp app = new TestApp("9001"))
+            {
+                FrmTransfersTranslation frm = AuditofTransfersTests.WithTheSecondDestinationPicked<FrmTransfersTranslation>(app);
+                app.Tool("查询");
+                Assert.Equal(new[] { "G2" }, TestApp.Rows(TestApp.Get<GridView>(frm, "gridView1")).Select(r => r["GUID"].ToString()));
+            }
+        }
+
+        [Fact]
         public void SearchByBillCodeAndClearTheCodes()
         {
             using (TestApp app = new TestApp("9001"))
