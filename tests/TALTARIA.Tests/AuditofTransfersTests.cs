@@ -108,14 +108,13 @@ namespace TALTARIA.Tests
                 Click(view, g1, "BL_AUDIT");
                 Click(view, g1, "HQ_CONFIRM1");
                 Assert.Equal(new[] { "已勾选非超区" }, app.Messages);
-                // a problem item's NULL flag: the first click makes it 0, the second audits it
-                Click(view, Row(view, "100000000003"), "BL_AUDIT");
+                // a problem item's flag starts at 0: one click audits it
                 Click(view, Row(view, "100000000003"), "BL_AUDIT");
                 app.Tool("保存");
                 Assert.Equal("保存成功！", app.Messages.Last());
                 DataRow saved = Server(app, "G1");
                 Assert.Equal("1 1 李四", saved["HQ_CONFIRM"] + " " + saved["BL_AUDIT"] + " " + saved["HQ_CONFIRM_BY"]);
-                Assert.Equal("", Server(app, "G2")["BL_AUDIT"].ToString());
+                Assert.Equal("0", Server(app, "G2")["BL_AUDIT"].ToString());
                 Assert.Equal("1", Server(app, "G3")["BL_AUDIT"].ToString());
 
                 // after a save the clicks still classify

@@ -10,20 +10,12 @@ namespace TALTARIA.Tests
     /// <summary>快付通转账财务确认 (FrmTransfersTranslation): 总部 finance confirms today's KFT transfers as 非超区/超区.</summary>
     public class TransfersTranslationTests
     {
-        private static Dictionary<string, string> Open(string guid, string bill)
-        {
-            Dictionary<string, string> row = AuditofTransfersTests.Transfer(guid, bill);
-            row["HQ_CONFIRM"] = "0";
-            row["HQ_CONFIRM1"] = "0";
-            return row;
-        }
-
         [Fact]
         public void SearchClassifySaveAndClassifyAgain()
         {
             using (TestApp app = new TestApp("9001"))
             {
-                app.Insert("TAB_KFT_TRANSFER", Open("G1", "100000000001"), Open("G2", "100000000002"));
+                app.Insert("TAB_KFT_TRANSFER", AuditofTransfersTests.Transfer("G1", "100000000001"), AuditofTransfersTests.Transfer("G2", "100000000002"));
                 FrmTransfersTranslation frm = app.Open<FrmTransfersTranslation>();
                 app.Tool("查询");
                 GridView view = TestApp.Get<GridView>(frm, "gridView1");
@@ -62,7 +54,7 @@ namespace TALTARIA.Tests
         {
             using (TestApp app = new TestApp("9001"))
             {
-                app.Insert("TAB_KFT_TRANSFER", Open("G1", "100000000001"), Open("G2", "100000000002"));
+                app.Insert("TAB_KFT_TRANSFER", AuditofTransfersTests.Transfer("G1", "100000000001"), AuditofTransfersTests.Transfer("G2", "100000000002"));
                 FrmTransfersTranslation frm = app.Open<FrmTransfersTranslation>();
                 TestApp.Get<CheckEdit>(frm, "ck_check").Checked = true;
                 MemoEdit codes = TestApp.Get<MemoEdit>(frm, "mme_CODE");
