@@ -293,7 +293,7 @@ namespace TALTARIA
                         }
                         else
                         {
-                            if(dr["HQ_CONFIRM"].ToString() == "1")
+                            if(dr["HQ_CONFIRM"].ToString() == "1" && dr["HQ_CONFIRM", DataRowVersion.Original].ToString() != "1")
                             {
                                 dr["HQ_CONFIRM_DATE"] = BaseInfoCommon.CurrentUser.DTSERVERDATE.ToString();
                                 dr["HQ_CONFIRM_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;

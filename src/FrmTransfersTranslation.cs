@@ -207,7 +207,7 @@ namespace TALTARIA
                             DevExpress.XtraEditors.XtraMessageBox.Show("超区和非超区不能同时勾选!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
-                        if (dr[this.HQ_CONFIRM.FieldName].ToString() == "1" )
+                        if (dr[this.HQ_CONFIRM.FieldName].ToString() == "1" && dr[this.HQ_CONFIRM.FieldName, DataRowVersion.Original].ToString() != "1")
                         {
                             dr[this.HQ_CONFIRM_DATE.FieldName] = BaseInfoCommon.CurrentUser.DTSERVERDATE.ToString();
                             dr["HQ_CONFIRM_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;

@@ -24,6 +24,7 @@ namespace TALTARIA.Tests
             {
                 row["BL_PROBLEM"] = "1";
                 row["HQ_CONFIRM"] = "1";
+                row["HQ_CONFIRM_BY"] = "王五";
                 row["PROBLEM_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
             return row;
@@ -125,7 +126,7 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void MarkAllSetsEveryRowNotOverArea()
+        public void MarkAllSetsEveryRowNotOverAreaAndStampsOnlyTheNewConfirmations()
         {
             using (TestApp app = Searched(out FrmAuditofTransfers frm, out GridView view))
             {
@@ -133,8 +134,10 @@ namespace TALTARIA.Tests
                 app.Tool("保存");
                 Assert.Equal("保存成功！", app.Messages.Last());
                 DataRow saved = Server(app, "G2");
-                Assert.Equal("1", saved["HQ_CONFIRM"].ToString());
+                Assert.Equal("1 李四", saved["HQ_CONFIRM"] + " " + saved["HQ_CONFIRM_BY"]);
                 Assert.Equal("西湖一部", saved["RETURN_SITE"].ToString());
+                // the problem item confirmed earlier keeps its confirmation
+                Assert.Equal("西湖一部 王五", Server(app, "G3")["RETURN_SITE"] + " " + Server(app, "G3")["HQ_CONFIRM_BY"]);
             }
         }
     }

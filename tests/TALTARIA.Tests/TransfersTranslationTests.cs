@@ -50,6 +50,27 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void SaveStampsOnlyTheNewConfirmations()
+        {
+            using (TestApp app = new TestApp("9001"))
+            {
+                app.Insert("TAB_KFT_TRANSFER", AuditofTransfersTests.Transfer("G1", "100000000001"), AuditofTransfersTests.Transfer("G3", "100000000003", "problem"));
+                FrmTransfersTranslation frm = app.Open<FrmTransfersTranslation>();
+                app.Tool("查询");
+                GridView view = TestApp.Get<GridView>(frm, "gridView1");
+                int g1 = TestApp.Rows(view).FindIndex(r => r["GUID"].ToString() == "G1");
+                AuditofTransfersTests.Click(view, g1, "HQ_CONFIRM");
+                // the problem item confirmed earlier: unticked and ticked again
+                AuditofTransfersTests.Click(view, 1 - g1, "HQ_CONFIRM");
+                AuditofTransfersTests.Click(view, 1 - g1, "HQ_CONFIRM");
+                app.Tool("保存");
+                Assert.Equal("保存成功！", app.Messages.Last());
+                Assert.Equal("G1=1 李四,G3=1 王五", string.Join(",", app.Query("SELECT * FROM TAB_KFT_TRANSFER ORDER BY GUID").Rows.Cast<DataRow>()
+                    .Select(r => r["GUID"] + "=" + r["HQ_CONFIRM"] + " " + r["HQ_CONFIRM_BY"])));
+            }
+        }
+
+        [Fact]
         public void SearchByBillCodeAndClearTheCodes()
         {
             using (TestApp app = new TestApp("9001"))
