@@ -182,6 +182,7 @@ namespace TALTARIA
             if (!dtInfo.Columns.Contains("REC_MAN_CITY")) dtInfo.Columns.Add("REC_MAN_CITY");
             if (!dtInfo.Columns.Contains("REC_MAN_COUNTY")) dtInfo.Columns.Add("REC_MAN_COUNTY");
             if (!dtInfo.Columns.Contains("BALANCE_TYPE")) dtInfo.Columns.Add("BALANCE_TYPE");
+            if (!dtInfo.Columns.Contains("TYPE_BIG")) dtInfo.Columns.Add("TYPE_BIG");
             if (!dtInfo.Columns.Contains("REMARK")) dtInfo.Columns.Add("REMARK");
             if (!dtInfo.Columns.Contains("TYPE_SMALL")) dtInfo.Columns.Add("TYPE_SMALL");
             if (!dtInfo.Columns.Contains("PIECE_NUMBER")) dtInfo.Columns.Add("PIECE_NUMBER");
@@ -218,6 +219,7 @@ namespace TALTARIA
             dic.Add("CREATE_DATE", BaseInfoCommon.CurrentUser.DTSERVERDATE.ToString());
             dic.Add("BALANCE_MONEY", "0");
             dic.Add("BALANCE_TYPE", "快付通转出");
+            dic.Add("TYPE_BIG", "快付通转出");
             dic.Add("TYPE_SMALL", "超区转件");
             dic.Add("CREATE_SITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
             dic.Add("CREATE_MAN", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);

@@ -91,7 +91,7 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "保存成功！" }, app.Messages);
                 DataRow row = Transfers(app).Rows.Cast<DataRow>().Single();
                 Assert.Equal("100000000001 30 滨江二部 100002 2 杭州市 西湖区", string.Join(" ", new[] { "BILL_CODE", "BALANCE_MONEY", "DEST_SITE", "DEST_SITE_CODE", "PIECE_NUMBER", "REC_MAN_CITY", "REC_MAN_COUNTY" }.Select(c => row[c])));
-                Assert.Equal("西湖一部", row["SOURCE_SITE"].ToString());
+                Assert.Equal("西湖一部 快付通转出 超区转件", row["SOURCE_SITE"] + " " + row["TYPE_BIG"] + " " + row["TYPE_SMALL"]);
             }
         }
 
