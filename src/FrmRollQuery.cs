@@ -321,7 +321,7 @@ namespace TALTARIA
                     }
                 }
 
-                builder.AppendFormat(@"AND t.BALANCE_TYPE IN ('转入','转出')");
+                builder.AppendFormat(@"AND t.BALANCE_TYPE IN (SELECT BALANCE_TYPE FROM TAB_BALANCE_TYPE WHERE SUM_NAME IN ('转入','转出'))");
 
                 builder.Append(@"order by t.CENTER_NAME, t.SITE_NAME, t.balance_date, t.balance_order");
 

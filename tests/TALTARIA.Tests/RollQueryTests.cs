@@ -28,9 +28,9 @@ namespace TALTARIA.Tests
         {
             TestApp app = new TestApp();
             app.Insert("TAB_BALANCE_DETAIL",
-                Roll("R1", "转入", "萧山三部", "1", "李四"),
-                Roll("R2", "转出", "滨江二部", "0", null),
-                Roll("R3", "充值", "滨江二部", "0", null));
+                Roll("R1", "充值", "萧山三部", "1", "李四"),
+                Roll("R2", "扣款", "滨江二部", "0", null),
+                Roll("R3", "罚款", "滨江二部", "0", null));
             frm = app.Open<FrmRollQuery>();
             TestApp.Get<DateEdit>(frm, "date_Start").Text = "2026-11-01 00:00:00";
             TestApp.Get<DateEdit>(frm, "date_End").Text = "2026-11-30 23:59:59";
@@ -53,7 +53,7 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void SearchShowsTheRollsWithTheCentreConfirmation()
+        public void SearchShowsTheRollsOfTheListedTypesWithTheCentreConfirmation()
         {
             using (TestApp app = WithRolls(out FrmRollQuery frm))
             {
@@ -68,6 +68,12 @@ namespace TALTARIA.Tests
                 TestApp.Get<CurComBoxGrid>(frm, "cur_site").Text = "滨江二部";
                 app.Tool("查询");
                 Assert.Equal("R2", Rows(frm).Single()["GUID"]);
+
+                // each type the list offers finds its rows
+                TestApp.Get<CurComBoxGrid>(frm, "cur_site").Text = "";
+                TestApp.Get<ComboBoxEdit>(frm, "cbe_BALANCE_TYPE").EditValue = "充值";
+                app.Tool("查询");
+                Assert.Equal("R1", Rows(frm).Single()["GUID"]);
             }
         }
 
