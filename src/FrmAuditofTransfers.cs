@@ -51,7 +51,6 @@ namespace TALTARIA
 
             //财务中心
             strsql = string.Empty;
-            query.Clear();
             strsql = @"SELECT SITE_NAME, SITE_CODE, SUPERIOR_SITE
   FROM TAB_SITE T
  WHERE EXISTS (SELECT 1
@@ -294,7 +293,7 @@ namespace TALTARIA
                         }
                         else
                         {
-                            if(dr["HQ_CONFIRM"].ToString() == "1")
+                            if(dr["HQ_CONFIRM"].ToString() == "1" && dr["HQ_CONFIRM", DataRowVersion.Original].ToString() != "1")
                             {
                                 dr["HQ_CONFIRM_DATE"] = BaseInfoCommon.CurrentUser.DTSERVERDATE.ToString();
                                 dr["HQ_CONFIRM_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;

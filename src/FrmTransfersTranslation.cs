@@ -56,7 +56,6 @@ namespace TALTARIA
                 }
             }
             site = string.Empty;
-            site_PHP.Clear();
             site = "SELECT SITE_NAME, SITE_CODE, SUPERIOR_SITE\r\n" +
                         "  FROM TAB_SITE T\r\n" +
                         " WHERE EXISTS (SELECT 1\r\n" +
@@ -208,7 +207,7 @@ namespace TALTARIA
                             DevExpress.XtraEditors.XtraMessageBox.Show("超区和非超区不能同时勾选!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
-                        if (dr[this.HQ_CONFIRM.FieldName].ToString() == "1" )
+                        if (dr[this.HQ_CONFIRM.FieldName].ToString() == "1" && dr[this.HQ_CONFIRM.FieldName, DataRowVersion.Original].ToString() != "1")
                         {
                             dr[this.HQ_CONFIRM_DATE.FieldName] = BaseInfoCommon.CurrentUser.DTSERVERDATE.ToString();
                             dr["HQ_CONFIRM_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -23,9 +24,24 @@ namespace TALTARIA.Tests
             {
                 row["BL_PROBLEM"] = "1";
                 row["HQ_CONFIRM"] = "1";
+                row["HQ_CONFIRM_BY"] = "王五";
                 row["PROBLEM_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
             return row;
+        }
+
+        /// <summary>G1 to 滨江二部 and G2 to 萧山三部, both sites with a 总部 KFT account; opens the screen and picks 对方站点 萧山三部.</summary>
+        internal static T WithTheSecondDestinationPicked<T>(TestApp app) where T : Form
+        {
+            app.Insert("TAB_KFT_BALANCE_ACCOUNT", QuickPayTransferRegisterTests.Account("滨江二部", "100002", "0"), QuickPayTransferRegisterTests.Account("萧山三部", "100003", "0"));
+            Dictionary<string, string> second = Transfer("G2", "100000000002");
+            second["DEST_SITE"] = "萧山三部";
+            app.Insert("TAB_KFT_TRANSFER", Transfer("G1", "100000000001"), second);
+            T frm = app.Open<T>();
+            CurComBoxGrid dest = TestApp.Get<CurComBoxGrid>(frm, "curDesSite");
+            dest.SetTextValue("萧山三部");
+            TestApp.Leave(dest);
+            return frm;
         }
 
         private static TestApp Searched(out FrmAuditofTransfers frm, out GridView view)
@@ -71,6 +87,17 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void TheDestinationPickerFiltersTheSearch()
+        {
+            using (TestApp app = new TestApp("9001"))
+            {
+                FrmAuditofTransfers frm = WithTheSecondDestinationPicked<FrmAuditofTransfers>(app);
+                app.Tool("查询");
+                Assert.Equal(new[] { "G2" }, TestApp.Rows(TestApp.Get<GridView>(frm, "gridView2")).Select(r => r["GUID"].ToString()));
+            }
+        }
+
+        [Fact]
         public void ClicksClassifyAndAuditOnlyTheirOwnCellsAndSaveStoresThem()
         {
             using (TestApp app = Searched(out FrmAuditofTransfers frm, out GridView view))
@@ -82,14 +109,13 @@ namespace TALTARIA.Tests
                 Click(view, g1, "BL_AUDIT");
                 Click(view, g1, "HQ_CONFIRM1");
                 Assert.Equal(new[] { "已勾选非超区" }, app.Messages);
-                // a problem item's NULL flag: the first click makes it 0, the second audits it
-                Click(view, Row(view, "100000000003"), "BL_AUDIT");
+                // a problem item's flag starts at 0: one click audits it
                 Click(view, Row(view, "100000000003"), "BL_AUDIT");
                 app.Tool("保存");
                 Assert.Equal("保存成功！", app.Messages.Last());
                 DataRow saved = Server(app, "G1");
                 Assert.Equal("1 1 李四", saved["HQ_CONFIRM"] + " " + saved["BL_AUDIT"] + " " + saved["HQ_CONFIRM_BY"]);
-                Assert.Equal("", Server(app, "G2")["BL_AUDIT"].ToString());
+                Assert.Equal("0", Server(app, "G2")["BL_AUDIT"].ToString());
                 Assert.Equal("1", Server(app, "G3")["BL_AUDIT"].ToString());
 
                 // after a save the clicks still classify
@@ -100,7 +126,7 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void MarkAllSetsEveryRowNotOverArea()
+        public void MarkAllSetsEveryRowNotOverAreaAndStampsOnlyTheNewConfirmations()
         {
             using (TestApp app = Searched(out FrmAuditofTransfers frm, out GridView view))
             {
@@ -108,8 +134,10 @@ namespace TALTARIA.Tests
                 app.Tool("保存");
                 Assert.Equal("保存成功！", app.Messages.Last());
                 DataRow saved = Server(app, "G2");
-                Assert.Equal("1", saved["HQ_CONFIRM"].ToString());
+                Assert.Equal("1 李四", saved["HQ_CONFIRM"] + " " + saved["HQ_CONFIRM_BY"]);
                 Assert.Equal("西湖一部", saved["RETURN_SITE"].ToString());
+                // the problem item confirmed earlier keeps its confirmation
+                Assert.Equal("西湖一部 王五", Server(app, "G3")["RETURN_SITE"] + " " + Server(app, "G3")["HQ_CONFIRM_BY"]);
             }
         }
     }

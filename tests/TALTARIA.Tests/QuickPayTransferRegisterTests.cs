@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -12,7 +13,7 @@ namespace TALTARIA.Tests
     /// <summary>快付通转账录入 (FrmQuickPayTransferRegister): 西湖一部 (employee 3001) transfers over its 总部 KFT account to 滨江二部.</summary>
     public class QuickPayTransferRegisterTests
     {
-        private static Dictionary<string, string> Account(string site, string code, string money)
+        internal static Dictionary<string, string> Account(string site, string code, string money)
         {
             return new Dictionary<string, string>
             {
@@ -49,9 +50,17 @@ namespace TALTARIA.Tests
             CurComBoxGrid dest = TestApp.Get<CurComBoxGrid>(frm, "cur_Site");
             dest.SetTextValue(site);
             TestApp.Leave(dest);
-            TestApp.Get<CurComBoxGrid>(frm, "cur_Pro").SetTextValue("浙江省");
-            TestApp.Get<CurComBoxGrid>(frm, "cur_city").SetTextValue("杭州市");
-            TestApp.Get<CurComBoxGrid>(frm, "cur_Area").SetTextValue("华东大区");
+            Pick(frm, "cur_Pro", "浙江省");
+            Pick(frm, "cur_city", "杭州市");
+            Pick(frm, "cur_Area", "西湖区");
+        }
+
+        /// <summary>Types a value into a picker and leaves it.</summary>
+        private static void Pick(FrmQuickPayTransferRegister frm, string picker, string value)
+        {
+            CurComBoxGrid box = TestApp.Get<CurComBoxGrid>(frm, picker);
+            box.SetTextValue(value);
+            TestApp.Leave(box);
         }
 
         private static string Submit(TestApp app, FrmQuickPayTransferRegister frm, string site, string money, string password = null)
@@ -81,8 +90,8 @@ namespace TALTARIA.Tests
                 app.Tool("保存");
                 Assert.Equal(new[] { "保存成功！" }, app.Messages);
                 DataRow row = Transfers(app).Rows.Cast<DataRow>().Single();
-                Assert.Equal("100000000001 30 滨江二部 100002 2", string.Join(" ", new[] { "BILL_CODE", "BALANCE_MONEY", "DEST_SITE", "DEST_SITE_CODE", "PIECE_NUMBER" }.Select(c => row[c])));
-                Assert.Equal("西湖一部", row["SOURCE_SITE"].ToString());
+                Assert.Equal("100000000001 30 滨江二部 100002 2 杭州市 西湖区", string.Join(" ", new[] { "BILL_CODE", "BALANCE_MONEY", "DEST_SITE", "DEST_SITE_CODE", "PIECE_NUMBER", "REC_MAN_CITY", "REC_MAN_COUNTY" }.Select(c => row[c])));
+                Assert.Equal("西湖一部 快付通转出 超区转件", row["SOURCE_SITE"] + " " + row["TYPE_BIG"] + " " + row["TYPE_SMALL"]);
             }
         }
 
@@ -100,26 +109,44 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void TheSingleTransferLimitStopsATransfer()
+        public void TheSingleTransferLimitStopsATransferAndTheCorrectedRowSaves()
         {
             using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))
             {
                 app.Insert("TAB_TRANSFER_LIMIT_SITE", new Dictionary<string, string> { { "SITE_NAME", "西湖一部" }, { "ONE_LIMIT_MONEY", "20" } });
                 Assert.Equal("转账单笔金额不能大于20元，请重新输入", Submit(app, frm, "滨江二部", "30"));
+                Assert.Equal("保存成功！", Submit(app, frm, "滨江二部", "20", "123456"));
+                Assert.Equal("20", Transfers(app).Rows[0]["BALANCE_MONEY"].ToString());
             }
         }
 
         [Fact]
-        public void TheAreaListStillOpensAfterAProvinceIsChosen()
+        public void AModifyOfASavedTransferSaves()
         {
             using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))
             {
-                CurComBoxGrid province = TestApp.Get<CurComBoxGrid>(frm, "cur_Pro");
-                province.SetTextValue("浙江省");
-                TestApp.Leave(province);
+                Assert.Equal("保存成功！", Submit(app, frm, "滨江二部", "30", "123456"));
+                app.Tool("修改");
+                Assert.Equal("保存成功！", Submit(app, frm, "滨江二部", "40", "123456"));
+                Assert.Equal("40", Transfers(app).Rows.Cast<DataRow>().Single()["BALANCE_MONEY"].ToString());
+            }
+        }
+
+        [Fact]
+        public void TheAreaListFollowsTheProvinceAndTheCity()
+        {
+            using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))
+            {
                 CurComBoxGrid area = TestApp.Get<CurComBoxGrid>(frm, "cur_Area");
-                area.PerformClick(area.Properties.Buttons[0]);
-                Assert.True(area.GridList.Visible);
+                Func<string> list = () =>
+                {
+                    area.PerformClick(area.Properties.Buttons[0]);
+                    return string.Join(" ", area.GridList.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                };
+                Pick(frm, "cur_Pro", "浙江省");
+                Assert.Equal("西湖区 滨江区 鄞州区", list());
+                Pick(frm, "cur_city", "杭州市");
+                Assert.Equal("西湖区 滨江区", list());
             }
         }
 
@@ -135,7 +162,7 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void UndoDropsTheNewRowAndExportWritesTheGrid()
+        public void UndoDropsTheNewRowEvenWithASitePickedAndExportWritesTheGrid()
         {
             using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))
             {
@@ -143,8 +170,12 @@ namespace TALTARIA.Tests
                 Assert.Equal(1, view.RowCount);
                 app.Tool("导出");
                 Assert.Single(Directory.GetFiles(app.Folder, "FrmQuickPayTransferRegister_*.xlsx"));
+                CurComBoxGrid dest = TestApp.Get<CurComBoxGrid>(frm, "cur_Site");
+                dest.SetTextValue("滨江二部");
+                TestApp.Leave(dest);
                 app.Tool("撤销");
                 Assert.Equal(0, view.RowCount);
+                TestApp.Leave(dest);
                 app.Tool("新增");
                 Assert.Equal(1, view.RowCount);
             }

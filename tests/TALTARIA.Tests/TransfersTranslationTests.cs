@@ -10,20 +10,12 @@ namespace TALTARIA.Tests
     /// <summary>快付通转账财务确认 (FrmTransfersTranslation): 总部 finance confirms today's KFT transfers as 非超区/超区.</summary>
     public class TransfersTranslationTests
     {
-        private static Dictionary<string, string> Open(string guid, string bill)
-        {
-            Dictionary<string, string> row = AuditofTransfersTests.Transfer(guid, bill);
-            row["HQ_CONFIRM"] = "0";
-            row["HQ_CONFIRM1"] = "0";
-            return row;
-        }
-
         [Fact]
         public void SearchClassifySaveAndClassifyAgain()
         {
             using (TestApp app = new TestApp("9001"))
             {
-                app.Insert("TAB_KFT_TRANSFER", Open("G1", "100000000001"), Open("G2", "100000000002"));
+                app.Insert("TAB_KFT_TRANSFER", AuditofTransfersTests.Transfer("G1", "100000000001"), AuditofTransfersTests.Transfer("G2", "100000000002"));
                 FrmTransfersTranslation frm = app.Open<FrmTransfersTranslation>();
                 app.Tool("查询");
                 GridView view = TestApp.Get<GridView>(frm, "gridView1");
@@ -47,11 +39,43 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void TheDestinationPickerFiltersTheSearch()
+        {
+            using (TestApp app = new TestApp("9001"))
+            {
+                FrmTransfersTranslation frm = AuditofTransfersTests.WithTheSecondDestinationPicked<FrmTransfersTranslation>(app);
+                app.Tool("查询");
+                Assert.Equal(new[] { "G2" }, TestApp.Rows(TestApp.Get<GridView>(frm, "gridView1")).Select(r => r["GUID"].ToString()));
+            }
+        }
+
+        [Fact]
+        public void SaveStampsOnlyTheNewConfirmations()
+        {
+            using (TestApp app = new TestApp("9001"))
+            {
+                app.Insert("TAB_KFT_TRANSFER", AuditofTransfersTests.Transfer("G1", "100000000001"), AuditofTransfersTests.Transfer("G3", "100000000003", "problem"));
+                FrmTransfersTranslation frm = app.Open<FrmTransfersTranslation>();
+                app.Tool("查询");
+                GridView view = TestApp.Get<GridView>(frm, "gridView1");
+                int g1 = TestApp.Rows(view).FindIndex(r => r["GUID"].ToString() == "G1");
+                AuditofTransfersTests.Click(view, g1, "HQ_CONFIRM");
+                // the problem item confirmed earlier: unticked and ticked again
+                AuditofTransfersTests.Click(view, 1 - g1, "HQ_CONFIRM");
+                AuditofTransfersTests.Click(view, 1 - g1, "HQ_CONFIRM");
+                app.Tool("保存");
+                Assert.Equal("保存成功！", app.Messages.Last());
+                Assert.Equal("G1=1 李四,G3=1 王五", string.Join(",", app.Query("SELECT * FROM TAB_KFT_TRANSFER ORDER BY GUID").Rows.Cast<DataRow>()
+                    .Select(r => r["GUID"] + "=" + r["HQ_CONFIRM"] + " " + r["HQ_CONFIRM_BY"])));
+            }
+        }
+
+        [Fact]
         public void SearchByBillCodeAndClearTheCodes()
         {
             using (TestApp app = new TestApp("9001"))
             {
-                app.Insert("TAB_KFT_TRANSFER", Open("G1", "100000000001"), Open("G2", "100000000002"));
+                app.Insert("TAB_KFT_TRANSFER", AuditofTransfersTests.Transfer("G1", "100000000001"), AuditofTransfersTests.Transfer("G2", "100000000002"));
                 FrmTransfersTranslation frm = app.Open<FrmTransfersTranslation>();
                 TestApp.Get<CheckEdit>(frm, "ck_check").Checked = true;
                 MemoEdit codes = TestApp.Get<MemoEdit>(frm, "mme_CODE");
