@@ -389,7 +389,7 @@ namespace TALTARIA
                         {
                             // Other columns are sent only when the current value differs from the
                             // original, so each update carries the row codes plus what changed.
-                            if (!(dr[i, DataRowVersion.Original] == dr[i, DataRowVersion.Current]))
+                            if (!dr[i, DataRowVersion.Original].Equals(dr[i, DataRowVersion.Current]))
                                 values.Add(name, dr[name].ToString());
                         }
                     }

@@ -102,12 +102,14 @@ namespace TALTARIA.Tests
                 app.Tool("修改");
                 Assert.Equal(new[] { "自己不能给自己或自己所属网点开户！" }, app.Messages);
 
+                app.Query("UPDATE TAB_KFT_BALANCE_ACCOUNT SET CONFIRM_MONEY=1500 WHERE SITE_NAME='西湖一部'");
                 view.FocusedRowHandle = TestApp.Rows(view).FindIndex(r => r["SITE_NAME"].Equals("西湖一部"));
                 app.Tool("修改");
                 TestApp.EditCell(view, view.FocusedRowHandle, "WATCH_MONEY", "300");
                 app.Tool("保存");
                 Assert.Equal("保存成功！", app.Messages.Last());
                 Assert.Equal(300m, Server(app, "西湖一部")["WATCH_MONEY"]);
+                Assert.Equal(1500m, Server(app, "西湖一部")["CONFIRM_MONEY"]);
                 Assert.Equal("李四", Server(app, "西湖一部")["MODIFIER"]);
             }
         }
