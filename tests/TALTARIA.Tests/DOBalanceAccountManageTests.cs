@@ -61,6 +61,11 @@ namespace TALTARIA.Tests
         {
             using (TestApp app = WithAccounts(out FrmDOBalanceAccountManage frm))
             {
+                AddThroughPanel(app, frm, "西湖一部");
+                app.Tool("保存");
+                Assert.Contains("UNIQUE", app.Messages.Single());
+                app.Tool("撤销");
+                app.Messages.Clear();
                 app.Tool("查询");
                 AddThroughPanel(app, frm, "萧山三部");
                 Assert.Empty(app.Messages);
