@@ -442,7 +442,23 @@ namespace TALTARIA
 
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-
+            DataRow dr = this.gv_Gun2.GetFocusedDataRow();
+            if (dr == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            dr["BL_STATUS"] = "1";
+            DataSet ds = this.curDataSource1.CommitData("TAB_PAY_ACCOUNT", "saveTAB_PAY_ACCOUNT", HttpHelper.GetUrl());
+            if (BaseUtility.IsTranOK(ds))
+            {
+                XtraMessageBox.Show("保存成功", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                curDataSource1.SucceedData();
+            }
+            else
+            {
+                XtraMessageBox.Show(BaseUtility.GetError(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

@@ -109,6 +109,24 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void ConfirmSetsTheFocusedAccountsStatus()
+        {
+            using (TestApp app = new TestApp())
+            {
+                app.Insert("TAB_PAY_ACCOUNT", new Dictionary<string, string> { { "GUID", "P1" }, { "SITE_NAME", "西湖一部" }, { "BL_STATUS", "0" } });
+                FrmPingOpenAccountRegister frm = app.Open<FrmPingOpenAccountRegister>();
+                SimpleButton confirm = TestApp.Get<SimpleButton>(frm, "simpleButton2");
+                confirm.PerformClick();
+                Assert.Equal(new[] { "请选择操作行！" }, app.Messages);
+
+                app.Tool("查询");
+                confirm.PerformClick();
+                Assert.Equal("保存成功", app.Messages.Last());
+                Assert.Equal(1m, Server(app).Rows[0]["BL_STATUS"]);
+            }
+        }
+
+        [Fact]
         public void ImportReportsRowsWithoutASite()
         {
             using (TestApp app = new TestApp())
