@@ -97,7 +97,8 @@ namespace TALTARIA
        0                                 as 后余额,
        a.警戒金额,
        a.{0},
-       a.小计
+       a.小计,
+       (case when a.当前余额>=a.警戒金额 then 0 else a.当前余额-a.警戒金额 end) as 累积欠款
   from (select a.site_name as 站点,
                a.BL_OPEN,
                a.CONFIRM_MONEY as 当前余额,
@@ -272,8 +273,6 @@ SELECT SUM_NAME2,
             gridBand2.Columns.Add(col11);
 
 
-            // 累积欠款 has no matching alias in the SQL built on load. The column binds only if the
-            // bound data carries that field.
             DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn col12 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.bandedGridView1.Columns.Add(col12);
             col12.FieldName = string.Format("累积欠款");

@@ -28,7 +28,7 @@ namespace TALTARIA.Tests
             {
                 DateTime noon = DateTime.Now.Date.AddHours(12);
                 app.Insert("TAB_BALANCE_ACCOUNT",
-                    new Dictionary<string, string> { { "CENTER_NAME", "华东财务中心" }, { "SITE_NAME", "西湖一部" }, { "BL_OPEN", "1" }, { "CONFIRM_MONEY", "470" }, { "WATCH_MONEY", "100" } });
+                    new Dictionary<string, string> { { "CENTER_NAME", "华东财务中心" }, { "SITE_NAME", "西湖一部" }, { "BL_OPEN", "1" }, { "CONFIRM_MONEY", "470" }, { "WATCH_MONEY", "500" } });
                 app.Insert("TAB_BALANCE_DETAIL",
                     Detail("T1", "西湖一部", "充值", "100", noon),
                     Detail("T2", "西湖一部", "扣款", "-30", noon),
@@ -46,6 +46,7 @@ namespace TALTARIA.Tests
                 Assert.Equal("5", row["其它|其它费"].ToString());
                 Assert.Equal("-65", row["小计"].ToString());
                 Assert.Equal("470", row["当前余额"].ToString());
+                Assert.Equal("-30", row["累积欠款"].ToString());
                 Assert.Empty(app.Messages);
             }
         }
