@@ -77,6 +77,11 @@ namespace TALTARIA.Tests
         {
             using (TestApp app = WithAccounts(out FrmKFTBalanceAccountManage frm))
             {
+                AddThroughPanel(app, frm, "西湖一部");
+                app.Tool("保存");
+                Assert.Contains("UNIQUE", app.Messages.Single());
+                app.Tool("撤销");
+                app.Messages.Clear();
                 app.Tool("查询");
                 AddThroughPanel(app, frm, "萧山三部");
                 TestApp.Leave(TestApp.Get<CurComBoxGrid>(frm, "cur_SITE_NAME"));
@@ -102,12 +107,14 @@ namespace TALTARIA.Tests
                 app.Tool("修改");
                 Assert.Equal(new[] { "自己不能给自己或自己所属网点开户！" }, app.Messages);
 
+                app.Query("UPDATE TAB_KFT_BALANCE_ACCOUNT SET CONFIRM_MONEY=1500 WHERE SITE_NAME='西湖一部'");
                 view.FocusedRowHandle = TestApp.Rows(view).FindIndex(r => r["SITE_NAME"].Equals("西湖一部"));
                 app.Tool("修改");
                 TestApp.EditCell(view, view.FocusedRowHandle, "WATCH_MONEY", "300");
                 app.Tool("保存");
                 Assert.Equal("保存成功！", app.Messages.Last());
                 Assert.Equal(300m, Server(app, "西湖一部")["WATCH_MONEY"]);
+                Assert.Equal(1500m, Server(app, "西湖一部")["CONFIRM_MONEY"]);
                 Assert.Equal("李四", Server(app, "西湖一部")["MODIFIER"]);
             }
         }
