@@ -47,7 +47,7 @@ namespace TALTARIA.Tests
 
                 Assert.Equal("保存成功！", app.Messages.Last());
                 Assert.Equal(new[] { "滨江二部 100002 -30", "西湖一部 100001 -40" },
-                    BalanceDetailRegisterTests.Details(app).Rows.Cast<DataRow>().Select(r => r["SITE_NAME"] + " " + r["SITE_NAME_CODE"] + " " + r["BALANCE_CUR_MONEY"]).OrderBy(s => s));
+                    BalanceDetailRegisterTests.Lines(BalanceDetailRegisterTests.Details(app).Rows.Cast<DataRow>()));
             }
         }
 

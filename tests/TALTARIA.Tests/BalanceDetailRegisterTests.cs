@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -29,6 +30,12 @@ namespace TALTARIA.Tests
         internal static DataTable Details(TestApp app)
         {
             return app.Query("SELECT * FROM TAB_BALANCE_DETAIL");
+        }
+
+        /// <summary>Saved lines as "site code amount", in order.</summary>
+        internal static IEnumerable<string> Lines(IEnumerable<DataRow> rows)
+        {
+            return rows.Select(r => r["SITE_NAME"] + " " + r["SITE_NAME_CODE"] + " " + r["BALANCE_CUR_MONEY"]).OrderBy(s => s);
         }
 
         [Fact]

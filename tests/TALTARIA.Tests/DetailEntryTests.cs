@@ -99,7 +99,7 @@ namespace TALTARIA.Tests
 
                 Assert.Equal(new[] { "保存成功！" }, app.Messages);
                 Assert.Equal(new[] { "滨江二部 100002 -10", "萧山三部 100003 -20", "西湖一部 100001 -30" },
-                    BalanceDetailRegisterTests.Details(app).Rows.Cast<DataRow>().Select(r => r["SITE_NAME"] + " " + r["SITE_NAME_CODE"] + " " + r["BALANCE_CUR_MONEY"]).OrderBy(s => s));
+                    BalanceDetailRegisterTests.Lines(BalanceDetailRegisterTests.Details(app).Rows.Cast<DataRow>()));
             }
         }
 

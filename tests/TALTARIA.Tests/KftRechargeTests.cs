@@ -112,7 +112,7 @@ namespace TALTARIA.Tests
 
                 Assert.Equal(new[] { "保存成功！" }, app.Messages);
                 Assert.Equal(new[] { "萧山三部 100003 10", "西湖一部 100001 20", "西湖一部 100001 30" },
-                    Details(app).Rows.Cast<DataRow>().Where(r => !r["GUID"].Equals("K1")).Select(r => r["SITE_NAME"] + " " + r["SITE_NAME_CODE"] + " " + r["BALANCE_CUR_MONEY"]).OrderBy(s => s));
+                    BalanceDetailRegisterTests.Lines(Details(app).Rows.Cast<DataRow>().Where(r => !r["GUID"].Equals("K1"))));
             }
         }
 
