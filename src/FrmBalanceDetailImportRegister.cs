@@ -227,6 +227,9 @@ namespace TALTARIA
             // Focus is moved first so the editor being typed in commits its value before
             // validation reads it.
             cur_SITE_NAME.Focus();
+            // 回车新开的空行（金额仍为0）不保存，除非表中只有这一行
+            foreach (DataRow blank in dtInfo.Select("BALANCE_CUR_MONEY = '0'"))
+                if (dtInfo.Rows.Count > 1) dtInfo.Rows.Remove(blank);
             if (ValidateRow())
             {
 

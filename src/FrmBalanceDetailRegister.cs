@@ -225,6 +225,9 @@ namespace TALTARIA
         public override void Save()
         {
             cur_SITE_NAME.Focus();
+            // 回车新开的空行（金额仍为0）不保存，除非表中只有这一行
+            foreach (DataRow blank in dtInfo.Select("BALANCE_CUR_MONEY = '0'"))
+                if (dtInfo.Rows.Count > 1) dtInfo.Rows.Remove(blank);
 
             if (this.ValidateRow())
             {

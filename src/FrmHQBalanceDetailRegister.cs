@@ -215,7 +215,7 @@ namespace TALTARIA
             cur_SITE_NAME.Focus();
             // 回车新开的空行（金额仍为0）不保存，除非表中只有这一行
             foreach (DataRow blank in dtInfo.Select("BALANCE_CUR_MONEY = '0'"))
-                if (dtInfo.Rows.Count > 1) blank.Delete();
+                if (dtInfo.Rows.Count > 1) dtInfo.Rows.Remove(blank);
             if (ValidateRow())
             {
                 if (dtInfo.Rows.Count > 0)
@@ -226,6 +226,8 @@ namespace TALTARIA
                     {
                         foreach (DataRow dr in dtSave.Rows)
                         {
+                            DataRow[] site = dtSiteSuperior.Select(string.Format("SITE_NAME = '{0}'", dr["SITE_NAME"].ToString().Replace("'", "''")));
+                            if (site.Length > 0) dr["SITE_NAME_CODE"] = site[0]["SITE_CODE"].ToString();
                             // BL_INC of 1 keeps the entered amount as is; any other value,
                             // including 0 or a type missing from the lookup, negates it. Example:
                             // 50.00 under a type with BL_INC 2 is sent as -50.00, under BL_INC 1

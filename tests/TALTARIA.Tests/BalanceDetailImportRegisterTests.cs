@@ -42,6 +42,8 @@ namespace TALTARIA.Tests
                 app.Tool("删除");
                 app.Tool("新增");
                 BalanceDetailRegisterTests.Fill(frm, "滨江二部", "扣款", 30m);
+                // the blank line that Enter opens is not saved, whichever line is focused
+                TestApp.Press(frm, "txt_REMARK", Keys.Enter);
                 View(frm).FocusedRowHandle = 0;
                 app.Tool("保存");
 

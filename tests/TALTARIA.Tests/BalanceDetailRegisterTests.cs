@@ -65,6 +65,8 @@ namespace TALTARIA.Tests
                 Fill(frm, "西湖一部", "充值", 80m);
                 app.Tool("新增");
                 Fill(frm, "滨江二部", "扣款", 50m);
+                // the blank line that Enter opens is neither refused nor saved
+                TestApp.Press(frm, "txt_REMARK", Keys.Enter);
                 app.Tool("保存");
 
                 Assert.Equal(new[] { "保存成功！" }, app.Messages);

@@ -51,6 +51,26 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void EachLineIsSavedWithItsSiteCodeAndWithoutTheBlankLines()
+        {
+            using (TestApp app = WithAccounts(out FrmHQBalanceDetailRegister frm))
+            {
+                // a line left with the toolbar's 新增 is saved with its site's code
+                BalanceDetailRegisterTests.Fill(frm, "西湖一部", "扣款", 40m);
+                app.Tool("新增");
+                BalanceDetailRegisterTests.Fill(frm, "滨江二部", "充值", 70m);
+                TestApp.Press(frm, "txt_REMARK", Keys.Enter);
+                // a line confirmed with Enter a second time leaves two blank lines, neither saved
+                View(frm).FocusedRowHandle = 1;
+                TestApp.Press(frm, "txt_REMARK", Keys.Enter);
+                app.Tool("保存");
+
+                Assert.Equal(new[] { "保存成功！" }, app.Messages);
+                Assert.Equal(new[] { "滨江二部 100002 70", "西湖一部 100001 -40" }, BalanceDetailRegisterTests.Lines(app.Query("SELECT * FROM T_FINANCE_ACCOUNTDETAIL").Rows.Cast<DataRow>()));
+            }
+        }
+
+        [Fact]
         public void AFailedSaveKeepsTheAmountsAndTellsTheToolbar()
         {
             using (TestApp app = WithAccounts(out FrmHQBalanceDetailRegister frm))
