@@ -439,7 +439,7 @@ namespace TALTARIA
                         {
                             dicchange.Add(columns, mydr[columns].ToString());
                         }
-                        else if (mydr[i, DataRowVersion.Original] != mydr[i, DataRowVersion.Current] && !"CENTER_NAME,SITE_NAME".Contains(columns))//判断修改前后列的值是否有改变
+                        else if (!mydr[i, DataRowVersion.Original].Equals(mydr[i, DataRowVersion.Current]) && !"CENTER_NAME,SITE_NAME".Contains(columns))//判断修改前后列的值是否有改变
                         {
                             dicchange.Add(columns, mydr[columns].ToString());
                         }

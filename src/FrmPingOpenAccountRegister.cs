@@ -443,7 +443,7 @@ namespace TALTARIA
         private void simpleButton2_Click(object sender, EventArgs e)
         {
             DataRow dr = this.gv_Gun2.GetFocusedDataRow();
-            if (dr == null)
+            if (dr == null || dr.RowState == DataRowState.Added)
             {
                 XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;

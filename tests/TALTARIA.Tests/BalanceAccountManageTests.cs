@@ -133,6 +133,9 @@ namespace TALTARIA.Tests
             {
                 GridView view = View(frm);
                 app.Tool("查询");
+                // money comes in on the server after 查询: 保存 sends only what the user changed
+                Dictionary<string, string> income = Account("西湖一部", "100001", "700", "100", "50", "1");
+                Assert.True(BaseUtility.IsTranOK(HttpHelper.TransData(ServerName.BALANCE, "saveTAB_BALANCE_ACCOUNT", JsonConvertHelper.DicToTableJson(income, "TAB_BALANCE_ACCOUNT_UPT"))));
                 view.FocusedRowHandle = Handle(view, "西湖一部");
                 app.Tool("修改");
                 TestApp.EditCell(view, view.FocusedRowHandle, "WATCH_MONEY", "300");
@@ -140,6 +143,7 @@ namespace TALTARIA.Tests
 
                 Assert.Equal(new[] { "保存成功！" }, app.Messages);
                 Assert.Equal(300m, Server(app, "西湖一部")["WATCH_MONEY"]);
+                Assert.Equal(700m, Server(app, "西湖一部")["CONFIRM_MONEY"]);
                 Assert.Equal("张三", Server(app, "西湖一部")["MODIFIER"]);
                 Assert.Equal(100m, Server(app, "滨江二部")["WATCH_MONEY"]);
             }

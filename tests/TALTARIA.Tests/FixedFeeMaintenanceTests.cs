@@ -84,9 +84,11 @@ namespace TALTARIA.Tests
                 GridView view = TestApp.Get<GridView>(frm, "gv1");
                 app.Tool("查询");
                 app.Tool("修改");
+                TestApp.EditCell(view, 0, "FEE1", "");
+                app.Tool("保存");
                 TestApp.EditCell(view, 0, "FEE1", "11");
                 app.Tool("保存");
-                Assert.Equal(new[] { "保存成功！" }, app.Messages);
+                Assert.Equal(new[] { "包月费不能为空！", "保存成功！" }, app.Messages);
                 Assert.Equal(11m, app.Query("SELECT * FROM TAB_BALANCE_FEE_EMP").Rows[0]["FEE1"]);
                 Assert.True(TestApp.Get<PanelControl>(frm, "panelControl1").Enabled);
 

@@ -116,9 +116,12 @@ namespace TALTARIA.Tests
                 app.Insert("TAB_PAY_ACCOUNT", new Dictionary<string, string> { { "GUID", "P1" }, { "SITE_NAME", "西湖一部" }, { "BL_STATUS", "0" } });
                 FrmPingOpenAccountRegister frm = app.Open<FrmPingOpenAccountRegister>();
                 SimpleButton confirm = TestApp.Get<SimpleButton>(frm, "simpleButton2");
+                app.Tool("新增");
                 confirm.PerformClick();
                 Assert.Equal(new[] { "请选择操作行！" }, app.Messages);
+                Assert.Single(Server(app).Rows);
 
+                app.Tool("撤销");
                 app.Tool("查询");
                 confirm.PerformClick();
                 Assert.Equal("保存成功", app.Messages.Last());

@@ -123,11 +123,20 @@ namespace TALTARIA.Tests
             typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new System.ComponentModel.CancelEventArgs() });
         }
 
-        /// <summary>Types a value into a grid cell as the user does, through the grid's own cell.</summary>
+        /// <summary>Types a value into a grid cell as the user does: a text through the cell's editor, a tick straight into the cell.</summary>
         public static void EditCell(GridView view, int rowHandle, string column, object value)
         {
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
-            grid.Rows[rowHandle].Cells[view.Columns[column].Name].Value = value;
+            DataGridViewCell cell = grid.Rows[rowHandle].Cells[view.Columns[column].Name];
+            if (!(value is string))
+            {
+                cell.Value = value;
+                return;
+            }
+            grid.CurrentCell = cell;
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = (string)value;
+            grid.EndEdit();
         }
 
         /// <summary>Ticks a tree node's check box as the user does: BeforeCheckNode, the new state, AfterCheckNode.</summary>

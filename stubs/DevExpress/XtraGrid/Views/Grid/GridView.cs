@@ -228,7 +228,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         DataGridViewColumn CreateDisplayColumn(GridColumn col)
         {
             DataGridViewColumn dc = col.ColumnEdit is RepositoryItemCheckEdit
-                ? new DataGridViewCheckBoxColumn { ThreeState = false } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                ? new DataGridViewCheckBoxColumn { ThreeState = false } : (DataGridViewColumn)new DataGridViewTextBoxColumn { CellTemplate = new GridTextCell() };
             dc.Name = string.IsNullOrEmpty(col.Name) ? col.FieldName : col.Name;
             dc.HeaderText = col.GetTextCaption();
             dc.Width = Math.Max(col.Width > 0 ? col.Width : 75, 5);
