@@ -49,6 +49,8 @@ namespace TALTARIA
         {
             if (CurGridView != null)
                 CurGridView.FocusedRowChanged += delegate { LoadEditors(); };
+            if (CurGridView != null && CurAddCellValueChanged)
+                CurGridView.CellValueChanged += delegate { LoadEditors(); };
             foreach (BaseEdit edit in Editors())
                 edit.EditValueChanged += Editor_EditValueChanged;
         }

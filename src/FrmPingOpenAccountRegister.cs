@@ -442,6 +442,11 @@ namespace TALTARIA
 
         private void simpleButton2_Click(object sender, EventArgs e)
         {
+            if (flag != 0)
+            {
+                XtraMessageBox.Show("请先保存新增或修改的数据，再确认开户！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             DataRow dr = this.gv_Gun2.GetFocusedDataRow();
             if (dr == null || dr.RowState == DataRowState.Added)
             {

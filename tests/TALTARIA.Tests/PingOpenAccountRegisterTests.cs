@@ -116,13 +116,15 @@ namespace TALTARIA.Tests
                 app.Insert("TAB_PAY_ACCOUNT", new Dictionary<string, string> { { "GUID", "P1" }, { "SITE_NAME", "西湖一部" }, { "BL_STATUS", "0" } });
                 FrmPingOpenAccountRegister frm = app.Open<FrmPingOpenAccountRegister>();
                 SimpleButton confirm = TestApp.Get<SimpleButton>(frm, "simpleButton2");
+                app.Tool("查询");
                 app.Tool("新增");
+                PickSite(frm, "滨江二部");
+                View(frm).FocusedRowHandle = 0;
                 confirm.PerformClick();
-                Assert.Equal(new[] { "请选择操作行！" }, app.Messages);
+                Assert.Equal(new[] { "请先保存新增或修改的数据，再确认开户！" }, app.Messages);
                 Assert.Single(Server(app).Rows);
 
                 app.Tool("撤销");
-                app.Tool("查询");
                 confirm.PerformClick();
                 Assert.Equal("保存成功", app.Messages.Last());
                 Assert.Equal(1m, Server(app).Rows[0]["BL_STATUS"]);
@@ -142,6 +144,8 @@ namespace TALTARIA.Tests
                 Assert.Equal("萧山三部", row["SITE_NAME"]);
                 Assert.Equal("萧山", row["ACCOUNT_NICK_NAME"]);
                 Assert.Equal("张三", row["CREATE_MAN"]);
+                TestApp.Get<SimpleButton>(frm, "simpleButton2").PerformClick();
+                Assert.Equal("请选择操作行！", app.Messages.Last());
             }
         }
 

@@ -71,6 +71,20 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void AMinimumClearedInTheGridIsCheckedOnSave()
+        {
+            using (TestApp app = WithLimit(out FrmRechargeLimitation frm))
+            {
+                app.Tool("修改");
+                TestApp.EditCell(TestApp.Get<GridView>(frm, "gv_Info"), 0, "MIN_MONEY", "");
+                Assert.Equal("", TestApp.Get<TextEdit>(frm, "txt_BILL_WEIGHT").Text);
+                app.Tool("保存");
+                Assert.Equal(new[] { "最低金额不能为空" }, app.Messages);
+                Assert.Equal(100m, Server(app).Rows[0]["MIN_MONEY"]);
+            }
+        }
+
+        [Fact]
         public void DeleteThenSave()
         {
             using (TestApp app = WithLimit(out FrmRechargeLimitation frm))
