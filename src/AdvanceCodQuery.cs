@@ -64,6 +64,8 @@ namespace TALTARIA
 
         private string date = string.Empty;
         private string site_name = string.Empty;
+        private string start_time = string.Empty;
+        private string end_time = string.Empty;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -158,6 +160,8 @@ FROM(SELECT TO_CHAR(BALANCE_DATE,'{0}') AS BALANCE_DATE,BALANCE_MONEY,BL_CONFIRM
                     {
                         dt_statistics = ds.Tables[0];
                         site_name = cur_SIGN_SITE.Text;//供明细使用
+                        start_time = date_Start.Text;
+                        end_time = date_End.Text;
                     }
                 }
                 else
@@ -207,6 +211,7 @@ FROM(SELECT TO_CHAR(BALANCE_DATE,'{0}') AS BALANCE_DATE,BALANCE_MONEY,BL_CONFIRM
                         StringBuilder sb = new StringBuilder();
                         sb.AppendFormat(" SELECT * FROM TAB_RECHARGE_RECORD WHERE 1=1");
                         sb.AppendFormat(" AND TO_DATE(TO_CHAR(BALANCE_DATE,'{1}'),'{1}') = TO_DATE('{0}', '{1}') ", dr["BALANCE_DATE"], date);
+                        sb.AppendFormat(" AND BALANCE_DATE >= TO_DATE('{0}', 'yyyy-mm-dd hh24:mi:ss') AND BALANCE_DATE <= TO_DATE('{1}', 'yyyy-mm-dd hh24:mi:ss')", start_time, end_time);
 
                         if (e.Column == bandedGridColumn2 || e.Column == bandedGridColumn3)//成功
                         {

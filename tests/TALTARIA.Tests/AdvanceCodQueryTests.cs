@@ -71,6 +71,15 @@ namespace TALTARIA.Tests
                 Assert.Equal("2026-11", row["BALANCE_DATE"].ToString());
                 Assert.Equal("200", row["CG_SUM"].ToString());
                 Assert.Equal("3", row["CG_COUNT"].ToString());
+
+                // The month's drill-down lists the records of the range that was summed, not the whole month.
+                TestApp.Get<DateEdit>(frm, "date_End").Text = "2026-11-02 23:59:59";
+                app.Tool("查询");
+                BandedGridView summary = TestApp.Get<BandedGridView>(frm, "bdgv_statistics");
+                summary.FocusedRowHandle = 0;
+                TestApp.DoubleClickCell(summary, 0, "CG_SUM");
+                List<DataRow> details = TestApp.Rows(TestApp.Get<GridView>(frm, "gv_recharge"));
+                Assert.Equal(TestApp.Rows(summary).Single()["CG_SUM"].ToString(), details.Sum(r => Convert.ToDecimal(r["BALANCE_MONEY"])).ToString());
             }
         }
 
