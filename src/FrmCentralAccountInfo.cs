@@ -160,7 +160,7 @@ namespace TALTARIA
                 }
                 Dictionary<string, string> colValue = new Dictionary<string, string>();
                 StringBuilder sqlBuuilder = new StringBuilder(
-                   " SELECT T.GUID,T.SITE_CODE,T.SITE_NAME,T.ACCOUNT_NO,T.ACCOUNT_MAN,T.ACCOUNT_GUID,T.ACCOUNT_TYPE,T.CREATOR,T.CREATOR_CODE,T.CREATE_TIME,T.MODIFIER_CODE,T.MODIFIER,T.MODIFY_TIME,T.REMARK,T.ACCOUNT_CODE,T.ACCOUNT_NAME FROM TAB_CENTER_ACCOUNT T WHERE 1 = 1 AND T.SITE_NAME = '" + (BaseInfoCommon.CurrentUser.OWNER_SITE ?? string.Empty).Replace("'", "''") + "' ");
+                   " SELECT T.GUID,T.SITE_CODE,T.SITE_NAME,T.ACCOUNT_NO,T.ACCOUNT_MAN,T.ACCOUNT_GUID,T.ACCOUNT_TYPE,T.CREATOR,T.CREATOR_CODE,T.CREATE_TIME,T.MODIFIER_CODE,T.MODIFIER,T.MODIFY_TIME,T.REMARK,T.ACCOUNT_CODE,T.ACCOUNT_NAME,T.CONFIRM_STATUS FROM TAB_CENTER_ACCOUNT T WHERE 1 = 1 AND T.SITE_NAME = '" + (BaseInfoCommon.CurrentUser.OWNER_SITE ?? string.Empty).Replace("'", "''") + "' ");
 
                 colValue.Add("SQL", sqlBuuilder.ToString());
                 string param = JsonConvertHelper.DicToTableJson(colValue, "BALANCE_QRY");
