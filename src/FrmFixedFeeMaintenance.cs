@@ -242,9 +242,12 @@ namespace TALTARIA
         /// <returns></returns>
         public bool GetFee()
         {
-            DataRow dr = gv1.GetFocusedDataRow();
-            if (dr != null)
+            foreach (DataRow dr in dtInfo.Rows)
             {
+                if (dr.RowState != DataRowState.Added && dr.RowState != DataRowState.Modified)
+                {
+                    continue;
+                }
                 #region 包月费
                 if (string.IsNullOrWhiteSpace(dr["FEE1"].ToString()))
                 {
@@ -340,10 +343,10 @@ namespace TALTARIA
                 impEncouragement.Gdt = dt;
                 impEncouragement.ShowDialog();
                 int num = 0;
-                dtInfo.Clear();
                 DataRow[] drs;
                 if (BaseUtility.GetRowCount(dt) > 0)
                 {
+                    dtInfo.Clear();
                     foreach (DataRow dr in dt.Rows)
                     {
                         num++;

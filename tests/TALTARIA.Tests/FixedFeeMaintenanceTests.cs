@@ -72,6 +72,29 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void SiteFeesImportKeepsTheGridWhenCancelledAndChecksEveryImportedRow()
+        {
+            using (TestApp app = new TestApp())
+            {
+                app.Insert("TAB_BALANCE_FEE", Fee("西湖一部", "100001"));
+                FrmFixedFeeMaintenance frm = app.Open<FrmFixedFeeMaintenance>();
+                GridView view = TestApp.Get<GridView>(frm, "gv1");
+                app.Tool("查询");
+                app.OnDialog<FrmExcelImport>(dialog => TestApp.Get<SimpleButton>(dialog, "btn_Cancel").PerformClick());
+                app.Tool("导入");
+                Assert.Equal("西湖一部", TestApp.Rows(view).Single()["SITE_NAME"]);
+
+                string[] headers = { "结算中心", "结算站点", "包月费", "航空包月费", "固定费", "收班车费" };
+                app.OnImport(app.Workbook(headers, new object[] { "华东财务中心", "滨江二部", 1.0, 2.0, 3.0, 4.0 }, new object[] { "华东财务中心", "西湖一部", "", 2.0, 3.0, 4.0 }));
+                app.Tool("导入");
+                view.FocusedRowHandle = 0;
+                app.Tool("保存");
+                Assert.Equal(new[] { "包月费不能为空！" }, app.Messages);
+                Assert.Single(app.Query("SELECT * FROM TAB_BALANCE_FEE").Rows);
+            }
+        }
+
+        [Fact]
         public void SalesmanFeesNeedNoFixedFeesAndImportFindsTheSalesman()
         {
             using (TestApp app = new TestApp())
@@ -98,6 +121,7 @@ namespace TALTARIA.Tests
                 Assert.Equal("2002", row["SITE_NAME_CODE"]);
                 app.Tool("保存");
                 Assert.Equal("保存成功！", app.Messages.Last());
+
                 app.Tool("撤销");
                 app.Tool("导出");
                 Assert.Single(Directory.GetFiles(app.Folder, "FrmFixedFeeMaintenanceEmp_*.xlsx"));
