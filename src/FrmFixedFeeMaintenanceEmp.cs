@@ -233,11 +233,11 @@ namespace TALTARIA
         /// </summary>
         public bool GetFee()
         {
-            //操作当前行
-            DataRow dr = gv1.GetFocusedDataRow();
-
-            if (dr != null)
+            //操作变更行
+            foreach (DataRow dr in dtInfo.Rows)
             {
+                if (dr.RowState != DataRowState.Added && dr.RowState != DataRowState.Modified)
+                    continue;
                 //包月费
                 if (string.IsNullOrWhiteSpace(dr["FEE1"].ToString()))
                 {
@@ -297,10 +297,9 @@ namespace TALTARIA
 
                     int rowNum = 0;
 
-                    dtInfo.Clear();
-
                     if (BaseUtility.GetRowCount(importDt) > 0)
                     {
+                        dtInfo.Clear();
                         foreach (DataRow dr in importDt.Rows)
                         {
                             //行号

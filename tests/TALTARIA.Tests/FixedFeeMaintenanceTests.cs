@@ -122,6 +122,12 @@ namespace TALTARIA.Tests
                 app.Tool("保存");
                 Assert.Equal("保存成功！", app.Messages.Last());
 
+                app.OnImport(app.Workbook(new[] { "结算中心", "结算业务员", "包月费", "航空包月费" }, new object[] { "华东财务中心", "赵六", 5.0, 6.0 }, new object[] { "华东财务中心", "王五", 12.5, 6.0 }));
+                app.Tool("导入");
+                view.FocusedRowHandle = 0;
+                app.Tool("保存");
+                Assert.Equal("包月费规则错误！", app.Messages.Last());
+                Assert.Equal(2, app.Query("SELECT * FROM TAB_BALANCE_FEE_EMP").Rows.Count);
                 app.Tool("撤销");
                 app.Tool("导出");
                 Assert.Single(Directory.GetFiles(app.Folder, "FrmFixedFeeMaintenanceEmp_*.xlsx"));
