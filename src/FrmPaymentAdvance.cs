@@ -169,6 +169,13 @@ namespace TALTARIA
         private void Btn_OK_Click(object sender, EventArgs e)
         {
             GetTabBalanceAccount();
+            double fee;
+            if (!double.TryParse(txt_Fee.Text.ToString().Trim(), out fee))
+            {
+                XtraMessageBox.Show("请输入正确的金额", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.txt_Fee.Focus();
+                return;
+            }
             #region 查询起始账户
             string sa_SITE_CODE = string.Empty, sa_ACCOUNT_CODE = string.Empty, sa_ACCOUNT_MAN = string.Empty, sa_ACCOUNT_NAME = string.Empty, sc_SITE_CODE = string.Empty, sc_ACCOUNT_CODE = string.Empty, sc_ACCOUNT_NAME = string.Empty;
             //账户编号
@@ -259,7 +266,7 @@ namespace TALTARIA
                     sa_SITE_CODE = resl.Tables[0].Rows[0]["SITE_NAME"].ToString();
                     sa_ACCOUNT_CODE = resl.Tables[0].Rows[0]["ACCOUNT_CODE"].ToString();
                     sa_ACCOUNT_MAN = resl.Tables[0].Rows[0]["ACCOUNT_MAN"].ToString();
-                    sa_ACCOUNT_NAME = resl.Tables[0].Rows[0]["ACCOUNT_MAN"].ToString();
+                    sa_ACCOUNT_NAME = resl.Tables[0].Rows[0]["ACCOUNT_NAME"].ToString();
                     if (resl.Tables[0].Rows[0]["CONFIRM_STATUS"].Equals("0"))
                     {
                         XtraMessageBox.Show("您的账户未签约成功", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

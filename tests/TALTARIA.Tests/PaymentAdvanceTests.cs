@@ -25,7 +25,7 @@ namespace TALTARIA.Tests
             if (siteAccount)
                 app.Insert("TAB_SITE_ACCOUNT", new Dictionary<string, string>
                 {
-                    { "GUID", "S1" }, { "SITE_CODE", "100000" }, { "SITE_NAME", "华东财务中心" }, { "ACCOUNT_CODE", "C100000" }, { "ACCOUNT_MAN", "张三" },
+                    { "GUID", "S1" }, { "SITE_CODE", "100000" }, { "SITE_NAME", "华东财务中心" }, { "ACCOUNT_CODE", "C100000" }, { "ACCOUNT_MAN", "张三" }, { "ACCOUNT_NAME", "华东财务中心客户" },
                     { "CONFIRM_STATUS", siteStatus }, { "BL_CHECK", check }
                 });
             return app;
@@ -79,6 +79,7 @@ namespace TALTARIA.Tests
                     DataRow order = app.Query("SELECT * FROM TAB_ABC_ACCOUNT_LIST").Rows.Cast<DataRow>().Single();
                     Assert.Equal(detail["GUID"], order["ACCOUNT_NO"]);
                     Assert.Equal("C100000", order["SITE_ACCODE"]);
+                    Assert.Equal("华东财务中心客户", order["SITE_ACNAME"]);
                     Assert.Equal("M100000", order["CENTER_ACCODE"]);
                     Assert.Equal(100m, order["ACCOUNT_MONEY"]);
 
@@ -97,6 +98,19 @@ namespace TALTARIA.Tests
             {
                 Environment.SetEnvironmentVariable("PATH", path);
                 Directory.Delete(bin, true);
+            }
+        }
+
+        [Fact]
+        public void TopUpNeedsAnAmount()
+        {
+            using (TestApp app = WithAccounts())
+            {
+                FrmPaymentAdvance frm = app.Open<FrmPaymentAdvance>();
+                TestApp.Get<SpinEdit>(frm, "txt_Fee").EditValue = null;
+                TestApp.Get<SimpleButton>(frm, "Btn_OK").PerformClick();
+                Assert.Equal(new[] { "请输入正确的金额" }, app.Messages);
+                Assert.Equal(0, app.Query("SELECT * FROM TAB_ABC_ACCOUNT_LIST").Rows.Count);
             }
         }
 
