@@ -454,11 +454,9 @@ namespace TALTARIA
                 frm.Gdt = dt;
                 frm.ShowDialog();
                 int i = 0;
-                // dtInfo is emptied even when the dialog returns no rows, which leaves the grid
-                // blank.
-                dtInfo.Clear();
                 if (BaseUtility.GetRowCount(dt) > 0)
                 {
+                    dtInfo.Clear();
                     // A row that fails a check is skipped with a numbered message, and the rest
                     // continue. i counts every source row, so messages and BALANCE_ORDER follow
                     // the Excel order, including skipped rows.

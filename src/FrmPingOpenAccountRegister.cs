@@ -395,10 +395,9 @@ namespace TALTARIA
                 frm.Gdt = dt;
                 frm.ShowDialog();
                 int row = 0;
-                // The current list is emptied whether or not the dialog returns any rows.
-                dtInfo.Clear();
                 if (BaseUtility.GetRowCount(dt) > 0)
                 {
+                    dtInfo.Clear();
                     foreach (DataRow dr in dt.Rows)
                     {
                         // The row number starts at 1 and is used only in the error messages.

@@ -576,14 +576,12 @@ namespace TALTARIA
                 frm.ShowDialog();
 
                 int rowIndex = 0;
-                // The current rows are dropped once the dialog closes, even if it returned no
-                // rows.
-                dtInfo.Clear();
                
 
 
                 if (BaseUtility.GetRowCount(dt) > 0)
                 {
+                    dtInfo.Clear();
                     DataRow[] rows;
                 
                     foreach (DataRow dr in dt.Rows)

@@ -468,10 +468,10 @@ namespace TALTARIA
                 importFrm.Gdt = dtImp;
                 importFrm.ShowDialog();
                 int count = 0;
-                // Any rows already in the grid are dropped before the imported ones are added.
-                dtInfo.Clear();
                 if (BaseUtility.GetRowCount(dtImp) > 0)
                 {
+                    // Any rows already in the grid are dropped before the imported ones are added.
+                    dtInfo.Clear();
                     foreach (DataRow dr in dtImp.Rows)
                     {
                         count++;
