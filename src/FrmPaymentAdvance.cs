@@ -209,7 +209,7 @@ namespace TALTARIA
                                 ACCOUNT_NAME FROM TAB_CENTER_ACCOUNT WHERE SITE_CODE = '{0}' AND CONFIRM_STATUS = 1 AND ACCOUNT_TYPE ='{1}' ", SqlText(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER_CODE), SqlText(ORDER_SMALL_TYPE));
             dic_site.Add("SQL", strSql_site.ToString());
             string json_site = JsonConvertHelper.DicToTableJson(dic_site, "BALANCE_QRY");
-            DataSet reslSite = HttpHelper.TransData((ServerName)0, "qryBALANCE_INTERFACE", json_site);
+            DataSet reslSite = HttpHelper.TransData(ServerName.BALANCE, "qryBALANCE_INTERFACE", json_site);
             if (BaseUtility.IsTranOK(reslSite))
             {
                 if (BaseUtility.GetRowCount(reslSite.Tables[0]) > 0)
@@ -258,7 +258,7 @@ namespace TALTARIA
                                 REMARK FROM TAB_SITE_ACCOUNT WHERE SITE_CODE = '{0}'  ", SqlText(BaseInfoCommon.CurrentUser.SITE_CODE));
             dic.Add("SQL", strSql.ToString());
             string json = JsonConvertHelper.DicToTableJson(dic, "BALANCE_QRY");
-            DataSet resl = HttpHelper.TransData((ServerName)0, "qryBALANCE_INTERFACE", json);
+            DataSet resl = HttpHelper.TransData(ServerName.BALANCE, "qryBALANCE_INTERFACE", json);
             if (BaseUtility.IsTranOK(resl))
             {
                 if (BaseUtility.GetRowCount(resl.Tables[0]) > 0)
@@ -332,7 +332,7 @@ namespace TALTARIA
             balanceDR["BL_SITE"] = 0;
             dt_Account.Rows.Add(balanceDR);
             string json_bal = JsonConvertHelper.DicToTableJson(dt_Account, tab_name + "_ADD");
-            DataSet resl_bal = HttpHelper.TransData((ServerName)0, "save" + tab_name, json_bal);
+            DataSet resl_bal = HttpHelper.TransData(ServerName.BALANCE, "save" + tab_name, json_bal);
 
             if (BaseUtility.IsTranOK(resl_bal))
             {
@@ -382,7 +382,7 @@ namespace TALTARIA
             dt_Souser.Rows.Add(drClass);
 
             string json_souser = JsonConvertHelper.DicToTableJson(dt_Souser, "TAB_ABC_ACCOUNT_LIST_ADD");
-            DataSet resl_souser = HttpHelper.TransData((ServerName)0, "saveTAB_ABC_ACCOUNT_LIST", json_souser);
+            DataSet resl_souser = HttpHelper.TransData(ServerName.BALANCE, "saveTAB_ABC_ACCOUNT_LIST", json_souser);
             if (BaseUtility.IsTranOK(resl_souser))
             {
                 dt_Souser.Clear();
@@ -449,7 +449,7 @@ namespace TALTARIA
             Dictionary<string, string> dic = new Dictionary<string, string>();
             dic.Add("SQL", selSql.ToString());
             string json = JsonConvertHelper.DicToTableJson(dic, "BALANCE_QRY");
-            DataSet resl = HttpHelper.TransData((ServerName)0, "qryBALANCE_INTERFACE", json);
+            DataSet resl = HttpHelper.TransData(ServerName.BALANCE, "qryBALANCE_INTERFACE", json);
             if (BaseUtility.IsTranOK(resl))
             {
                 if (BaseUtility.GetRowCount(resl) > 0)

@@ -429,7 +429,7 @@ namespace TALTARIA
             }
             else
             {
-                ((DevExpress.XtraGrid.Views.Base.ColumnView)this.gv_View).GetFocusedDataRow()["SITE_NAME_CODE"] = cur_SITE_NAME.ResultRow["SITE_CODE"];
+                this.gv_View.GetFocusedDataRow()["SITE_NAME_CODE"] = cur_SITE_NAME.ResultRow["SITE_CODE"];
             }
 
             if (string.IsNullOrWhiteSpace(this.cur_BALANCE_TYPE.Text))
@@ -450,7 +450,7 @@ namespace TALTARIA
                     return false;
                 }
             }
-            ((DevExpress.XtraGrid.Views.Base.ColumnView)this.gv_View).GetFocusedDataRow()["BALANCE_CONFIRM_MONEY"] =this.txt_BALANCE_CUR_MONEY.Text;
+            this.gv_View.GetFocusedDataRow()["BALANCE_CONFIRM_MONEY"] =this.txt_BALANCE_CUR_MONEY.Text;
             return true;
         }
 

@@ -51,7 +51,7 @@ namespace TALTARIA
         /// </summary>
         public const string ErrorTable = "ERROR";
 
-        public static string GetUrl(ServerName server = (ServerName)0)
+        public static string GetUrl(ServerName server = ServerName.BALANCE)
         {
             return ConfigurationManager.AppSettings[server.ToString()];
         }
