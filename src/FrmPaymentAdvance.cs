@@ -310,8 +310,8 @@ namespace TALTARIA
             balanceDR["BALANCE_PRE_CONFIRM_MONEY"] = 0;
             balanceDR["REMARK"] = (mom_REMARK.Text.ToString().Trim());
             balanceDR["BILL_CODE"] = string.Empty;
-            balanceDR["BALANCE_CUR_MONEY"] = Convert.ToString(Math.Abs(Convert.ToDouble(txt_Fee.Text.ToString().Trim())));
-            balanceDR["BALANCE_CONFIRM_MONEY"] = Convert.ToDouble(txt_Fee.Text.ToString().Trim());
+            balanceDR["BALANCE_CUR_MONEY"] = Convert.ToString(Math.Abs(fee));
+            balanceDR["BALANCE_CONFIRM_MONEY"] = fee;
             balanceDR["FINANCE_DATE"] = BaseInfoCommon.CurrentUser.DTSERVERDATE.ToString();
             balanceDR["SOURCE_TYPE"] = "用户";
             balanceDR["CENTER_NAME"] = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;
@@ -371,7 +371,7 @@ namespace TALTARIA
             drClass["ACCOUNT_GUID"] = REQUEST_ID;
             drClass["ACCOUNT_NO"] = zhanDianToZhongXin_ACCOUNT_NO;
             drClass["STATUS"] = 0;
-            drClass["ACCOUNT_MONEY"] = Convert.ToDouble(txt_Fee.Text.ToString().Trim());
+            drClass["ACCOUNT_MONEY"] = fee;
             drClass["CREATOR"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
             drClass["CREATOR_CODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
             drClass["SITE_NAME"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
@@ -402,12 +402,12 @@ namespace TALTARIA
                 string datetime = get(url + "getMdstr?data=DATA_KEY_PLACEHOLDER");
                 Md5Obj md5 = JsonConvertHelper.MassDeserializeFromJson<Md5Obj>(datetime);
                 string md = md5.md5;
-                string par = "&requestID=" + REQUEST_ID + "&guid=" + ACCOUNT_GUID + "&payAmount=" + Convert.ToDouble(txt_Fee.Text.ToString().Trim()).ToString("0.00") + "&orderNo=" + zhanDianToZhongXin_ACCOUNT_NO + "&saleCustNo=" + sa_ACCOUNT_CODE + "&saleCustName=" + sa_ACCOUNT_NAME + "&buyCustNo=" + sc_ACCOUNT_CODE + "&buyCustName=" + sc_ACCOUNT_NAME + "&data=DATA_KEY_PLACEHOLDER&md5=" + md;
+                string par = "&requestID=" + REQUEST_ID + "&guid=" + ACCOUNT_GUID + "&payAmount=" + fee.ToString("0.00") + "&orderNo=" + zhanDianToZhongXin_ACCOUNT_NO + "&saleCustNo=" + sa_ACCOUNT_CODE + "&saleCustName=" + sa_ACCOUNT_NAME + "&buyCustNo=" + sc_ACCOUNT_CODE + "&buyCustName=" + sc_ACCOUNT_NAME + "&data=DATA_KEY_PLACEHOLDER&md5=" + md;
                 string reslt = get(url + "abc?methodName=PayOrder" + par);
                 NongHangObj obj = JsonConvertHelper.MassDeserializeFromJson<NongHangObj>(reslt); 
                 if (obj.resultCode.Equals("200"))
                 {
-                    string urlString = url + "SitePay/PayOrderReq.jsp?" + "OrderNo=" + zhanDianToZhongXin_ACCOUNT_NO + "&guid=" + ACCOUNT_GUID + "&PayAmount=" + Convert.ToDouble(txt_Fee.Text.ToString().Trim()).ToString("0.00") + "&payType=" + pay_type;
+                    string urlString = url + "SitePay/PayOrderReq.jsp?" + "OrderNo=" + zhanDianToZhongXin_ACCOUNT_NO + "&guid=" + ACCOUNT_GUID + "&PayAmount=" + fee.ToString("0.00") + "&payType=" + pay_type;
                     //调用网站
                     HttpRecharge(urlString);
 
