@@ -239,7 +239,9 @@ namespace TALTARIA
                     }
                 }
                 strsql.Append(" AND (NVL(HQ_CONFIRM, 0) = 0 AND NVL(HQ_CONFIRM1, 0) = 0)"); //未确认的加问题件
-                strsql.Append(" UNION ALL\r\nSELECT *\r\n  FROM TAB_KFT_TRANSFER\r\n WHERE BL_PROBLEM = 1\r\n   AND PROBLEM_DATE > SYSDATE - 30");
+                // 问题件取与上面相同的列；UNION 去掉两部分都查到的问题件
+                string selectList = strsql.ToString().Substring(0, strsql.ToString().IndexOf("FROM TAB_KFT_TRANSFER A"));
+                strsql.Append(" UNION\r\n" + selectList + "  FROM TAB_KFT_TRANSFER\r\n WHERE BL_PROBLEM = 1\r\n   AND PROBLEM_DATE > SYSDATE - 30");
             }
 
             DataSet query = Utility.GetQueryResult(strsql);

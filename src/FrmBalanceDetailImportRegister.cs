@@ -72,9 +72,14 @@ namespace TALTARIA
                 {
                     dtBlType = m_resultDs.Tables[0];
                 }
+                else if (!BaseUtility.IsTranOK(m_resultDs))
+                {
+                    XtraMessageBox.Show(BaseUtility.GetError(m_resultDs), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
             catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             if (BaseUtility.GetRowCount(dtBlType) > 0)
             {
@@ -245,13 +250,13 @@ namespace TALTARIA
                         // checked the focused one.
                         foreach (DataRow dr in dtSave.Rows)
                         {
-                            DataRow[] site = dtSiteSuperior.Select(string.Format("SITE_NAME = '{0}'", dr["SITE_NAME"].ToString()));
+                            DataRow[] site = dtSiteSuperior.Select(string.Format("SITE_NAME = '{0}'", dr["SITE_NAME"].ToString().Replace("'", "''")));
                             if (site.Length > 0) dr["SITE_NAME_CODE"] = site[0]["SITE_CODE"].ToString();
                             // Each row's sign comes from its type's BL_INC: 1 keeps the amount,
                             // any other value negates it. A type-0 row of 150.00 is sent as
                             // -150.00 in both the current and confirmed money columns. Rows whose
                             // type is not in dtBlType keep their amount unchanged.
-                            arrBlType = dtBlType.Select(string.Format("BALANCE_TYPE = '{0}'", dr["BALANCE_TYPE"].ToString()));
+                            arrBlType = dtBlType.Select(string.Format("BALANCE_TYPE = '{0}'", dr["BALANCE_TYPE"].ToString().Replace("'", "''")));
                             if (arrBlType.Length > 0)
                             {
                                 BL_INC = int.Parse(arrBlType[0]["BL_INC"].ToString());
@@ -340,15 +345,13 @@ namespace TALTARIA
             }
             else
             {
-                if (BaseUtility.GetRowCount(dtBlType) > 0)
+                // Without the type list (it could not be read) no type counts as existing, as in Import.
+                DataRow[] dr = BaseUtility.GetRowCount(dtBlType) > 0 ? dtBlType.Select(" BALANCE_TYPE = '" + cur_BALANCE_TYPE.Text.Replace("'", "''") + @"' ") : new DataRow[0];
+                if (dr.Length <= 0)
                 {
-                    DataRow[] dr = dtBlType.Select(" BALANCE_TYPE = '" + cur_BALANCE_TYPE.Text + @"' ");
-                    if (dr.Length <= 0)
-                    {
-                        XtraMessageBox.Show("结算类型不存在", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        cur_BALANCE_TYPE.Focus();
-                        return false;
-                    }
+                    XtraMessageBox.Show("结算类型不存在", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    cur_BALANCE_TYPE.Focus();
+                    return false;
                 }
             }
 
@@ -512,7 +515,7 @@ namespace TALTARIA
                             {
                                 if (BaseUtility.GetRowCount(dtSiteSuperior) > 0)
                                 {
-                                    arr = dtSiteSuperior.Select(string.Format("SITE_NAME = '{0}'", siteName));
+                                    arr = dtSiteSuperior.Select(string.Format("SITE_NAME = '{0}'", siteName.Replace("'", "''")));
                                     if (arr.Length > 0)
                                     {
                                         dr["SITE_NAME_CODE"] = arr[0]["SITE_CODE"].ToString();
@@ -540,7 +543,7 @@ namespace TALTARIA
                             {
                                 if (BaseUtility.GetRowCount(dtBlType) > 0)
                                 {
-                                    arr = dtBlType.Select(string.Format("BALANCE_TYPE = '{0}'", siteName));
+                                    arr = dtBlType.Select(string.Format("BALANCE_TYPE = '{0}'", siteName.Replace("'", "''")));
                                     if (!(arr.Length > 0))
                                     {
                                         value += "【结算类型不存在】,";

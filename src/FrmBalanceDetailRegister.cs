@@ -56,8 +56,7 @@ namespace TALTARIA
             }
 
             // If the type query fails or returns nothing, dtBlType stays empty. Then the type
-            // picker is not set up, ValidateRow skips its existence check and Save sends amounts
-            // unsigned.
+            // picker is not set up and ValidateRow refuses every type. A failed query is shown.
             try
             {
                 DataSet ds = Utility.GetQueryResult(@"SELECT * FROM TAB_BALANCE_TYPE");
@@ -65,10 +64,14 @@ namespace TALTARIA
                 {
                     dtBlType = ds.Tables[0];
                 }
+                else if (!BaseUtility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show(BaseUtility.GetError(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             if (BaseUtility.GetRowCount(dtBlType) > 0)
@@ -344,15 +347,12 @@ namespace TALTARIA
             else
             {
 
-                if (BaseUtility.GetRowCount(dtBlType) > 0)
+                DataRow[] rows = BaseUtility.GetRowCount(dtBlType) > 0 ? dtBlType.Select(" BALANCE_TYPE = '" + EscapeQuote(cur_BALANCE_TYPE.Text) + "' ") : new DataRow[0];
+                if (rows.Length <= 0)
                 {
-                    DataRow[] rows = dtBlType.Select(" BALANCE_TYPE = '" + EscapeQuote(cur_BALANCE_TYPE.Text) + "' ");
-                    if (rows.Length <= 0)
-                    {
-                        XtraMessageBox.Show("结算类型不存在", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        cur_BALANCE_TYPE.Focus();
-                        return false;
-                    }
+                    XtraMessageBox.Show("结算类型不存在", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    cur_BALANCE_TYPE.Focus();
+                    return false;
                 }
 
                 // The amount is read from the header editor, whose designer range stops at

@@ -205,7 +205,7 @@ namespace TALTARIA
                         // marks where the loop stopped.
                         if(BaseUtility.GetRowCount(dtSite) > 0)
                         {
-                            DataRow[] arr = dtSite.Select(" SITE_NAME = '"+ cur_SITE_NAME.Text + "' ");
+                            DataRow[] arr = dtSite.Select(" SITE_NAME = '"+ cur_SITE_NAME.Text.Replace("'", "''") + "' ");
                             if(!(arr.Length > 0))
                             {
                                 XtraMessageBox.Show("行号" + i + "：开户站点不存在！\n", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -217,7 +217,7 @@ namespace TALTARIA
                         // any list here.
                         if(BaseUtility.GetRowCount(dtBlType) > 0)
                         {
-                            DataRow[] arr = dtBlType.Select(" BALANCE_TYPE = '"+ cur_BALANCE_TYPE.Text + "' ");
+                            DataRow[] arr = dtBlType.Select(" BALANCE_TYPE = '"+ cur_BALANCE_TYPE.Text.Replace("'", "''") + "' ");
                             if(!(arr.Length > 0))
                             {
                                 XtraMessageBox.Show("行号" + i + "：结算类型不存在！\n", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -231,7 +231,7 @@ namespace TALTARIA
             // The sign rule applies to the new rows only, each by its own type.
             foreach (DataRow dr in dtInfo.Rows)
             {
-                DataRow[] arry = dr.RowState == DataRowState.Added ? dtBalance.Select("BALANCE_TYPE='" + dr["BALANCE_TYPE"] + "'") : new DataRow[0];
+                DataRow[] arry = dr.RowState == DataRowState.Added ? dtBalance.Select("BALANCE_TYPE='" + dr["BALANCE_TYPE"].ToString().Replace("'", "''") + "'") : new DataRow[0];
                 if (arry.Length > 0)
                 {
                     // BL_INC is a field, so this lookup also changes the value the Validating
@@ -473,7 +473,7 @@ namespace TALTARIA
 
                             if (dtSite != null && dtSite.Rows.Count > 0)
                             {
-                                DataRow[] drs = dtSite.Select("SITE_NAME = '" + dr["SITE_NAME"].ToString() + "'");
+                                DataRow[] drs = dtSite.Select("SITE_NAME = '" + dr["SITE_NAME"].ToString().Replace("'", "''") + "'");
                                 if (!(drs.Length > 0))
                                 {
                                     sb.Append("行号" + i + "：开户站点不存在！\n");
@@ -503,7 +503,7 @@ namespace TALTARIA
                             {
                                 if(dtBlType != null && dtBlType.Rows.Count > 0)
                                 {
-                                    DataRow[] drs = dtBlType.Select("BALANCE_TYPE = '"+ dr["BALANCE_TYPE"].ToString() + "'");
+                                    DataRow[] drs = dtBlType.Select("BALANCE_TYPE = '"+ dr["BALANCE_TYPE"].ToString().Replace("'", "''") + "'");
                                     if(!(drs.Length > 0))
                                     {
                                         sb.Append("行号" + i + "：结算类型不存在！\n");
@@ -683,12 +683,12 @@ namespace TALTARIA
         }
 
         /// <summary>
-        /// The site code is written only when a row was actually picked in the grid combo. Text
-        /// typed without a pick leaves SITE_NAME_CODE as it was.
+        /// The site code is written only when a row was actually picked in the grid combo, into the
+        /// focused row if there is one. Text typed without a pick leaves SITE_NAME_CODE as it was.
         /// </summary>
         private void cur_SITE_NAME_Validating(object sender, CancelEventArgs e)
         {
-            if (!string.IsNullOrWhiteSpace(cur_SITE_NAME.Text) && cur_SITE_NAME.ResultRow != null)
+            if (!string.IsNullOrWhiteSpace(cur_SITE_NAME.Text) && cur_SITE_NAME.ResultRow != null && gv_View3.GetFocusedDataRow() != null)
             {
                 gv_View3.GetFocusedDataRow()["SITE_NAME_CODE"] = cur_SITE_NAME.ResultRow["SITE_CODE"].ToString();
             }

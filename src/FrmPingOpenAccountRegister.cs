@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Text;
+using System.Web;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -203,8 +204,8 @@ namespace TALTARIA
                               "\"accountId\": \"" + "YOUR_ACCOUNT_ID" + "\" ," +
                               "\"interestFlag\": \"" + "" + "\" ," +
                               "\"isNeedUpt\": \"" + isNeedUpt + "\" ," +
-                              "\"name\": \"" + accountName + "\" ," +
-                              "\"nickName\": \"" + nickName + "\" ," +
+                              "\"name\": \"" + HttpUtility.JavaScriptStringEncode(accountName) + "\" ," +
+                              "\"nickName\": \"" + HttpUtility.JavaScriptStringEncode(nickName) + "\" ," +
                               "\"oDFlag\": \"" + "" + "\" ," +
                               "\"opFlag\": \"" + "A" + "\" ," + // -------A-开通   D-销户
                               "\"operator\": \"" + operUserid + "\" ," + //---------业务操作员
@@ -212,18 +213,19 @@ namespace TALTARIA
                               "\"rate\": \"" + "" + "\" ," +
                               "\"settleInterestCycle\": \"" + "" + "\" ," +
                               "\"subAccount\": \"" + "" + "\" ," +
-                              "\"subAccountName\": \"" + accCode + "\" ," + //--------------后台生成账户编号
-                              "\"subAccountSeq\": \"" + subAccountSeq + "\" " +
+                              "\"subAccountName\": \"" + HttpUtility.JavaScriptStringEncode(accCode) + "\" ," + //--------------后台生成账户编号
+                              "\"subAccountSeq\": \"" + HttpUtility.JavaScriptStringEncode(subAccountSeq) + "\" " +
                           "}";
                 //传参数：子账户序列 subAccountSeq  
-                string data1 = url + "sign=" + uri + "&type=" + type + "&data=" + data;
+                string data1 = url + "sign=" + uri + "&type=" + type + "&data=" + Uri.EscapeDataString(data);
                 // The bank request is sent here, before CommitData. If the commit then reports no
                 // changes or fails, the bank has still received the opening request.
                 string output = HttpTransData.TransData(data1);
                 // The sub-account is read without a JSON parser. The text is cut at the first
                 // comma, then at the colon, and only the digits are kept. For example,
                 // {"subAccount":"6201","msg":"ok"} gives "6201". If the first piece has no colon,
-                // arr1[1] throws and the catch handles it.
+                // arr1[1] throws and the catch handles it. A reply whose first field is not the
+                // sub-account, or has no digits, is the bank's refusal: nothing is saved.
                 String[] arr = output.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 string str1 = arr[0];
                 String[] arr1 = str1.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
@@ -231,6 +233,12 @@ namespace TALTARIA
                 foreach (char c in arr1[1])
                     if (char.IsNumber(c))
                         subAccount += c.ToString();
+                if (!arr1[0].Trim().EndsWith("\"subAccount\"") || subAccount.Length == 0)
+                {
+                    Istool = false;
+                    XtraMessageBox.Show("银行开户失败：" + output, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 if (currentrow != null)
                 {

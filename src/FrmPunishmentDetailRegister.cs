@@ -248,7 +248,7 @@ namespace TALTARIA
                         }
                         if (BaseUtility.GetRowCount(dtSite) > 0)
                         {
-                            DataRow[] siterows = dtSite.Select(" SITE_NAME = '" + dRow["SITE_NAME"] + "' ");
+                            DataRow[] siterows = dtSite.Select(" SITE_NAME = '" + dRow["SITE_NAME"].ToString().Replace("'", "''") + "' ");
                             if (!(siterows.Length > 0))
                             {
                                 XtraMessageBox.Show("行号" + rowIndex + "：开户站点不存在！\n", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -258,7 +258,7 @@ namespace TALTARIA
                        
                         if (BaseUtility.GetRowCount(dtBlType) > 0)
                         {
-                            DataRow[] typeRows = dtBlType.Select(" BALANCE_TYPE = '" + dRow["BALANCE_TYPE"] + "' ");
+                            DataRow[] typeRows = dtBlType.Select(" BALANCE_TYPE = '" + dRow["BALANCE_TYPE"].ToString().Replace("'", "''") + "' ");
                             if (!(typeRows.Length > 0))
                             {
                                 XtraMessageBox.Show("行号" + rowIndex + "：结算类型不存在！\n", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -276,9 +276,9 @@ namespace TALTARIA
             // also takes the code of its own SITE_NAME.
             foreach (DataRow dr in dtInfo.Rows)
             {
-                DataRow[] siteRow = dr.RowState == DataRowState.Added ? dtSite.Select("SITE_NAME = '" + dr["SITE_NAME"] + "'") : new DataRow[0];
+                DataRow[] siteRow = dr.RowState == DataRowState.Added ? dtSite.Select("SITE_NAME = '" + dr["SITE_NAME"].ToString().Replace("'", "''") + "'") : new DataRow[0];
                 if (siteRow.Length > 0) dr["SITE_NAME_CODE"] = siteRow[0]["SITE_CODE"];
-                DataRow[] row = dr.RowState == DataRowState.Added ? dtBlType.Select("BALANCE_TYPE = '" + dr["BALANCE_TYPE"] + "'") : new DataRow[0];
+                DataRow[] row = dr.RowState == DataRowState.Added ? dtBlType.Select("BALANCE_TYPE = '" + dr["BALANCE_TYPE"].ToString().Replace("'", "''") + "'") : new DataRow[0];
                 if (row.Length > 0)
                 {
                     BL_INC = int.Parse(row[0]["BL_INC"].ToString());
@@ -496,7 +496,7 @@ namespace TALTARIA
             {
                 DataRow dr = gv_View.GetFocusedDataRow();
 
-                if (dr["XZ"].Equals("0"))
+                if (dr["XZ"].ToString().Equals("0"))
                 {
                     dr["XZ"] = "1";
                 }
@@ -600,7 +600,7 @@ namespace TALTARIA
                         {
                             if (dtSite != null && dtSite.Rows.Count > 0)
                             {
-                                rows = dtSite.Select("SITE_NAME = '" + dr["SITE_NAME"].ToString() + "'");
+                                rows = dtSite.Select("SITE_NAME = '" + dr["SITE_NAME"].ToString().Replace("'", "''") + "'");
                                 if (!(rows.Length > 0))
                                 {
                                     errorMsg.Append("行号" + rowIndex + "：开户站点不存在！\n");
@@ -634,7 +634,7 @@ namespace TALTARIA
                             {
                                 if (dtBlType != null && dtBlType.Rows.Count > 0)
                                 {
-                                    rows = dtBlType.Select("BALANCE_TYPE = '" + dr["BALANCE_TYPE"].ToString() + "'");
+                                    rows = dtBlType.Select("BALANCE_TYPE = '" + dr["BALANCE_TYPE"].ToString().Replace("'", "''") + "'");
                                     if (!(rows.Length > 0))
                                     {
                                         errorMsg.Append("行号" + rowIndex + "：结算类型不存在！\n");

@@ -599,7 +599,7 @@ namespace TALTARIA
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("SELECT /*+INDEX(A,TAB_BALANCE_DETAIL_I2)*/"+
-                     "\r\n SUM(ABS(A.BALANCE_CUR_MONEY)) AS SUM_MONEY"+
+                     "\r\n NVL(SUM(ABS(A.BALANCE_CUR_MONEY)), 0) AS SUM_MONEY"+
                      "\r\n  FROM TAB_BALANCE_DETAIL_KFT A"+
                      "\r\n WHERE A.BALANCE_DATE BETWEEN"+
                      "\r\n       TO_DATE(TO_CHAR(sysdate, 'YYYY - MM - DD '),"+
@@ -624,8 +624,8 @@ namespace TALTARIA
                             // The day total adds every transfer-out amount already booked today to
                             // the new amount. For example, with 800 already booked, an amount of
                             // 300 and a day limit of 1000, 800 + 300 = 1100 is greater than 1000,
-                            // so the transfer is refused. A null SUM, when there are no transfers
-                            // yet today, makes the check pass.
+                            // so the transfer is refused. With no transfers yet today the total
+                            // counts as 0.
                             if (S + M > D)
                             {
                                 DevExpress.XtraEditors.XtraMessageBox.Show("当天最多转账总金额为:1天限制金额" + D + "元，请重新输入！","系统提示",MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
@@ -641,7 +641,7 @@ namespace TALTARIA
         {
             StringBuilder sb = new StringBuilder();
             sb.Append(" SELECT /*+INDEX(A,TAB_BALANCE_DETAIL_I2)*/"  +
-                     "\r\n SUM(ABS(A.BALANCE_CUR_MONEY)) AS SUM_MONEY"+
+                     "\r\n NVL(SUM(ABS(A.BALANCE_CUR_MONEY)), 0) AS SUM_MONEY"+
                      "\r\n  FROM TAB_BALANCE_DETAIL_KFT A"+
                      "\r\n WHERE A.BALANCE_DATE BETWEEN"+
                      "\r\n       TO_DATE(TO_CHAR(SYSDATE, 'YYYY - MM'), 'YYYY - MM') AND TO_DATE(TO_CHAR(ADD_MONTHS(SYSDATE,1),'YYYY-MM'),'YYYY-MM') " +

@@ -207,7 +207,7 @@ namespace TALTARIA
                             #region 开户站点
                             if (BaseUtility.GetRowCount(dtSite) > 0)
                             {
-                                DataRow[] dRow = dtSite.Select(" SITE_NAME = '" + cur_SITE_NAME.Text + "' ");
+                                DataRow[] dRow = dtSite.Select(" SITE_NAME = '" + cur_SITE_NAME.Text.Replace("'", "''") + "' ");
                                 if (dRow.Length <= 0)
                                 {
                                     XtraMessageBox.Show("行号" + count + "：开户站点不存在！\n", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -218,7 +218,7 @@ namespace TALTARIA
                             #region 结算类型
                             if (BaseUtility.GetRowCount(dtBlType) > 0)
                             {
-                                DataRow[] dRow = dtBlType.Select(" BALANCE_TYPE = '" + cur_BALANCE_TYPE.Text + "' ");
+                                DataRow[] dRow = dtBlType.Select(" BALANCE_TYPE = '" + cur_BALANCE_TYPE.Text.Replace("'", "''") + "' ");
                                 if (dRow.Length <= 0)
                                 {
                                     XtraMessageBox.Show("行号" + count + "：结算类型不存在！\n", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -232,9 +232,9 @@ namespace TALTARIA
                 //检查扣费 退款标识：只看新增的行，各行按自己的结算类型；开户站点CODE也按各行自己的站点
                 foreach (DataRow dr in dtInfo.Rows)
                 {
-                    DataRow[] drSite = dr.RowState == DataRowState.Added ? dtSite.Select(" SITE_NAME = '" + dr["SITE_NAME"] + "' ") : new DataRow[0];
+                    DataRow[] drSite = dr.RowState == DataRowState.Added ? dtSite.Select(" SITE_NAME = '" + dr["SITE_NAME"].ToString().Replace("'", "''") + "' ") : new DataRow[0];
                     if (drSite.Length > 0) dr["SITE_NAME_CODE"] = drSite[0]["SITE_CODE"];
-                    DataRow[] drBl = dr.RowState == DataRowState.Added ? dtBlType.Select(" BALANCE_TYPE = '" + dr["BALANCE_TYPE"] + "' ") : new DataRow[0];
+                    DataRow[] drBl = dr.RowState == DataRowState.Added ? dtBlType.Select(" BALANCE_TYPE = '" + dr["BALANCE_TYPE"].ToString().Replace("'", "''") + "' ") : new DataRow[0];
                     if (drBl.Length > 0)
                     {
                         BL_INC = Int32.Parse(drBl[0]["BL_INC"].ToString());
@@ -488,7 +488,7 @@ namespace TALTARIA
                             #region 开户站点
                             if (null != dtSite && dtSite.Rows.Count > 0)
                             {
-                                DataRow[] dRow = dtSite.Select("SITE_NAME = '" + dr["SITE_NAME"].ToString() + "'");
+                                DataRow[] dRow = dtSite.Select("SITE_NAME = '" + dr["SITE_NAME"].ToString().Replace("'", "''") + "'");
                                 if (dRow.Length <= 0)
                                 {
                                     sbErr.Append("行号" + count + "：开户站点不存在！\n");
@@ -522,7 +522,7 @@ namespace TALTARIA
                             {
                                 if (null != dtBlType && dtBlType.Rows.Count > 0)
                                 {
-                                    DataRow[] dRow = dtBlType.Select("BALANCE_TYPE = '" + dr["BALANCE_TYPE"].ToString() + "'");
+                                    DataRow[] dRow = dtBlType.Select("BALANCE_TYPE = '" + dr["BALANCE_TYPE"].ToString().Replace("'", "''") + "'");
                                     if (dRow.Length <= 0)
                                     {
                                         sbErr.Append("行号" + count + "：结算类型不存在！\n");

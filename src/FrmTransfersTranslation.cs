@@ -151,7 +151,7 @@ namespace TALTARIA
                 }
                 sb.Append(" AND (NVL(HQ_CONFIRM, 0) = 0 AND NVL(HQ_CONFIRM1, 0) = 0)");
 
-                sb.Append(" UNION ALL\r\nSELECT *\r\n  FROM TAB_KFT_TRANSFER\r\n WHERE BL_PROBLEM = 1\r\n   AND PROBLEM_DATE > SYSDATE - 30");
+                sb.Append(" UNION\r\nSELECT *\r\n  FROM TAB_KFT_TRANSFER\r\n WHERE BL_PROBLEM = 1\r\n   AND PROBLEM_DATE > SYSDATE - 30");
 
 
             }

@@ -30,6 +30,14 @@ namespace TALTARIA.Tests
             return row;
         }
 
+        /// <summary>A problem item not confirmed yet: both parts of a date search find it.</summary>
+        internal static Dictionary<string, string> OpenProblem(string guid, string bill)
+        {
+            Dictionary<string, string> row = Transfer(guid, bill, "problem");
+            row["HQ_CONFIRM"] = "0";
+            return row;
+        }
+
         /// <summary>G1 to 滨江二部 and G2 to 萧山三部, both sites with a 总部 KFT account; opens the screen and picks 对方站点 萧山三部.</summary>
         internal static T WithTheSecondDestinationPicked<T>(TestApp app) where T : Form
         {
@@ -77,6 +85,9 @@ namespace TALTARIA.Tests
             using (TestApp app = Searched(out FrmAuditofTransfers frm, out GridView view))
             {
                 Assert.Equal(3, view.RowCount);
+                app.Insert("TAB_KFT_TRANSFER", OpenProblem("G4", "100000000004"));
+                app.Tool("查询");
+                Assert.Equal(new[] { "G1", "G2", "G3", "G4" }, TestApp.Rows(view).Select(r => r["GUID"].ToString()).OrderBy(g => g));
                 TestApp.Get<CheckEdit>(frm, "ck_check").Checked = true;
                 TestApp.Get<MemoEdit>(frm, "mme_CODE").Text = "100000000002";
                 app.Tool("查询");

@@ -93,13 +93,32 @@ namespace TALTARIA.Tests
             {
                 string report = null;
                 app.OnImport(app.Workbook(BalanceDetailRegisterTests.Headers,
-                    new object[] { "西湖一部", "B001", "充值", 30.0, "导入" }, new object[] { "滨江二部", "B002", "扣款", 0.0, "" }));
+                    new object[] { "西湖一部", "B001", "充值", 30.0, "导入" }, new object[] { "滨江二部", "B002", "扣款", 0.0, "" },
+                    new object[] { "西湖'一部", "B003", "充'值", 30.0, "" }));
                 app.OnDialog<FrmExcelTip>(tip => { report = TestApp.Get<MemoEdit>(tip, "txt_Message").Text; tip.Close(); });
                 app.Tool("导入");
 
                 DataRow row = TestApp.Rows(View(frm)).Single();
                 Assert.Equal("100001", row["SITE_NAME_CODE"]);
                 Assert.Contains("第【2】行,导入失败,错误原因:【金额不能小于等于0】", report ?? "");
+                Assert.Contains("第【3】行,导入失败,错误原因:【结算网点未开户或本网店不能给该网点录入结算信息】,【结算类型不存在】", report ?? "");
+            }
+        }
+
+        [Fact]
+        public void WhenTheTypesCannotBeReadTheErrorIsShownAndNoLineIsSaved()
+        {
+            using (TestApp app = new TestApp())
+            {
+                app.Insert("TAB_BALANCE_ACCOUNT", BalanceAccountManageTests.Account("西湖一部", "100001", "0", "0", "0", "1"));
+                app.Query("DROP TABLE TAB_BALANCE_TYPE");
+                FrmBalanceDetailImportRegister frm = app.Open<FrmBalanceDetailImportRegister>();
+                Assert.Single(app.Messages);
+                app.Tool("新增");
+                BalanceDetailRegisterTests.Fill(frm, "西湖一部", "扣款", 40m);
+                app.Tool("保存");
+                Assert.Equal("结算类型不存在", app.Messages.Last());
+                Assert.Equal(0, BalanceDetailRegisterTests.Details(app).Rows.Count);
             }
         }
 

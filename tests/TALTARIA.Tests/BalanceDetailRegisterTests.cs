@@ -99,6 +99,21 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void WhenTheTypesCannotBeReadTheErrorIsShownAndNoLineIsSaved()
+        {
+            using (TestApp app = new TestApp())
+            {
+                app.Query("DROP TABLE TAB_BALANCE_TYPE");
+                FrmBalanceDetailRegister frm = app.Open<FrmBalanceDetailRegister>();
+                Assert.Single(app.Messages);
+                Fill(frm, "西湖一部", "扣款", 50m);
+                app.Tool("保存");
+                Assert.Equal("结算类型不存在", app.Messages.Last());
+                Assert.Equal(0, Details(app).Rows.Count);
+            }
+        }
+
+        [Fact]
         public void ModifyDeleteAndBatchDelete()
         {
             using (TestApp app = new TestApp())

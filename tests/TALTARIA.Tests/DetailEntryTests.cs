@@ -167,10 +167,12 @@ namespace TALTARIA.Tests
             {
                 T frm = app.Open<T>();
                 app.OnImport(app.Workbook(new[] { "开户站点", "运单编号", "结算类型", "金额", "备注" },
-                    new object[] { "萧山三部", "B001", MinusType, 30.0, "导入" }, new object[] { "", "B002", MinusType, 20.0, "" }));
+                    new object[] { "萧山三部", "B001", MinusType, 30.0, "导入" }, new object[] { "", "B002", MinusType, 20.0, "" },
+                    new object[] { "萧山'三部", "B003", MinusType, 20.0, "" }, new object[] { "萧山三部", "B004", "充'值", 20.0, "" }));
                 app.Tool("导入");
 
                 Assert.Contains("行号2：开户站点不", app.Messages.Single());
+                Assert.Contains("行号3：开户站点不存在！\n行号4：结算类型不存在！", app.Messages.Single());
                 DataRow row = TestApp.Rows(View(frm)).Single();
                 Assert.Equal("萧山三部", row["SITE_NAME"]);
                 Assert.Equal("100003", row["SITE_NAME_CODE"]);

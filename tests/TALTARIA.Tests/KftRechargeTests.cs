@@ -72,6 +72,9 @@ namespace TALTARIA.Tests
         {
             using (TestApp app = WithAccounts(out FrmKftRecharge frm))
             {
+                // a site picked before 新增: there is no line to take its code
+                TestApp.Get<CurComBoxGrid>(frm, "cur_SITE_NAME").SetTextValue("西湖一部");
+                TestApp.Leave(TestApp.Get<CurComBoxGrid>(frm, "cur_SITE_NAME"));
                 app.Tool("查询");
                 AddLine(app, frm, "快付通充值", 0m);
                 app.Tool("保存");
@@ -156,10 +159,11 @@ namespace TALTARIA.Tests
             using (TestApp app = WithAccounts(out FrmKftRecharge frm))
             {
                 app.OnImport(app.Workbook(new[] { "开户站点", "运单编号", "结算类型", "金额", "备注" },
-                    new object[] { "西湖一部", "B1", "快付通充值", 50.0, "" }, new object[] { "萧山三部", "B2", "无此类型", 20.0, "" }));
+                    new object[] { "西湖一部", "B1", "快付通充值", 50.0, "" }, new object[] { "萧山三部", "B2", "无此类型", 20.0, "" },
+                    new object[] { "萧山'三部", "B3", "快付通充值", 20.0, "" }, new object[] { "萧山三部", "B4", "快付通'充值", 20.0, "" }));
                 app.Tool("导入");
 
-                Assert.Contains("行号2：结算类型不存在！", app.Messages.Single());
+                Assert.Contains("行号2：结算类型不存在！\n行号3：开户站点不存在！\n行号4：结算类型不存在！", app.Messages.Single());
                 DataRow row = TestApp.Rows(View(frm)).Single();
                 Assert.Equal("100001", row["SITE_NAME_CODE"]);
                 Assert.False(TestApp.Get<CurComBoxGrid>(frm, "cur_SITE_NAME").Enabled);

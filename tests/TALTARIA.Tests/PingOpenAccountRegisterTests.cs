@@ -50,7 +50,8 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "网点名称不能为空" }, app.Messages);
 
                 PickSite(frm, "西湖一部");
-                TestApp.Get<TextEdit>(frm, "txt_ACCOUNT_NICK_NAME").EditValue = "西湖";
+                // quotes, & and # in the nickname reach the bank as text
+                TestApp.Get<TextEdit>(frm, "txt_ACCOUNT_NICK_NAME").EditValue = "西湖\"A&B#1\"";
                 TestApp.Get<TextEdit>(frm, "txt_phone").EditValue = "13800000000";
                 app.Tool("保存");
                 Assert.Equal("保存成功", app.Messages.Last());
@@ -60,7 +61,7 @@ namespace TALTARIA.Tests
                 Assert.Equal("100001", row["SITE_CODE"]);
                 Assert.Equal("ZH10000101", row["ACCOUNT_NO"]);
                 Assert.Equal("100000", row["CENTER_CODE"]);
-                Assert.Equal("西湖", row["ACCOUNT_NICK_NAME"]);
+                Assert.Equal("西湖\"A&B#1\"", row["ACCOUNT_NICK_NAME"]);
                 Assert.Equal("888800000001", row["SUB_ACCOUNT_CODE"]);
                 Assert.Equal("张三", row["CREATE_MAN"]);
             }

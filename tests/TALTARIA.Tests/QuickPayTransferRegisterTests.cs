@@ -121,6 +121,19 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void TheDayAndMonthLimitsStopTheFirstTransfer()
+        {
+            using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))
+            {
+                app.Insert("TAB_TRANSFER_LIMIT_SITE", new Dictionary<string, string> { { "SITE_NAME", "西湖一部" }, { "DAY_LIMIT_MONEY", "20" }, { "MONTH_LIMIT_ONEY", "100" } });
+                Assert.Equal("当天最多转账总金额为:1天限制金额20元，请重新输入！", Submit(app, frm, "滨江二部", "30", "123456"));
+                app.Query("UPDATE TAB_TRANSFER_LIMIT_SITE SET DAY_LIMIT_MONEY = 100, MONTH_LIMIT_ONEY = 20");
+                Assert.Equal("当天最多转账总金额为:1天限制金额20元，请重新输入！", Submit(app, frm, "滨江二部", "30", "123456"));
+                Assert.Equal(0, Transfers(app).Rows.Count);
+            }
+        }
+
+        [Fact]
         public void AModifyOfASavedTransferSaves()
         {
             using (TestApp app = Opened(out FrmQuickPayTransferRegister frm))

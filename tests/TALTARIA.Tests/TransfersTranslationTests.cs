@@ -35,6 +35,10 @@ namespace TALTARIA.Tests
                 app.Tool("保存");
                 saved = app.Query("SELECT * FROM TAB_KFT_TRANSFER WHERE GUID='G2'").Rows[0];
                 Assert.Equal("1 总部", saved["HQ_CONFIRM1"] + " " + saved["COMPENSATE_SOURCE"]);
+
+                app.Insert("TAB_KFT_TRANSFER", AuditofTransfersTests.OpenProblem("G4", "100000000004"));
+                app.Tool("查询");
+                Assert.Equal(new[] { "G4" }, TestApp.Rows(view).Select(r => r["GUID"].ToString()));
             }
         }
 
