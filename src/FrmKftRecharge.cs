@@ -688,9 +688,10 @@ namespace TALTARIA
         /// </summary>
         private void cur_SITE_NAME_Validating(object sender, CancelEventArgs e)
         {
-            if (!string.IsNullOrWhiteSpace(cur_SITE_NAME.Text) && cur_SITE_NAME.ResultRow != null && gv_View3.GetFocusedDataRow() != null)
+            DataRow dr = gv_View3.GetFocusedDataRow();
+            if (dr != null && !string.IsNullOrWhiteSpace(cur_SITE_NAME.Text) && cur_SITE_NAME.ResultRow != null)
             {
-                gv_View3.GetFocusedDataRow()["SITE_NAME_CODE"] = cur_SITE_NAME.ResultRow["SITE_CODE"].ToString();
+                dr["SITE_NAME_CODE"] = cur_SITE_NAME.ResultRow["SITE_CODE"].ToString();
             }
         }
     }
