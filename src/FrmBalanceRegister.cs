@@ -197,6 +197,11 @@ namespace TALTARIA
                         // In this table, BL_INC = 0 marks a type whose amount is negative.
                         // int.Parse throws if the stored value is not an integer.
                         BL_INC = int.Parse(row[0]["BL_INC"].ToString());
+                        decimal money;
+                        if (decimal.TryParse(txt_BALANCE_CUR_MONEY.Text, out money) && (BL_INC == 0 ? money < 0 : money > 0))
+                        {
+                            return; // an amount that already has the type's sign is kept
+                        }
                         if (BL_INC == 0)
                         {
                             // Choosing a type resets the amount and seeds its sign: "-1" for a

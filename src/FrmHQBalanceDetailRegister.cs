@@ -71,8 +71,15 @@ namespace TALTARIA
                 {
                     dtBlType = ds.Tables[0];
                 }
+                else if (!BaseUtility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show(BaseUtility.GetError(ds), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
-            catch (Exception ex) { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             if (BaseUtility.GetRowCount(dtBlType) > 0)
             {
                 cur_BALANCE_TYPE.SetControl(dtBlType, this.panelControl1, this, LocalDataType.SetGridType(DataType.结算类型));
@@ -313,15 +320,12 @@ namespace TALTARIA
                 cur_BALANCE_TYPE.Focus();
                 return false;
             }
-            if (BaseUtility.GetRowCount(dtBlType) > 0)
+            DataRow[] drs = BaseUtility.GetRowCount(dtBlType) > 0 ? dtBlType.Select(" BALANCE_TYPE = '" + cur_BALANCE_TYPE.Text + "' ") : new DataRow[0];
+            if (drs.Length <= 0)
             {
-                DataRow[] drs = dtBlType.Select(" BALANCE_TYPE = '" + cur_BALANCE_TYPE.Text + "' ");
-                if (drs.Length <= 0)
-                {
-                    XtraMessageBox.Show("结算类型不存在", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    cur_BALANCE_TYPE.Focus();
-                    return false;
-                }
+                XtraMessageBox.Show("结算类型不存在", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                cur_BALANCE_TYPE.Focus();
+                return false;
             }
             // Only amounts above zero are accepted; the sign is applied at save time from the
             // settlement type. The spin editor caps input at 1000000 with two decimals.

@@ -606,7 +606,7 @@ namespace TALTARIA
 
         /// <summary>
         /// Choosing a type resets the amount to a sign-matching placeholder: -1 for BL_INC 0 and 0
-        /// otherwise. This overwrites any amount typed before the type was picked.
+        /// otherwise. An amount that already has the type's sign (negative for BL_INC 0) is kept.
         /// </summary>
         private void cur_BALANCE_TYPE_Validating(object sender, CancelEventArgs e)
         {
@@ -618,6 +618,11 @@ namespace TALTARIA
                     if (arry.Length > 0)
                     {
                         BL_INC = int.Parse(arry[0]["BL_INC"].ToString());
+                        decimal money;
+                        if (decimal.TryParse(txt_BALANCE_CUR_MONEY.Text, out money) && (BL_INC == 0 ? money < 0 : money > 0))
+                        {
+                            return;
+                        }
                         if (BL_INC == 0)
                         {
                             txt_BALANCE_CUR_MONEY.Text = "-1";

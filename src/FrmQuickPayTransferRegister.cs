@@ -456,6 +456,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                this.CloseWait();
                 LogHelper.Error("保存出错：", ex);
                 XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

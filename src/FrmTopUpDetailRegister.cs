@@ -628,6 +628,13 @@ namespace TALTARIA
             if (drBl != null)
             {
                 BL_INC = Int32.Parse(drBl["BL_INC"].ToString());
+                decimal money;
+                // An amount that already has the type's sign (negative for a deduction) is kept;
+                // only an empty amount or one of the other sign takes the default.
+                if (decimal.TryParse(txt_BALANCE_CUR_MONEY.Text, out money) && (BL_INC == 0 ? money < 0 : money > 0))
+                {
+                    return;
+                }
                 if (BL_INC == 0)
                 {
                     txt_BALANCE_CUR_MONEY.Text = "-1";

@@ -31,6 +31,7 @@ namespace TALTARIA.Tests
                 amount.Text = "50";
                 TestApp.Leave(amount);
                 TestApp.Leave(amount);
+                TestApp.Leave(type);
                 Assert.Equal("-50", amount.Text);
                 app.Tool("保存");
                 app.Tool("保存");

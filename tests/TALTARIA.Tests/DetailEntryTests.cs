@@ -204,6 +204,21 @@ namespace TALTARIA.Tests
         protected override string MinusType => "扣款";
         protected override string LoadedType => "充值";
         protected override string LoadedAmount => "100";
+
+        [Fact]
+        public void LeavingTheTypeUnchangedKeepsTheAmount()
+        {
+            using (TestApp app = new TestApp())
+            {
+                FrmTopUpDetailRegister frm = app.Open<FrmTopUpDetailRegister>();
+                app.Tool("新增");
+                BalanceDetailRegisterTests.Fill(frm, "西湖一部", "扣款", -30m);
+                TestApp.Leave(TestApp.Get<CurComBoxGrid>(frm, "cur_BALANCE_TYPE"));
+                app.Tool("保存");
+                Assert.Equal(new[] { "保存成功！" }, app.Messages);
+                Assert.Equal(-30m, BalanceDetailRegisterTests.Details(app).Rows[0]["BALANCE_CUR_MONEY"]);
+            }
+        }
     }
 
     public class PunishmentDetailRegisterTests : DetailEntryTests<FrmPunishmentDetailRegister>

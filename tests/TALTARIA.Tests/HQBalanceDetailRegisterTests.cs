@@ -71,6 +71,22 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void WhenTheTypesCannotBeReadTheErrorIsShownAndNoLineIsSaved()
+        {
+            using (TestApp app = new TestApp())
+            {
+                app.Insert("TAB_BALANCE_ACCOUNT", BalanceAccountManageTests.Account("西湖一部", "100001", "0", "0", "0", "1"));
+                app.Query("DROP TABLE TAB_BALANCE_TYPE");
+                FrmHQBalanceDetailRegister frm = app.Open<FrmHQBalanceDetailRegister>();
+                Assert.Single(app.Messages);
+                BalanceDetailRegisterTests.Fill(frm, "西湖一部", "扣款", 50m);
+                app.Tool("保存");
+                Assert.Equal("结算类型不存在", app.Messages.Last());
+                Assert.Equal(0, app.Query("SELECT * FROM T_FINANCE_ACCOUNTDETAIL").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void AFailedSaveKeepsTheAmountsAndTellsTheToolbar()
         {
             using (TestApp app = WithAccounts(out FrmHQBalanceDetailRegister frm))

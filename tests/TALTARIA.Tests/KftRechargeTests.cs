@@ -88,6 +88,8 @@ namespace TALTARIA.Tests
                 TestApp.Get<CurComBoxGrid>(frm, "cur_SITE_NAME").SetTextValue("西湖一部");
                 TestApp.Get<ComboBoxEdit>(frm, "cur_BALANCE_TYPE").EditValue = "充值取消";
                 TestApp.Get<SpinEdit>(frm, "txt_BALANCE_CUR_MONEY").EditValue = -30m;
+                // the type editor left unchanged keeps the amount
+                TestApp.Leave(TestApp.Get<ComboBoxEdit>(frm, "cur_BALANCE_TYPE"));
                 app.Tool("保存");
                 Assert.Equal("保存成功！", app.Messages.Last());
                 DataTable rows = Details(app);
